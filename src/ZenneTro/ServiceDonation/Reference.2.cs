@@ -304,6 +304,7 @@ namespace ZenneTro.ServiceDonation {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="ServiceDonation.DonationSoap")]
     public interface DonationSoap {
         
         // CODEGEN: Generating message contract since the operation has multiple return values.

@@ -1,0 +1,26 @@
+#pragma warning disable 1591
+
+namespace ZenneTro.productManagment {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://valdavel.org.tr")]
+    public enum ISTEM_ISLEMLER {
+        /// <remarks/>
+        ISLEMSIZ,
+        
+        /// <remarks/>
+        BUFFY_COAT_UZAKLASTIRMA,
+        
+        /// <remarks/>
+        FILTRELEME,
+        
+        /// <remarks/>
+        ISINLAMA,
+        
+        /// <remarks/>
+        YIKAMA,
+    }
+}
+
+#pragma warning restore 1591
