@@ -30,14 +30,9 @@ namespace DevExpress.Utils
     /// <summary>How a value is turned into display text.</summary>
     public class FormatInfo
     {
-        private FormatType formatType = FormatType.None;
         private string formatString = "";
 
-        public FormatType FormatType
-        {
-            get { return formatType; }
-            set { formatType = value; }
-        }
+        public FormatType FormatType { get; set; }
 
         public string FormatString
         {
@@ -49,11 +44,11 @@ namespace DevExpress.Utils
         {
             if (value == null || value == DBNull.Value)
                 return "";
-            if (formatType == FormatType.None || formatString.Length == 0)
+            if (FormatType == FormatType.None || formatString.Length == 0)
                 return Convert.ToString(value, CultureInfo.CurrentCulture);
             try
             {
-                if (formatType == FormatType.Numeric)
+                if (FormatType == FormatType.Numeric)
                 {
                     decimal d;
                     if (value is IFormattable && !(value is DateTime))
@@ -61,17 +56,13 @@ namespace DevExpress.Utils
                     if (decimal.TryParse(Convert.ToString(value, CultureInfo.CurrentCulture), NumberStyles.Any, CultureInfo.CurrentCulture, out d))
                         return d.ToString(formatString, CultureInfo.CurrentCulture);
                 }
-                else if (formatType == FormatType.DateTime)
+                else if (FormatType == FormatType.DateTime)
                 {
                     DateTime t;
                     if (value is DateTime)
                         return ((DateTime)value).ToString(formatString, CultureInfo.CurrentCulture);
                     if (DateTime.TryParse(Convert.ToString(value, CultureInfo.CurrentCulture), CultureInfo.CurrentCulture, DateTimeStyles.None, out t))
                         return t.ToString(formatString, CultureInfo.CurrentCulture);
-                }
-                else if (value is IFormattable)
-                {
-                    return string.Format(CultureInfo.CurrentCulture, formatString.Contains("{") ? formatString : "{0:" + formatString + "}", value);
                 }
             }
             catch (FormatException)
@@ -94,10 +85,6 @@ namespace DevExpress.Utils
     {
         private readonly AppearanceObject owner;
         private HorzAlignment hAlignment;
-
-        public TextOptions()
-        {
-        }
 
         internal TextOptions(AppearanceObject owner)
         {
