@@ -991,7 +991,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (editingItem != null)
                 editingItem.RaiseEditValueChanged(editingControl ?? (object)host, EventArgs.Empty);
             if (cell is DataGridViewCheckBoxCell)
+            {
                 host.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                GridColumn c = ColumnAt(host, cell.ColumnIndex);
+                RepositoryItemCheckEdit check = c == null ? null : c.ColumnEdit as RepositoryItemCheckEdit;
+                if (check != null)
+                    check.RaiseCheckedChanged(host, EventArgs.Empty);
+            }
         }
 
         private void OnCurrentCellChanged(object sender, EventArgs e)
@@ -1036,6 +1042,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Control.KeyUp += delegate(object s, KeyEventArgs k) { if (editingItem != null) editingItem.RaiseKeyUp(s, k); };
                 e.Control.KeyPress += delegate(object s, KeyPressEventArgs k) { if (editingItem != null) editingItem.RaiseKeyPress(s, k); };
                 e.Control.Enter += delegate(object s, EventArgs a) { if (editingItem != null) editingItem.RaiseEnter(s, a); };
+                e.Control.MouseLeave += delegate(object s, EventArgs a) { if (editingItem != null) editingItem.RaiseMouseLeave(s, a); };
             }
         }
 
