@@ -3,4 +3,9 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build ZenneTro.slnx -nologo -v q
-dotnet test tests/ZenneTro.Tests.csproj --no-build -nologo
+# Forms need a display: without one the tests run under Xvfb.
+if [ -z "${DISPLAY:-}" ]; then
+  xvfb-run -a dotnet test tests/ZenneTro.Tests.csproj --no-build -nologo
+else
+  dotnet test tests/ZenneTro.Tests.csproj --no-build -nologo
+fi

@@ -261,11 +261,10 @@ namespace ExecSql
             return cmd;
         }
 
-        // Null when no condition was given: the code writes Where("1", "1") to mean every row, so a
-        // statement without any Where is not run.
+        // Null when there is nothing to set.
         private SqlCommand UpdateKomutu(string table)
         {
-            if (kosullar.Count == 0 || alanlar.Count == 0)
+            if (alanlar.Count == 0)
                 return null;
             SqlCommand cmd = new SqlCommand();
             StringBuilder sql = new StringBuilder("UPDATE " + table + " SET ");
@@ -282,8 +281,6 @@ namespace ExecSql
 
         private SqlCommand DeleteKomutu(string table)
         {
-            if (kosullar.Count == 0)
-                return null;
             SqlCommand cmd = new SqlCommand();
             cmd.CommandText = "DELETE FROM " + table + KosulMetni(cmd);
             return cmd;
@@ -291,6 +288,8 @@ namespace ExecSql
 
         private string KosulMetni(SqlCommand cmd)
         {
+            if (kosullar.Count == 0)
+                return "";
             StringBuilder sql = new StringBuilder(" WHERE ");
             for (int i = 0; i < kosullar.Count; i++)
             {
@@ -369,13 +368,13 @@ namespace ExecSql
             return Sirala(InsertKomutu(table, false));
         }
 
-        /// <summary>Queues the update for ExecCommitAll; false (nothing queued) without a Where.</summary>
+        /// <summary>Queues the update for ExecCommitAll; false (nothing queued) without a field to set.</summary>
         public bool UpdateCommit(string table)
         {
             return Sirala(UpdateKomutu(table));
         }
 
-        /// <summary>Queues the delete for ExecCommitAll; false (nothing queued) without a Where.</summary>
+        /// <summary>Queues the delete for ExecCommitAll.</summary>
         public bool DeleteCommit(string table)
         {
             return Sirala(DeleteKomutu(table));
