@@ -208,7 +208,7 @@ namespace ZenneTro.KanBankasi.Istatistik
             saveFileDialog1.Filter = "Excel files (*.xls)|*.xls";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                m_view.ExportToXls(saveFileDialog1.FileName);
+                m_grid_view.ExportToXls(saveFileDialog1.FileName);
             }
         }
 
@@ -220,7 +220,7 @@ namespace ZenneTro.KanBankasi.Istatistik
             saveFileDialog1.Filter = "Pdf files (*.pdf)|*.pdf";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                m_view.ExportToPdf(saveFileDialog1.FileName);
+                m_grid_view.ExportToPdf(saveFileDialog1.FileName);
             }
         }
 
