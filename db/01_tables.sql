@@ -910,7 +910,9 @@ CREATE TABLE SDogrudanTeminler (
     SonuclanmaTarihi datetime NULL,
     SonuclayanKullanici nvarchar(50) NULL,
     SonuclananPC nvarchar(50) NULL,
-    OnaylayanUser nvarchar(50) NULL
+    OnaylayanUser nvarchar(50) NULL,
+    InsertUser nvarchar(50) NULL,
+    WebteYayinlansin bit NULL DEFAULT 0
 )
 GO
 
@@ -961,7 +963,8 @@ GO
 CREATE TABLE SDogrudanTeminGorevlendirmePersoneller (
     ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     GorevlendirmeID int NULL,
-    PersonelID int NULL
+    PersonelID int NULL,
+    Durumu nvarchar(100) NULL
 )
 GO
 
@@ -1052,7 +1055,8 @@ CREATE TABLE STemintalepler (
     InsertTime datetime NULL DEFAULT (getdate()),
     TeminID int NULL,
     RedEdildi bit NULL DEFAULT 0,
-    Aktif bit NULL DEFAULT 1
+    Aktif bit NULL DEFAULT 1,
+    RedNedeni nvarchar(max) NULL
 )
 GO
 
@@ -1086,5 +1090,12 @@ GO
 CREATE TABLE SMarkalar (
     ID int NOT NULL PRIMARY KEY,
     Adi nvarchar(100) NULL
+)
+GO
+
+CREATE TABLE SMalzemeMuadilleri (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MalzemeID int NULL,
+    MuadilMalzemeID int NULL
 )
 GO

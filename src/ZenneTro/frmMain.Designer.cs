@@ -644,11 +644,11 @@ namespace ZenneTro
             this.btndefterciktilari,
             this.ribbonPageGroup7,
             this.ribbonPageGroup8,
-            this.ribbonPageGroup9});
+            this.ribbonPageGroup9,
+            this.ribbonPageGroup1});
             this.btndefterler.Image = global::ZenneTro.Properties.Resources.HugeAmountRecords_Icon__2_;
             this.btndefterler.Name = "btndefterler";
             this.btndefterler.Text = "  Defterler";
-            this.btndefterler.Visible = false;
             // 
             // btndefterciktilari
             // 
@@ -711,7 +711,16 @@ namespace ZenneTro
             // 
             // ribbonPageGroup5
             // 
+            this.btntaleplistesi = new DevExpress.XtraBars.BarButtonItem();
+            this.btntaleplistesi.Caption = "Talep Listesi";
+            this.btntaleplistesi.Glyph = global::ZenneTro.Properties.Resources.servstalep;
+            this.btntaleplistesi.Id = 62;
+            this.btntaleplistesi.Name = "btntaleplistesi";
+            this.btntaleplistesi.RibbonStyle = ((DevExpress.XtraBars.Ribbon.RibbonItemStyles)(DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large));
+            this.btntaleplistesi.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btntaleplistesi_ItemClick);
+            this.ribbon.Items.Add(this.btntaleplistesi);
             this.ribbonPageGroup5.ItemLinks.Add(this.btnteminlistesi);
+            this.ribbonPageGroup5.ItemLinks.Add(this.btntaleplistesi);
             this.ribbonPageGroup5.Name = "ribbonPageGroup5";
             this.ribbonPageGroup5.Text = "Temin ve Talepler";
             // 
@@ -817,6 +826,14 @@ namespace ZenneTro
             // 
             // ribbonPageGroup1
             // 
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnsaglikrapor);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnmuaynebildirm);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnistirahatraporu);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btndogumoncesicalisbailr);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btndogumraporu);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnsurucubelgesi);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnevlenmesaglik);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btnagirislerindecalsiblr);
             this.ribbonPageGroup1.Name = "ribbonPageGroup1";
             this.ribbonPageGroup1.Text = "Hzlı Rapor Çıktıları";
             // 
@@ -947,6 +964,7 @@ namespace ZenneTro
         private BarButtonItem barButtonItem3;
         private BarButtonItem btntalepformlar;
         private BarButtonItem btnteminlistesi;
+        private BarButtonItem btntaleplistesi;
         private BarButtonItem btnidarekimlikbilgiler;
         private BarButtonItem btnhazirbilgiler;
         private DevExpress.XtraBars.Ribbon.RibbonPage pgsatinalma;

@@ -15,6 +15,7 @@ using ZenneTro.Tanimlama;
 using JalsaNix;
 using JalsaNix.Formlar;
 using JalsaNix.RaporlarForm;
+using JalsaNix.Classlar;
 using FenromexIstatistik.Formlar;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;

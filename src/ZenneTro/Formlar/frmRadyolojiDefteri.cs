@@ -44,8 +44,8 @@ namespace ZenneTro.Formlar
         }
 
         /// <summary>
-        /// This is a field, so it keeps its entries between calls. A form already in it is not
-        /// added again by a later search.
+        /// The entries of the last search. Each search starts a new list, so rows from an earlier
+        /// search do not carry over.
         /// </summary>
         List<RadyolojiTetkikler> listem = new List<RadyolojiTetkikler>();
         /// <summary>
@@ -120,6 +120,7 @@ namespace ZenneTro.Formlar
             }
             myDB db = new myDB();
             DataTable dttablo = db.SelectTbl(strSQL);
+            listem = new List<RadyolojiTetkikler>();
             m_toplamkayitsayisi.Caption = "Toplam Kayıt Sayısı : 0 ";
             if (dttablo != null && dttablo.Rows.Count > 0)
             {
@@ -219,8 +220,7 @@ namespace ZenneTro.Formlar
             }
             else
             {
-                // The empty branch clears only the grid. The returned list still holds any earlier
-                // entries.
+                // With no rows the grid is cleared and the returned list is empty.
                 m_grid.DataSource = null;
             }
             return listem;

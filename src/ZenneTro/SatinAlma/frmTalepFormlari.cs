@@ -96,7 +96,7 @@ namespace ZenneTro.SatinAlma
                 // When this permission is 0, the list holds only requests the current user
                 // inserted. Quotes in the user name are doubled so the name stays one SQL literal,
                 // and a null name becomes an empty one.
-                if (Classlar.SatinAlmaYetki.SATINALMA_TALEP_TEMIN_DONUSUM == 0)
+                if (ZenneTro.Classlar.SatinAlmaYetki.SATINALMA_TALEP_TEMIN_DONUSUM == 0)
                 {
                     strSql += string.Format(@" AND ST.InsertUser='{0}' ", (Param.UserName ?? string.Empty).Replace("'", "''"));
                 }
