@@ -15,18 +15,25 @@ namespace DevExpress.XtraEditors
 
     public static class XtraMessageBox
     {
+        /// <summary>Test hook: when set, it gets (text, caption, buttons) instead of a box being shown,
+        /// and its result is the answer. Null (the default) shows the real box.</summary>
+        public static Func<string, string, MessageBoxButtons, DialogResult> Answerer { get; set; }
+
         public static DialogResult Show(string text)
         {
+            if (Answerer != null) return Answerer(text ?? "", "", MessageBoxButtons.OK);
             return MessageBox.Show(text ?? "");
         }
 
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
         {
+            if (Answerer != null) return Answerer(text ?? "", caption ?? "", buttons);
             return MessageBox.Show(text ?? "", caption ?? "", buttons);
         }
 
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
+            if (Answerer != null) return Answerer(text ?? "", caption ?? "", buttons);
             return MessageBox.Show(text ?? "", caption ?? "", buttons, icon);
         }
     }

@@ -1,0 +1,304 @@
+// Test harness for the program's WinForms screens under Mono (test.sh runs the tests under xvfb-run when there
+// is no DISPLAY): one long-lived UI thread runs the test's screen work and pumps its messages; helpers find fields
+// and controls by name, click bar items and buttons, set editor values; message boxes (XtraMessageBox and
+// Mono's own MessageBox) are recorded and answered instead of waiting for a user; unhandled UI exceptions fail
+// the test; the hospital logo the report screens load is put in the folder the tests run from.
+//
+// All form work goes inside Ekran.Calistir (forms belong to the UI thread):
+//   Ekran.Calistir(() =>
+//   {
+//       var frm = new frmTalepFormlari();
+//       frm.Show();
+//       Ekran.DegerVer(frm, "m_date_tarih1", DateTime.Today);
+//       Ekran.Tikla(frm, "btnara");
+//       Assert.True(Ekran.Bul<GridView>(frm, "m_view").RowCount > 0);
+//   });
+//   Assert.Contains(Ekran.Mesajlar, m => m.Metin == "...");
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+
+namespace ZenneTro.Tests
+{
+    public sealed class Mesaj
+    {
+        public string Metin;
+        public string Baslik;
+        public MessageBoxButtons Dugmeler;
+
+        public override string ToString()
+        {
+            return Baslik + ": " + Metin;
+        }
+    }
+
+    public static class Ekran
+    {
+        /// <summary>The name the report screens load the hospital logo by; under Mono (6.x has no IOMAP)
+        /// it is a plain file name in the working folder.</summary>
+        public const string LogoDosyasi = @"C:\HASTANE\ILSAM\TEMP\LOGO.emf";
+
+        private static readonly object kilit = new object();
+        private static readonly BlockingCollection<Action> isler = new BlockingCollection<Action>();
+        private static readonly List<Exception> hatalar = new List<Exception>();
+        private static readonly List<KeyValuePair<Type, Action<Form>>> acilinca = new List<KeyValuePair<Type, Action<Form>>>();
+        private static readonly HashSet<Form> yanitlanan = new HashSet<Form>();
+        private static Thread arayuz;
+
+        /// <summary>Message boxes shown during the current Calistir, in order.</summary>
+        public static readonly List<Mesaj> Mesajlar = new List<Mesaj>();
+
+        /// <summary>Answers each message box (text, caption, buttons); reset to OK/Yes after each Calistir.</summary>
+        public static Func<string, string, MessageBoxButtons, DialogResult> Yanit = VarsayilanYanit;
+
+        public static DialogResult VarsayilanYanit(string metin, string baslik, MessageBoxButtons dugmeler)
+        {
+            return dugmeler == MessageBoxButtons.YesNo || dugmeler == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+        }
+
+        /// <summary>Runs the screen work on the UI thread and waits for it; forms it left open are closed
+        /// afterwards. An exception of the work or of an event handler on the UI thread fails the call
+        /// (Mono raises some of them out of Pompala, the others come as an AggregateException at the end).</summary>
+        public static void Calistir(Action yap, int zamanAsimiSaniye = 120)
+        {
+            if (Thread.CurrentThread == arayuz)
+            {
+                yap();
+                return;
+            }
+            lock (kilit)
+            {
+                Baslat();
+                Exception hata = null;
+                ManualResetEventSlim bitti = new ManualResetEventSlim();
+                isler.Add(() =>
+                {
+                    Mesajlar.Clear();
+                    lock (hatalar) hatalar.Clear();
+                    try
+                    {
+                        yap();
+                        Pompala(50);
+                    }
+                    catch (Exception e)
+                    {
+                        hata = e;
+                    }
+                    finally
+                    {
+                        acilinca.Clear();
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                        {
+                            try { f.Close(); f.Dispose(); } catch (Exception) { }
+                        }
+                        yanitlanan.Clear();
+                        Yanit = VarsayilanYanit;
+                        bitti.Set();
+                    }
+                });
+                if (!bitti.Wait(TimeSpan.FromSeconds(zamanAsimiSaniye)))
+                    throw new TimeoutException("The screen work did not end in " + zamanAsimiSaniye + " s (a dialog nobody answers?); open: "
+                        + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)));
+                if (hata != null)
+                    ExceptionDispatchInfo.Capture(hata).Throw();
+                lock (hatalar)
+                {
+                    if (hatalar.Count > 0)
+                        throw new AggregateException("Unhandled exception on the UI thread", hatalar.ToArray());
+                }
+            }
+        }
+
+        private static void Baslat()
+        {
+            if (arayuz != null) return;
+            LogoKoy();
+            arayuz = new Thread(() =>
+            {
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                Application.ThreadException += (s, e) => { lock (hatalar) hatalar.Add(e.Exception); };
+                XtraMessageBox.Answerer = MesajKutusu;
+                System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer();
+                zamanlayici.Interval = 50;
+                zamanlayici.Tick += (s, e) => AcilanlariDenetle();
+                zamanlayici.Start();
+                while (true)
+                {
+                    Action yap;
+                    if (isler.TryTake(out yap, 10))
+                    {
+                        yap();
+                        continue;
+                    }
+                    try
+                    {
+                        Application.DoEvents();
+                    }
+                    catch (Exception e)
+                    {
+                        // Mono lets some handler exceptions (timer ticks) out of DoEvents.
+                        lock (hatalar) hatalar.Add(e);
+                    }
+                }
+            });
+            arayuz.IsBackground = true;
+            arayuz.Name = "Ekran";
+            arayuz.SetApartmentState(ApartmentState.STA);
+            arayuz.Start();
+        }
+
+        /// <summary>Puts a blank image under the logo's name in the working folder (the test output folder).</summary>
+        public static void LogoKoy()
+        {
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            if (!File.Exists(LogoDosyasi))
+                File.WriteAllBytes(LogoDosyasi, Convert.FromBase64String(
+                    "iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAEklEQVR42mNgGAWjYBSMAggAAAQQAAGvRYgsAAAAAElFTkSuQmCC"));
+        }
+
+        private static DialogResult MesajKutusu(string metin, string baslik, MessageBoxButtons dugmeler)
+        {
+            Mesajlar.Add(new Mesaj { Metin = metin, Baslik = baslik, Dugmeler = dugmeler });
+            return Yanit(metin, baslik, dugmeler);
+        }
+
+        /// <summary>Timer tick on the UI thread (it also ticks inside modal loops): answers Mono's message
+        /// boxes and hands newly shown forms to the FormAcilinca handlers.</summary>
+        private static void AcilanlariDenetle()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Visible || yanitlanan.Contains(f)) continue;
+                if (f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
+                {
+                    yanitlanan.Add(f);
+                    Type t = f.GetType();
+                    string metin = (string)t.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    MessageBoxButtons dugmeler = (MessageBoxButtons)t.GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    f.DialogResult = MesajKutusu(metin, f.Text, dugmeler);
+                    continue;
+                }
+                int i = acilinca.FindIndex(p => p.Key.IsInstanceOfType(f));
+                if (i < 0) continue;
+                Action<Form> yap = acilinca[i].Value;
+                acilinca.RemoveAt(i);
+                yanitlanan.Add(f);
+                yap(f);
+            }
+        }
+
+        /// <summary>Runs yap once on the next form of type T that is shown (e.g. a ShowDialog the program opens);
+        /// yap sets its values and clicks its buttons or closes it.</summary>
+        public static void FormAcilinca<T>(Action<T> yap) where T : Form
+        {
+            acilinca.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => yap((T)f)));
+        }
+
+        /// <summary>Lets the UI thread handle its messages for the given time.</summary>
+        public static void Pompala(int milisaniye = 200)
+        {
+            if (Thread.CurrentThread != arayuz)
+                throw new InvalidOperationException("Call inside Ekran.Calistir");
+            DateTime son = DateTime.Now.AddMilliseconds(milisaniye);
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            while (DateTime.Now < son);
+        }
+
+        /// <summary>Pumps messages until kosul holds or the time is up; returns kosul.</summary>
+        public static bool Bekle(Func<bool> kosul, int milisaniye = 10000)
+        {
+            DateTime son = DateTime.Now.AddMilliseconds(milisaniye);
+            while (!kosul())
+            {
+                if (DateTime.Now > son) return false;
+                Pompala(20);
+            }
+            return true;
+        }
+
+        /// <summary>The open form of type T (an MDI child too), the last opened one; null when none.</summary>
+        public static T AcikForm<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        /// <summary>A field or property of nesne by name (private ones too), else a child control of that name.</summary>
+        public static T Bul<T>(object nesne, string ad)
+        {
+            for (Type t = nesne.GetType(); t != null; t = t.BaseType)
+            {
+                const BindingFlags hepsi = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+                FieldInfo alan = t.GetField(ad, hepsi);
+                if (alan != null) return (T)alan.GetValue(nesne);
+                PropertyInfo ozellik = t.GetProperty(ad, hepsi);
+                if (ozellik != null && ozellik.GetIndexParameters().Length == 0) return (T)ozellik.GetValue(nesne, null);
+            }
+            Control kok = nesne as Control;
+            Control bulunan = kok == null ? null : kok.Controls.Find(ad, true).FirstOrDefault();
+            if (bulunan != null) return (T)(object)bulunan;
+            throw new MissingMemberException(nesne.GetType().FullName, ad);
+        }
+
+        /// <summary>Clicks the named bar item or button of nesne as a user would.</summary>
+        public static void Tikla(object nesne, string ad)
+        {
+            Tikla(Bul<object>(nesne, ad));
+        }
+
+        /// <summary>Clicks a BarItem (raises ItemClick) or a SimpleButton/Button; refuses what a user cannot click.</summary>
+        public static void Tikla(object oge)
+        {
+            BarItem item = oge as BarItem;
+            Button dugme = oge as Button;
+            if (item != null)
+            {
+                if (!item.Enabled || item.Visibility == BarItemVisibility.Never)
+                    throw new InvalidOperationException("Bar item " + item.Name + " is disabled or hidden");
+                item.PerformClick();
+            }
+            else if (dugme != null)
+            {
+                if (!dugme.CanSelect)
+                    throw new InvalidOperationException("Button " + dugme.Name + " is disabled or not shown");
+                dugme.PerformClick();
+            }
+            else
+            {
+                throw new ArgumentException("Not a bar item or button: " + oge);
+            }
+            Pompala(50);
+        }
+
+        /// <summary>Sets the named editor of nesne: EditValue where the editor has one (LookUpEdit takes the
+        /// value, DateEdit a DateTime or null), Checked for a check box, else Text.</summary>
+        public static void DegerVer(object nesne, string ad, object deger)
+        {
+            DegerVer(Bul<object>(nesne, ad), deger);
+        }
+
+        public static void DegerVer(object editor, object deger)
+        {
+            PropertyInfo editValue = editor.GetType().GetProperty("EditValue");
+            CheckBox kutu = editor as CheckBox;
+            if (kutu != null && deger is bool)
+                kutu.Checked = (bool)deger;
+            else if (editValue != null && editValue.CanWrite)
+                editValue.SetValue(editor, deger, null);
+            else
+                ((Control)editor).Text = Convert.ToString(deger);
+            Pompala(20);
+        }
+    }
+}
