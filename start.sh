@@ -21,6 +21,7 @@ donation_port=$(sed -n 's/.*"Port": *\([0-9]*\).*/\1/p' stubs/Donation/Donation.
 program=src/ZenneTro/bin/Debug/net48/ZenneTro.exe
 sqlserver=stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll
 donation=stubs/Donation/bin/Debug/net10.0/DonationStandIn.dll
+mail=stubs/Mail/bin/Debug/net10.0/MailStandIn.dll
 
 # build OUTPUT PROJECT SOURCE-FOLDER...: builds PROJECT when OUTPUT is missing or a source is newer.
 build() {
@@ -33,6 +34,7 @@ build() {
 build "$program" src/ZenneTro/ZenneTro.csproj src stubs/DevExpress
 build "$sqlserver" stubs/SqlServer/SqlServer.csproj stubs/SqlServer db
 build "$donation" stubs/Donation/Donation.csproj stubs/Donation
+build "$mail" stubs/Mail/Mail.csproj stubs/Mail
 
 pids=()
 stop() {
@@ -64,7 +66,14 @@ pids+=($!)
 dotnet "$donation" --port "$donation_port" &
 pids+=($!)
 wait_port "SQL Server" "${pids[0]}" "$sql_port"
+# The purchasing screens mail through SKurumBilgiler.HostName on port 587 with STARTTLS: the mail
+# stand-in takes that on 127.0.0.1, and Mono is made to trust its certificate in a private store.
+dotnet "$mail" --port 587 --out stubs/Mail/mail --cert stubs/Mail/mail/sertifika.pem &
+pids+=($!)
 wait_port "Kızılay" "${pids[1]}" "$donation_port"
+wait_port "Mail" "${pids[2]}" 587
+export XDG_CONFIG_HOME="$PWD/stubs/Mail/mail/mono"
+cert-sync --quiet --user stubs/Mail/mail/sertifika.pem >/dev/null
 
 # The report screens load the hospital logo from C:\HASTANE\ILSAM\TEMP\LOGO.emf. Under Mono that is
 # the name of a file in the working folder, so a blank 16x16 image is put there under that name.
