@@ -98,14 +98,22 @@ namespace ExecSql
         /// <summary>The rows of the query, or null on a database error.</summary>
         public DataTable SelectTbl(string sql)
         {
+            return SelectTbl(sql, new SqlParameter[0]);
+        }
+
+        /// <summary>The rows of a query whose values go to the server as parameters, or null on a database error.</summary>
+        public DataTable SelectTbl(string sql, params SqlParameter[] parametreler)
+        {
             try
             {
                 // Column lookups such as row["ADI"] must not depend on the user's (Turkish) culture.
                 DataTable tablo = new DataTable();
                 tablo.Locale = CultureInfo.InvariantCulture;
                 using (SqlConnection c = YeniBaglanti())
-                using (SqlDataAdapter da = new SqlDataAdapter(sql, c))
+                using (SqlCommand cmd = new SqlCommand(sql, c))
+                using (SqlDataAdapter da = new SqlDataAdapter(cmd))
                 {
+                    cmd.Parameters.AddRange(parametreler);
                     da.Fill(tablo);
                 }
                 return tablo;
@@ -124,9 +132,9 @@ namespace ExecSql
         }
 
         /// <summary>The first row of the query, or null when there is none or on an error.</summary>
-        public DataRow SelectRow(string sql)
+        public DataRow SelectRow(string sql, params SqlParameter[] parametreler)
         {
-            DataTable tablo = SelectTbl(sql);
+            DataTable tablo = SelectTbl(sql, parametreler);
             if (tablo == null || tablo.Rows.Count == 0)
                 return null;
             return tablo.Rows[0];

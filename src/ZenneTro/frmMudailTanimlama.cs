@@ -36,9 +36,9 @@ namespace ZenneTro
                                  left outer join SATINALMA_HIZMETLER H on SM.MalzemeID = H.KOD_ID
                                  left outer join SATINALMA_HIZMETLER M on SM.MuadilMalzemeID = M.KOD_ID";
                 if (m_combo_malzeme.EditValue == null)
-                    m_gridMuadiller.DataSource = SatinAlmaSorgu.Tablo(sorgu + " order by H.ADI");
+                    m_gridMuadiller.DataSource = new ExecSql.myDB().SelectTbl(sorgu + " order by H.ADI");
                 else
-                    m_gridMuadiller.DataSource = SatinAlmaSorgu.Tablo(sorgu + " where SM.MalzemeID = @MalzemeID order by M.ADI",
+                    m_gridMuadiller.DataSource = new ExecSql.myDB().SelectTbl(sorgu + " where SM.MalzemeID = @MalzemeID order by M.ADI",
                         new SqlParameter("@MalzemeID", Convert.ToInt32(m_combo_malzeme.EditValue)));
             }
             catch (Exception ex)
@@ -66,7 +66,7 @@ namespace ZenneTro
                 XtraMessageBox.Show("Malzeme kendisinin muadili olamaz");
                 return;
             }
-            if (SatinAlmaSorgu.Satir("select ID from SMalzemeMuadilleri where MalzemeID = @MalzemeID and MuadilMalzemeID = @MuadilMalzemeID",
+            if (new ExecSql.myDB().SelectRow("select ID from SMalzemeMuadilleri where MalzemeID = @MalzemeID and MuadilMalzemeID = @MuadilMalzemeID",
                     new SqlParameter("@MalzemeID", malzemeID), new SqlParameter("@MuadilMalzemeID", muadilID)) != null)
             {
                 XtraMessageBox.Show("Bu muadil zaten tanımlıdır");

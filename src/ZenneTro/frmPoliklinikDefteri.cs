@@ -102,7 +102,7 @@ namespace ZenneTro
             }
             sql += " ORDER BY PD.PROTOKOL_NO";
 
-            DataTable dt = JalsaNix.Formlar.frmHastaListesi.TabloGetir(sql, prm.ToArray());
+            DataTable dt = new ExecSql.myDB().SelectTbl(sql, prm.ToArray());
             if (dt == null)
             {
                 MessageBox.Show("Defter bilgisine erişilemedi");

@@ -45,7 +45,7 @@ namespace JalsaNix.Formlar
                                   LEFT OUTER JOIN SerbestRaporFormlar R ON R.FormID = HF.FORM_ID AND R.TurID = @TurID AND R.Aktif = 1
                             WHERE HF.HASTA_ID = @HASTA_ID AND ISNULL(HF.IPTAL_FLG, 0) != 1
                             ORDER BY HF.TARIH DESC";
-            DataTable dt = frmHastaListesi.TabloGetir(sql,
+            DataTable dt = new ExecSql.myDB().SelectTbl(sql,
                 new SqlParameter("@TurID", SqlDbType.Int) { Value = RaporTurID },
                 new SqlParameter("@HASTA_ID", SqlDbType.Int) { Value = seciliHastaID });
             if (dt == null)

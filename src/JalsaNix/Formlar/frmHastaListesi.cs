@@ -75,7 +75,7 @@ namespace JalsaNix.Formlar
             }
             sql += " ORDER BY H.HASTA_ID DESC";
 
-            DataTable dt = TabloGetir(sql, prm.ToArray());
+            DataTable dt = new ExecSql.myDB().SelectTbl(sql, prm.ToArray());
             if (dt == null)
             {
                 XtraMessageBox.Show("Hasta bilgisine ulaşılamadı");
@@ -84,32 +84,6 @@ namespace JalsaNix.Formlar
             m_grid.DataSource = dt;
             if (dt.Rows.Count == 0)
                 XtraMessageBox.Show("Aradığınız kriterlere uygun hasta bulunamamıştır");
-        }
-
-        /// <summary>
-        /// Parametreli okuma: myDB'nin ortak bağlantısı üzerinden çalışır, hata olursa null döner.
-        /// </summary>
-        internal static DataTable TabloGetir(string sql, params SqlParameter[] prm)
-        {
-            try
-            {
-                DataTable tablo = new DataTable();
-                tablo.Locale = CultureInfo.InvariantCulture;
-                using (SqlCommand cmd = new SqlCommand(sql, myDB.connection))
-                {
-                    cmd.Parameters.AddRange(prm);
-                    using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-                    {
-                        da.Fill(tablo);
-                    }
-                }
-                return tablo;
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Trace.TraceError("frmHastaListesi: " + ex.Message);
-                return null;
-            }
         }
 
         private void SecilenSatiriAktar()

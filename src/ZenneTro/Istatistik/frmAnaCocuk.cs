@@ -32,7 +32,7 @@ namespace ZenneTro
                                 ON HH.HASTA_ID = S.HastaID
                             WHERE S.Aktif = 1 AND S.TurID IN (7, 10) AND S.RaporTarihi >= @Tarih1 AND S.RaporTarihi < @Tarih2
                             ORDER BY S.RaporTarihi";
-            return TabloGetir(sql, TarihParametreleri(tarih1, tarih2).ToArray());
+            return new ExecSql.myDB().SelectTbl(sql, TarihParametreleri(tarih1, tarih2).ToArray());
         }
     }
 }

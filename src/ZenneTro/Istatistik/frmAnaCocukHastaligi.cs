@@ -24,7 +24,7 @@ namespace ZenneTro
                             WHERE S.Aktif = 1 AND S.TurID IN (7, 10) AND S.RaporTarihi >= @Tarih1 AND S.RaporTarihi < @Tarih2
                             GROUP BY S.TurID, ISNULL(S.Cinsiyet, '')
                             ORDER BY S.TurID, ISNULL(S.Cinsiyet, '')";
-            return TabloGetir(sql, TarihParametreleri(tarih1, tarih2).ToArray());
+            return new ExecSql.myDB().SelectTbl(sql, TarihParametreleri(tarih1, tarih2).ToArray());
         }
 
         protected override string Ozet(DataTable dt)

@@ -45,33 +45,6 @@ namespace ZenneTro
         }
 
         /// <summary>
-        /// Runs new SQL with its values as parameters on the program's shared connection (as
-        /// HazirFonksiyonlar does); null on a database error.
-        /// </summary>
-        protected static DataTable TabloGetir(string sql, params SqlParameter[] prm)
-        {
-            try
-            {
-                DataTable tablo = new DataTable();
-                tablo.Locale = CultureInfo.InvariantCulture;
-                using (SqlCommand cmd = new SqlCommand(sql, myDB.connection))
-                {
-                    cmd.Parameters.AddRange(prm);
-                    using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-                    {
-                        da.Fill(tablo);
-                    }
-                }
-                return tablo;
-            }
-            catch (Exception ex)
-            {
-                System.Diagnostics.Trace.TraceError("İstatistik: " + ex.Message);
-                return null;
-            }
-        }
-
-        /// <summary>
         /// The two dates of the range as parameters @Tarih1 and @Tarih2; @Tarih2 is the day after
         /// the end date, so the whole end day is counted.
         /// </summary>

@@ -44,7 +44,7 @@ namespace ZenneTro
             }
             sql += @" GROUP BY HFI.USERNAME, H.KOD_TEXT, CASE WHEN ISNULL(H.KISA_ADI,'') != '' THEN H.KISA_ADI ELSE H.ADI END
                       ORDER BY HFI.USERNAME, COUNT(*) DESC";
-            return TabloGetir(sql, prm.ToArray());
+            return new ExecSql.myDB().SelectTbl(sql, prm.ToArray());
         }
 
         protected override string Ozet(DataTable dt)

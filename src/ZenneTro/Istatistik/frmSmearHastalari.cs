@@ -55,7 +55,7 @@ namespace ZenneTro
                 prm.Add(new SqlParameter("@HizmetID", SqlDbType.Int) { Value = Convert.ToInt32(m_combo.EditValue) });
             }
             sql += " ORDER BY HFI.TARIH";
-            return TabloGetir(sql, prm.ToArray());
+            return new ExecSql.myDB().SelectTbl(sql, prm.ToArray());
         }
     }
 }

@@ -29,7 +29,7 @@ namespace ZenneTro
                             WHERE ISNULL(HF.IPTAL_FLG,0) != 1 AND HF.TARIH >= @Tarih1 AND HF.TARIH < @Tarih2
                             GROUP BY T.TESHIS_ID, T.TESHIS_ADI
                             ORDER BY COUNT(*) DESC, T.TESHIS_ADI";
-            return TabloGetir(sql, TarihParametreleri(tarih1, tarih2).ToArray());
+            return new ExecSql.myDB().SelectTbl(sql, TarihParametreleri(tarih1, tarih2).ToArray());
         }
 
         protected override string Ozet(DataTable dt)

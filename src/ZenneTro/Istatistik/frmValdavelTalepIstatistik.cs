@@ -49,7 +49,7 @@ namespace ZenneTro
                 prm.Add(new SqlParameter("@KurumID", SqlDbType.Int) { Value = Convert.ToInt32(m_combo.EditValue) });
             }
             sql += " GROUP BY KK.KurumAdi, KI.Adi, SKRS.Adi ORDER BY KK.KurumAdi, KI.Adi, SKRS.Adi";
-            return TabloGetir(sql, prm.ToArray());
+            return new ExecSql.myDB().SelectTbl(sql, prm.ToArray());
         }
 
         protected override string Ozet(DataTable dt)

@@ -22,7 +22,7 @@ namespace ZenneTro.SatinAlma
 
         private void frmNotEkle_Load(object sender, EventArgs e)
         {
-            DataRow dr = SatinAlmaSorgu.Satir("select TeminID, Notu from SDogrudanTeminTekifler where TeklifID = @TeklifID", new SqlParameter("@TeklifID", itemID));
+            DataRow dr = new ExecSql.myDB().SelectRow("select TeminID, Notu from SDogrudanTeminTekifler where TeklifID = @TeklifID", new SqlParameter("@TeklifID", itemID));
             if (dr == null)
             {
                 XtraMessageBox.Show("Bir satır seçiniz");

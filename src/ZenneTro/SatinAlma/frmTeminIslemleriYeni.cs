@@ -326,7 +326,7 @@ namespace ZenneTro.SatinAlma
                     return;
                 }
                 m_talepno.Text = ihaleID.ToString();
-                DataRow dr = SatinAlmaSorgu.Satir("select * from SDogrudanTeminler where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID));
+                DataRow dr = new ExecSql.myDB().SelectRow("select * from SDogrudanTeminler where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID));
                 if (dr == null)
                     return;
                 m_konusayi.Text = dr["TalepKonusu"].ToString();
@@ -417,7 +417,7 @@ namespace ZenneTro.SatinAlma
                 XtraMessageBox.Show("Talep Sonuçlandırılmış Devam edemezsiniz");
                 return;
             }
-            if (SatinAlmaSorgu.Tablo("select ItemID from SDogrudanTeminMalzemeleri where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID)).Rows.Count > 0)
+            if (new ExecSql.myDB().SelectTbl("select ItemID from SDogrudanTeminMalzemeleri where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID)).Rows.Count > 0)
             {
                 XtraMessageBox.Show("Lütfen Önce Talep Malzemelerini Siliniz");
                 return;
@@ -493,7 +493,7 @@ namespace ZenneTro.SatinAlma
             DataTable DtTemin = null;
             try
             {
-                DtTemin = SatinAlmaSorgu.Tablo(@"select SiraNo = 0, Red = RedEdildi,
+                DtTemin = new ExecSql.myDB().SelectTbl(@"select SiraNo = 0, Red = RedEdildi,
                                                 RedEdildi = case when RedEdildi = 1 then 0 else 1 end,
                                                 Adi = SM.ADI, SM.ADI,
                                                 SD.MalzemeID, SD.TeminID, SD.ItemID,
@@ -559,7 +559,7 @@ namespace ZenneTro.SatinAlma
                 else
                     malzemeID = Convert.ToInt32(m_combo_malzemeismi.EditValue.ToString());
 
-                if (SatinAlmaSorgu.Tablo("select ItemID from SDogrudanTeminMalzemeleri where TeminID = @TeminID and MalzemeID = @MalzemeID",
+                if (new ExecSql.myDB().SelectTbl("select ItemID from SDogrudanTeminMalzemeleri where TeminID = @TeminID and MalzemeID = @MalzemeID",
                         new SqlParameter("@TeminID", ihaleID), new SqlParameter("@MalzemeID", malzemeID)).Rows.Count > 0)
                 {
                     XtraMessageBox.Show("Bu malzemeyi eklemişsiniz lütfen başka bir malzeme seçiniz");
@@ -643,11 +643,11 @@ namespace ZenneTro.SatinAlma
             try
             {
                 m_grid_goreliler.DataSource = null;
-                DataRow dr = SatinAlmaSorgu.Satir("select ID from SDogrudanTeminGorelendirme where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID));
+                DataRow dr = new ExecSql.myDB().SelectRow("select ID from SDogrudanTeminGorelendirme where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID));
                 if (dr == null)
                     return;
                 gorevlendirmeID = Convert.ToInt32(dr["ID"]);
-                m_grid_goreliler.DataSource = SatinAlmaSorgu.Tablo(@"select SD.ID, SP.PersonelID,
+                m_grid_goreliler.DataSource = new ExecSql.myDB().SelectTbl(@"select SD.ID, SP.PersonelID,
                                             AdiSoyadi = SP.Adi+' '+SP.Soyadi,
                                             Unvan = SP.UnvanAdi, SD.Durumu, SD.GorevlendirmeID
                                          from SDogrudanTeminGorevlendirmePersoneller SD, SPersoneller SP
@@ -691,7 +691,7 @@ namespace ZenneTro.SatinAlma
                         return;
                     }
                 }
-                if (SatinAlmaSorgu.Tablo("select ID from SDogrudanTeminGorevlendirmePersoneller where GorevlendirmeID = @GorevlendirmeID and PersonelID = @PersonelID",
+                if (new ExecSql.myDB().SelectTbl("select ID from SDogrudanTeminGorevlendirmePersoneller where GorevlendirmeID = @GorevlendirmeID and PersonelID = @PersonelID",
                         new SqlParameter("@GorevlendirmeID", gorevlendirmeID), new SqlParameter("@PersonelID", personelID)).Rows.Count > 0)
                 {
                     XtraMessageBox.Show("Bu personel zaten tanımlıdır devam edemezsiniz");
@@ -771,7 +771,7 @@ namespace ZenneTro.SatinAlma
             try
             {
                 m_gridyaklasikmaliyetfirmalar.DataSource = null;
-                m_gridyaklasikmaliyetfirmalar.DataSource = SatinAlmaSorgu.Tablo(@"select Adi = SM.FIRMA_ADI, ST.FirmaID, Toplam = sum(isnull(ST.TeklifTutar,0))
+                m_gridyaklasikmaliyetfirmalar.DataSource = new ExecSql.myDB().SelectTbl(@"select Adi = SM.FIRMA_ADI, ST.FirmaID, Toplam = sum(isnull(ST.TeklifTutar,0))
                                                 from SDogrudanTeminTekifler ST, SATINALMA_FIRMA_TEMINLER SM
                                                 where ST.FirmaID = SM.FIRMA_ID and ST.TeminID = @TeminID
                                                 group by SM.FIRMA_ADI, ST.FirmaID", new SqlParameter("@TeminID", ihaleID));
@@ -803,12 +803,12 @@ namespace ZenneTro.SatinAlma
                 if (FirmaID <= 0)
                     return;
                 SqlParameter[] anahtar = { new SqlParameter("@FirmaID", FirmaID), new SqlParameter("@TeminID", ihaleID) };
-                if (SatinAlmaSorgu.Tablo("select TeklifID from SDogrudanTeminTekifler where FirmaID = @FirmaID and TeminID = @TeminID", anahtar).Rows.Count > 0)
+                if (new ExecSql.myDB().SelectTbl("select TeklifID from SDogrudanTeminTekifler where FirmaID = @FirmaID and TeminID = @TeminID", anahtar).Rows.Count > 0)
                 {
                     XtraMessageBox.Show("Bu firmayı zaten Kaydetmişsiniz devam edemezsiniz başka bir firma seçiniz");
                     return;
                 }
-                DataTable dtMalzemeler = SatinAlmaSorgu.Tablo("select MalzemeID, Miktar from SDogrudanTeminMalzemeleri where TeminID = @TeminID and isnull(RedEdildi,0) = 0",
+                DataTable dtMalzemeler = new ExecSql.myDB().SelectTbl("select MalzemeID, Miktar from SDogrudanTeminMalzemeleri where TeminID = @TeminID and isnull(RedEdildi,0) = 0",
                     new SqlParameter("@TeminID", ihaleID));
                 if (dtMalzemeler.Rows.Count <= 0) { XtraMessageBox.Show("Lütfen önce malzeme seçiniz"); return; }
                 myDB sqlHelper = new myDB();
@@ -850,7 +850,7 @@ namespace ZenneTro.SatinAlma
                     return;
                 }
                 int FirmaID = int.Parse(row["FirmaID"].ToString());
-                if (SatinAlmaSorgu.Tablo("select TeklifID from SDogrudanTeminTekifler where FirmaID = @FirmaID and TeminID = @TeminID",
+                if (new ExecSql.myDB().SelectTbl("select TeklifID from SDogrudanTeminTekifler where FirmaID = @FirmaID and TeminID = @TeminID",
                         new SqlParameter("@FirmaID", FirmaID), new SqlParameter("@TeminID", ihaleID)).Rows.Count > 0)
                 {
                     if (XtraMessageBox.Show("Firmaya ait teklifler var onalrda silinecektir onaylıyormusunuz", "Uyarı", MessageBoxButtons.YesNo) != DialogResult.Yes)
@@ -916,7 +916,7 @@ namespace ZenneTro.SatinAlma
         {
             try
             {
-                DataRow dr = SatinAlmaSorgu.Satir("select * from SDogrudanTeminler where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID));
+                DataRow dr = new ExecSql.myDB().SelectRow("select * from SDogrudanTeminler where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID));
                 if (dr == null)
                     return;
                 bool kapali = dr["TeminKapatildi"].ToString() == "True" || dr["TeminKapatildi"].ToString() == "1";
@@ -930,7 +930,7 @@ namespace ZenneTro.SatinAlma
                 imgdurum.Image = kapali ? global::ZenneTro.Properties.Resources.check : global::ZenneTro.Properties.Resources.beklemede;
                 btntalepyonetimesun.Enabled = !yonetimde && !kapali;
 
-                DataTable kazananlar = SatinAlmaSorgu.Tablo(@"select SiraNo = 0, SF.FIRMA_ADI, SF.FIRMA_ID, SDTT.BirimFiyat, SDTT.TeklifTutar, H.ADI
+                DataTable kazananlar = new ExecSql.myDB().SelectTbl(@"select SiraNo = 0, SF.FIRMA_ADI, SF.FIRMA_ID, SDTT.BirimFiyat, SDTT.TeklifTutar, H.ADI
                                                 from SDogrudanTeminTekifler SDTT
                                                 left outer join SATINALMA_HIZMETLER H on SDTT.MalzemeID = H.KOD_ID,
                                                 SATINALMA_FIRMA_TEMINLER SF
@@ -939,7 +939,7 @@ namespace ZenneTro.SatinAlma
                 for (int i = 0; i < kazananlar.Rows.Count; i++)
                     kazananlar.Rows[i]["SiraNo"] = i + 1;
                 m_onaygrid.DataSource = kazananlar;
-                simpleButton1.Enabled = SatinAlmaSorgu.Tablo("select TeklifID from SDogrudanTeminTekifler where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID)).Rows.Count > 0;
+                simpleButton1.Enabled = new ExecSql.myDB().SelectTbl("select TeklifID from SDogrudanTeminTekifler where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID)).Rows.Count > 0;
             }
             catch (Exception ex) { XtraMessageBox.Show(ex.Message.ToString()); }
         }
@@ -949,7 +949,7 @@ namespace ZenneTro.SatinAlma
         /// </summary>
         private DataTable FirmaninTeklifleriniGetir(string firmaID)
         {
-            DataTable tbl = SatinAlmaSorgu.Tablo(@"select SiraNo = 0,
+            DataTable tbl = new ExecSql.myDB().SelectTbl(@"select SiraNo = 0,
                                                 Adedi = SM.Miktar,
                                                 SDTT.BirimFiyat,
                                                 ToplamTutar = SDTT.TeklifTutar,
@@ -980,7 +980,7 @@ namespace ZenneTro.SatinAlma
         {
             try
             {
-                DataTable tblTum = SatinAlmaSorgu.Tablo("select distinct FirmaID from SDogrudanTeminTekifler where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID));
+                DataTable tblTum = new ExecSql.myDB().SelectTbl("select distinct FirmaID from SDogrudanTeminTekifler where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID));
                 foreach (DataRow r in tblTum.Rows)
                 {
                     DataTable tbl = FirmaninTeklifleriniGetir(r["FirmaID"].ToString());
@@ -1020,7 +1020,7 @@ namespace ZenneTro.SatinAlma
                 XtraMessageBox.Show("Temin kapatılmış. Üzerinde oynama yapamazsınız");
                 return;
             }
-            if (SatinAlmaSorgu.Tablo("select TeklifID from SDogrudanTeminTekifler where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID)).Rows.Count == 0)
+            if (new ExecSql.myDB().SelectTbl("select TeklifID from SDogrudanTeminTekifler where TeminID = @TeminID", new SqlParameter("@TeminID", ihaleID)).Rows.Count == 0)
             {
                 XtraMessageBox.Show("En az bir firma teklif vermek zorundadır.");
                 return;

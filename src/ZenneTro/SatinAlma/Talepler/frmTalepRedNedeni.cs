@@ -22,7 +22,7 @@ namespace ZenneTro.SatinAlma.Talepler
 
         private void frmTalepRedNedeni_Load(object sender, EventArgs e)
         {
-            DataRow dr = SatinAlmaSorgu.Satir("select RedNedeni from STemintalepler where TalepID = @TalepID", new SqlParameter("@TalepID", talepID));
+            DataRow dr = new ExecSql.myDB().SelectRow("select RedNedeni from STemintalepler where TalepID = @TalepID", new SqlParameter("@TalepID", talepID));
             if (dr != null)
                 m_rednedeni.Text = dr["RedNedeni"].ToString();
         }
@@ -34,7 +34,7 @@ namespace ZenneTro.SatinAlma.Talepler
                 XtraMessageBox.Show("Lütfen red nedenini giriniz");
                 return;
             }
-            if (SatinAlmaSorgu.Satir("select TalepID from STemintalepler where TalepID = @TalepID and TeminID > 0", new SqlParameter("@TalepID", talepID)) != null)
+            if (new ExecSql.myDB().SelectRow("select TalepID from STemintalepler where TalepID = @TalepID and TeminID > 0", new SqlParameter("@TalepID", talepID)) != null)
             {
                 XtraMessageBox.Show("Bu talep temine dönüşmüştür. Üzerinde oynama yapamazsınız");
                 return;
