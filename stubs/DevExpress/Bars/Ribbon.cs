@@ -71,6 +71,9 @@ namespace DevExpress.XtraBars.Ribbon
         /// <summary>Shows a tab for every visible page, holding the links of the page's groups.</summary>
         internal void Rebuild()
         {
+            // A form may close itself in its Load and go on setting page visibility (frmMain without a GRUP_USER row).
+            if (IsDisposed)
+                return;
             if (initCount > 0)
             {
                 dirty = true;
