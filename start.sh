@@ -88,4 +88,6 @@ calistir=(env MONO_IOMAP=all mono "$program" "$server" HASTANE FENROMEX "$sifre"
 if [ -z "${DISPLAY:-}" ]; then
     calistir=(xvfb-run -a "${calistir[@]}")
 fi
-"${calistir[@]}"
+"${calistir[@]}" &
+pids+=($!)
+wait $!

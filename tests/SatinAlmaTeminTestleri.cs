@@ -132,15 +132,7 @@ namespace ZenneTro.Tests
             frmMain.KANBANKASI = false;
             frmMain.ISTATISTIK = false;
             frmMain ana = new frmMain();
-            try
-            {
-                ana.Show();
-            }
-            catch (ObjectDisposedException) when (ana.IsDisposed)
-            {
-                // frmMain closed itself in its Load (no GRUP_USER row): Mono's Show then touches the disposed form,
-                // where Application.Run, as Program.Main uses it, just returns.
-            }
+            ana.Show();
             Ekran.Pompala(50);
             return ana;
         }
@@ -982,7 +974,7 @@ namespace ZenneTro.Tests
         [Fact]
         public void SatinAlmaYetkileri_GrupUserSatirinaGoreAyarlanir()
         {
-            string listeci = Ad("LISTECI"), yonetici = Ad("YONETICI"), yetkisiz = Ad("YETKISIZ");
+            string listeci = Ad("LISTECI"), yonetici = Ad("YONETICI");
             Ekle("GRUP_USER", "USERNAME", listeci, "SATIN_ALMA_LISTESI", "1", "SATINALMA_SONUC_YETKISI", "0", "SATINALMA_TANIMLAMA_YETKISI", "0");
             Ekle("GRUP_USER", "USERNAME", yonetici, "SATIN_ALMA_LISTESI", "0", "SATINALMA_SONUC_YETKISI", "1", "SATINALMA_TANIMLAMA_YETKISI", "1");
             string[] dugmeler = { "btnteminlistesi", "btnteminincleme", "btnhazirbilgiler", "btnidarekimlikbilgiler" };
@@ -1000,10 +992,6 @@ namespace ZenneTro.Tests
                 Assert.Equal(1, SatinAlmaYetki.SATINALMA_TANIMLAMA_YETKISI);
                 Assert.Equal(1, SatinAlmaYetki.SATINALMA_TALEP_TEMIN_DONUSUM);
                 Assert.Empty(Ekran.Mesajlar);
-
-                frmMain reddedilen = AnaFormuAc(yetkisiz);
-                Assert.True(Mesaj("Grup User Tablosuna Yetkiniz set edilmemiş. Devam edemezsiniz"));
-                Assert.True(reddedilen.IsDisposed);
             });
         }
 

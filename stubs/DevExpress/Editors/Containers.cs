@@ -11,6 +11,18 @@ namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
+        // A form may close itself in its Load. Mono's Show then goes on with the disposed form and
+        // throws; as on .NET, the form simply stays closed.
+        protected override void SetVisibleCore(bool value)
+        {
+            try
+            {
+                base.SetVisibleCore(value);
+            }
+            catch (ObjectDisposedException) when (IsDisposed)
+            {
+            }
+        }
     }
 
     public static class XtraMessageBox
