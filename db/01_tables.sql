@@ -686,6 +686,7 @@ CREATE TABLE KanDonorSorular (
 )
 GO
 
+-- HastaFormID/HastaFormItemID -1: the unit is charged to no patient form (read when an issue is undone).
 CREATE TABLE KanDonorKanlar (
     KanID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     DonorFormID int NULL,
@@ -708,8 +709,8 @@ CREATE TABLE KanDonorKanlar (
     Cikis bit NULL,
     CrossUygun bit NULL,
     DirectCoombs bit NULL,
-    HastaFormID int NULL,
-    HastaFormItemID int NULL,
+    HastaFormID int NULL DEFAULT -1,
+    HastaFormItemID int NULL DEFAULT -1,
     IptalTarihi datetime NULL,
     IptalUser nvarchar(50) NULL,
     BagisTcNo nvarchar(11) NULL

@@ -849,6 +849,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.CellMouseClick += OnCellMouseClick;
             host.CellValueChanged += OnCellValueChanged;
             host.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
+            host.CellContentClick += OnCellContentClick;
             host.CurrentCellChanged += OnCurrentCellChanged;
             host.EditingControlShowing += OnEditingControlShowing;
             host.CellEndEdit += OnCellEndEdit;
@@ -992,11 +993,40 @@ namespace DevExpress.XtraGrid.Views.Grid
                 editingItem.RaiseEditValueChanged(editingControl ?? (object)host, EventArgs.Empty);
             if (cell is DataGridViewCheckBoxCell)
             {
+                object isaret = cell.EditedFormattedValue;
                 host.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                GridColumn c = ColumnAt(host, cell.ColumnIndex);
-                RepositoryItemCheckEdit check = c == null ? null : c.ColumnEdit as RepositoryItemCheckEdit;
-                if (check != null)
-                    check.RaiseCheckedChanged(host, EventArgs.Empty);
+                RaiseCheckedChanged(host, cell, object.Equals(isaret, true) || object.Equals(isaret, CheckState.Checked));
+            }
+        }
+
+        /// <summary>Mono's check box cell does not mark itself dirty on a click, and it cannot toggle a value
+        /// that is not a bool (ValueChecked "1"): the click sets the cell from its value here.</summary>
+        private void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView host = (DataGridView)sender;
+            DataGridViewCheckBoxCell cell = host.CurrentCell as DataGridViewCheckBoxCell;
+            GridColumn c = cell == null ? null : ColumnAt(host, cell.ColumnIndex);
+            RepositoryItemCheckEdit check = c == null ? null : c.ColumnEdit as RepositoryItemCheckEdit;
+            if (!IsMine(sender) || check == null || cell.ReadOnly || object.Equals(cell.EditedFormattedValue, cell.FormattedValue))
+                return;
+            bool isaret = !object.Equals(Convert.ToString(cell.Value), Convert.ToString(check.ValueChecked));
+            host.CancelEdit();
+            host.EndEdit();
+            cell.EditingCellValueChanged = false;
+            cell.Value = isaret ? check.ValueChecked : check.ValueUnchecked;
+            RaiseCheckedChanged(host, cell, isaret);
+        }
+
+        private void RaiseCheckedChanged(DataGridView host, DataGridViewCell cell, bool isaret)
+        {
+            GridColumn c = ColumnAt(host, cell.ColumnIndex);
+            RepositoryItemCheckEdit check = c == null ? null : c.ColumnEdit as RepositoryItemCheckEdit;
+            if (check != null)
+            {
+                // As in the suite, the sender is the cell's check editor, in its new state.
+                DevExpress.XtraEditors.CheckEdit editor = new DevExpress.XtraEditors.CheckEdit();
+                editor.Checked = isaret;
+                check.RaiseCheckedChanged(editor, EventArgs.Empty);
             }
         }
 
