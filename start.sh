@@ -75,12 +75,14 @@ wait_port "Mail" "${pids[2]}" 587
 export XDG_CONFIG_HOME="$PWD/stubs/Mail/mail/mono"
 cert-sync --quiet --user stubs/Mail/mail/sertifika.pem >/dev/null
 
-# The report screens load the hospital logo from C:\HASTANE\ILSAM\TEMP\LOGO.emf. Under Mono that is
-# the name of a file in the working folder, so a blank 16x16 image is put there under that name.
-logo='C:\HASTANE\ILSAM\TEMP\LOGO.emf'
-if [ ! -f "$logo" ]; then
-    echo 'iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAEklEQVR42mNgGAWjYBSMAggAAAQQAAGvRYgsAAAAAElFTkSuQmCC' | base64 -d > "$logo"
-fi
+# The report screens load the hospital logo from C:\HASTANE\ILSAM\TEMP\LOGO.emf (and the purchasing
+# letters from the ZALRARA and UYGULAMA folders). Under Mono those are names of files in the working
+# folder, so a blank 16x16 image is put there under each name.
+for logo in 'C:\HASTANE\ILSAM\TEMP\LOGO.emf' 'C:\HASTANE\ZALRARA\TEMP\LOGO.emf' 'C:\HASTANE\UYGULAMA\TEMP\LOGO.emf'; do
+    if [ ! -f "$logo" ]; then
+        echo 'iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAEklEQVR42mNgGAWjYBSMAggAAAQQAAGvRYgsAAAAAElFTkSuQmCC' | base64 -d > "$logo"
+    fi
+done
 
 server=127.0.0.1
 [ "$sql_port" = 1433 ] || server="127.0.0.1,$sql_port"

@@ -312,6 +312,7 @@ namespace ZenneTro
             else
             {
                 GenelParametreler.BransKodu = int.Parse(tblPar.Rows[0]["BransKodu"].ToString());
+                GenelParametreler.KabulSekli = int.Parse(tblPar.Rows[0]["KabulSekli"].ToString());
                 GenelParametreler.DefaultAltFormTipi = int.Parse(tblPar.Rows[0]["DefaultAltFormTipi"].ToString());
                 GenelParametreler.DefaultDoktorID = int.Parse(tblPar.Rows[0]["DefaultDoktorID"].ToString());
                 GenelParametreler.DefaultFormTipi = tblPar.Rows[0]["DefaultFormTipi"].ToString();

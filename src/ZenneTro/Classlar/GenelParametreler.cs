@@ -19,7 +19,7 @@ namespace ZenneTro.Classlar
         public static int DefaultTedaviTipi;
         public static int DefaultTakipTipi;
         /// <summary>
-        /// An id of HASTA_KABUL_SEKLI; GenelParametreleriYukle does not fill it, so it stays 0.
+        /// An id of HASTA_KABUL_SEKLI.
         /// </summary>
         public static int KabulSekli;
         public static string KullaniciAdiKanBankasi;

@@ -134,9 +134,9 @@ namespace ZenneTro.KanBankasi
                                             KD.ValdaVelaGonderildi,
 	                                        KD.HastaID,
                                             KAN_GRUBU =SK.Adi,
-                                            BagisDurum = case when isnull(BagisSonucNeden,'Bağışçı Olabilir')='N' then 'Bağışçı Olabilir'
-                                                              when BagisSonucNeden='G' then 'Geçici Red'
-                                                              when BagisSonucNeden ='K' then 'Kesin Red' end,
+                                            BagisDurum = case when isnull(BagisSonuc,'Bağışçı Olabilir')='N' then 'Bağışçı Olabilir'
+                                                              when BagisSonuc='G' then 'Geçici Red'
+                                                              when BagisSonuc ='K' then 'Kesin Red' end,
                                             H.DOGUM_TARIHI,KDK.IsbtUniteNo,
 														Renk = case when BagisSonuc ='N' then 1 when BagisSonuc ='G' then 2 when BagisSonuc='K' then 0 else 1 end,
 	                                        KD.HastaFormID,
@@ -178,7 +178,7 @@ namespace ZenneTro.KanBankasi
             {
                 if (m_c_sonuc_durum.EditValue != null)
                 {
-                    sqlQuery += string.Format(" and BagisSonucNeden ='{0}'", m_c_sonuc_durum.EditValue.ToString());
+                    sqlQuery += string.Format(" and BagisSonuc ='{0}'", m_c_sonuc_durum.EditValue.ToString());
                 }
 
                 if (m_c_tarihaktif.Checked)

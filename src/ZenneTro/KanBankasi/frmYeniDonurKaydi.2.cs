@@ -572,6 +572,10 @@ namespace ZenneTro.KanBankasi
         #region Onay ButtonClick
         private void m_onay_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+            new Formlar.frmPersonelListesi().ShowDialog();
+            if (Formlar.frmPersonelListesi.dr == null) return;
+            this.m_onay.Text = Formlar.frmPersonelListesi.dr["UNVAN_ADI"].ToString() + " " + Formlar.frmPersonelListesi.dr["ADI"].ToString() + " " + Formlar.frmPersonelListesi.dr["SOYADI"].ToString();
+            FizikiPersonelID = int.Parse(Formlar.frmPersonelListesi.dr["PERSONEL_ID"].ToString());
         }
         #endregion
 

@@ -791,6 +791,7 @@ namespace ZenneTro.SatinAlma.YonetimTalepler
                     db.Clean();
                     db.Add("Kazandi", 1);
                     db.Where("FirmaID", int.Parse(rw["FIRMA_ID"].ToString()));
+                    db.Where("TeminID", teminID);
 
                     if (db.Update("SDogrudanTeminTekifler"))
                     {
