@@ -86,7 +86,7 @@ done
 
 server=127.0.0.1
 [ "$sql_port" = 1433 ] || server="127.0.0.1,$sql_port"
-calistir=(env MONO_IOMAP=all mono "$program" "$server" HASTANE FENROMEX "$sifre" "$modul")
+calistir=(mono "$program" "$server" HASTANE FENROMEX "$sifre" "$modul")
 if [ -z "${DISPLAY:-}" ]; then
     calistir=(xvfb-run -a "${calistir[@]}")
 fi
