@@ -25,6 +25,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using ExecSql;
 
 namespace ZenneTro.Tests
 {
@@ -200,6 +201,29 @@ namespace ZenneTro.Tests
         public static void FormAcilinca<T>(Action<T> yap) where T : Form
         {
             acilinca.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => yap((T)f)));
+        }
+
+        // What Program.Main does with "SERVER DATABASE USER PASSWORD MODULE" in a new process (flags start false),
+        // then Application.Run's part: the main window is shown.
+        public static frmMain AnaPencere(string modul, string kullanici = "FENROMEX")
+        {
+            Param.ServerName = myDB.ServerName;
+            Param.DatabaseName = myDB.DatabaseName;
+            Param.UserName = "FENROMEX_USER";
+            Param.PersonelUserName = kullanici;
+            Param.Password = myDB.Password;
+            Param.SATINALMA = modul;
+            frmMain.SATINALMA = modul == "SATINALMA";
+            frmMain.KANBANKASI = modul == "KANBANKASI";
+            frmMain.ISTATISTIK = modul == "ISTATISTIK";
+            myDB.ServerName = Param.ServerName;
+            myDB.DatabaseName = Param.DatabaseName;
+            myDB.UserName = Param.UserName;
+            myDB.Password = Param.Password;
+            frmMain frm = new frmMain();
+            frm.Show();
+            Ekran.Pompala(50);
+            return frm;
         }
 
         /// <summary>Lets the UI thread handle its messages for the given time.</summary>

@@ -22,18 +22,6 @@ namespace ZenneTro.Tests
     /// that are no program form (grid preview, file dialog), exports, report previews and test rows.</summary>
     internal static class IstatistikOrtak
     {
-        public static frmMain Ac(string modul)
-        {
-            Param.SATINALMA = modul;
-            frmMain.SATINALMA = modul == "SATINALMA";
-            frmMain.KANBANKASI = modul == "KANBANKASI";
-            frmMain.ISTATISTIK = modul == "ISTATISTIK";
-            frmMain ana = new frmMain();
-            ana.Show();
-            Ekran.Pompala(20);
-            return ana;
-        }
-
         /// <summary>Clicks the ribbon button of a shown page and returns the screen it opened.</summary>
         public static T Tikla<T>(frmMain ana, string sayfa, string dugme) where T : Form
         {
@@ -141,7 +129,7 @@ namespace ZenneTro.Tests
 
         private static T Ac<T>(string dugme) where T : Form
         {
-            return IstatistikOrtak.Tikla<T>(IstatistikOrtak.Ac("ISTATISTIK"), "pgkanistatisik", dugme);
+            return IstatistikOrtak.Tikla<T>(Ekran.AnaPencere("ISTATISTIK"), "pgkanistatisik", dugme);
         }
 
         /// <summary>Sets the screen's date range and clicks "Arama Başlat"; returns the rows shown.</summary>
@@ -173,7 +161,7 @@ namespace ZenneTro.Tests
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 1, "KanGrupID", 1, "KurumID", 1, "ValdaVeldanMi", false, "GirisTarihi", ay.AddDays(4), "CikisTarihi", ay.AddDays(6), "CikisSekli", "T", "Aktif", true);
             Ekran.Calistir(() =>
             {
-                frmMain ana = IstatistikOrtak.Ac("ISTATISTIK");
+                frmMain ana = Ekran.AnaPencere("ISTATISTIK");
                 Assert.True(Ekran.Bul<RibbonPage>(ana, "pgkanistatisik").Visible);
                 string[] hatalar = null;
                 Ekran.FormAcilinca<frmKanIstatistik>(frm =>
@@ -344,7 +332,7 @@ namespace ZenneTro.Tests
         {
             Ekran.Calistir(() =>
             {
-                frmMain ana = IstatistikOrtak.Ac("ISTATISTIK");
+                frmMain ana = Ekran.AnaPencere("ISTATISTIK");
                 Assert.False(string.IsNullOrEmpty(IstatistikOrtak.Tikla<frmRobson>(ana, "pgkanistatisik", "btnrobsonformlari").Text));
                 Assert.False(string.IsNullOrEmpty(IstatistikOrtak.Tikla<frmEreceteListesi>(ana, "pgkanistatisik", "btnerecetelistesi").Text));
             });
@@ -408,7 +396,7 @@ namespace ZenneTro.Tests
             IstatistikOrtak.Ekle("SerbestRaporFormlar", "HastaID", hasta, "TurID", 10, "RaporTarihi", gun, "Agirlik1", 3000, "Cinsiyet", "Kız", "Aktif", false);
             Ekran.Calistir(() =>
             {
-                frmMain ana = IstatistikOrtak.Ac("ISTATISTIK");
+                frmMain ana = Ekran.AnaPencere("ISTATISTIK");
                 frmAnaCocukHastaligi calisma = IstatistikOrtak.Tikla<frmAnaCocukHastaligi>(ana, "pgkanistatisik", "btnanacocuksagligi");
                 Assert.Equal(new[] { "Doğum Öncesi Çalışabilir Raporu:1", "Doğum Raporu/Kız:1" },
                     Ara(calisma, gun, gun).Rows.Cast<DataRow>().Select(r => r["CALISMA"] + (r["CINSIYET"].ToString() == "" ? "" : "/" + r["CINSIYET"]) + ":" + r["SAYI"]).ToArray());

@@ -22,29 +22,6 @@ namespace ZenneTro.Tests
         {
         }
 
-        // What Program.Main does with "SERVER DATABASE USER PASSWORD MODULE" in a new process (flags start false),
-        // then Application.Run's part: the main window is shown.
-        private static frmMain AnaPencere(string modul, string kullanici = "FENROMEX")
-        {
-            Param.ServerName = myDB.ServerName;
-            Param.DatabaseName = myDB.DatabaseName;
-            Param.UserName = "FENROMEX_USER";
-            Param.PersonelUserName = kullanici;
-            Param.Password = myDB.Password;
-            Param.SATINALMA = modul;
-            frmMain.SATINALMA = modul == "SATINALMA";
-            frmMain.KANBANKASI = modul == "KANBANKASI";
-            frmMain.ISTATISTIK = modul == "ISTATISTIK";
-            myDB.ServerName = Param.ServerName;
-            myDB.DatabaseName = Param.DatabaseName;
-            myDB.UserName = Param.UserName;
-            myDB.Password = Param.Password;
-            frmMain frm = new frmMain();
-            frm.Show();
-            Ekran.Pompala(50);
-            return frm;
-        }
-
         private static string[] GorunenSayfalar(frmMain frm)
         {
             return Ekran.Bul<RibbonControl>(frm, "ribbon").Pages.Cast<RibbonPage>()
@@ -56,12 +33,12 @@ namespace ZenneTro.Tests
         {
             Ekran.Calistir(() =>
             {
-                Assert.Equal(new[] { "Defterler", "Satın Alma" }, GorunenSayfalar(AnaPencere("SATINALMA")));
+                Assert.Equal(new[] { "Defterler", "Satın Alma" }, GorunenSayfalar(Ekran.AnaPencere("SATINALMA")));
                 Assert.Equal(new[] { "Defterler", "Kan Bankası", "Kan Merkezi Parametreler", "İstatistikler" },
-                    GorunenSayfalar(AnaPencere("KANBANKASI")));
-                Assert.Equal(new[] { "Defterler", "İstatistikler" }, GorunenSayfalar(AnaPencere("ISTATISTIK")));
+                    GorunenSayfalar(Ekran.AnaPencere("KANBANKASI")));
+                Assert.Equal(new[] { "Defterler", "İstatistikler" }, GorunenSayfalar(Ekran.AnaPencere("ISTATISTIK")));
                 // An unknown word sets no flag; the hidden pages (Raporlar: K-P-I, Stiller: skins) never show.
-                Assert.Equal(new[] { "Defterler" }, GorunenSayfalar(AnaPencere("ECZANE")));
+                Assert.Equal(new[] { "Defterler" }, GorunenSayfalar(Ekran.AnaPencere("ECZANE")));
             });
             Assert.Empty(Ekran.Mesajlar);
         }
@@ -71,7 +48,7 @@ namespace ZenneTro.Tests
         {
             Ekran.Calistir(() =>
             {
-                frmMain frm = AnaPencere("SATINALMA", "YETKISIZ_" + Guid.NewGuid().ToString("N").Substring(0, 8));
+                frmMain frm = Ekran.AnaPencere("SATINALMA", "YETKISIZ_" + Guid.NewGuid().ToString("N").Substring(0, 8));
                 Assert.True(frm.IsDisposed || !frm.Visible);
             });
             Assert.Equal("Grup User Tablosuna Yetkiniz set edilmemiş. Devam edemezsiniz", Assert.Single(Ekran.Mesajlar).Metin);
@@ -82,7 +59,7 @@ namespace ZenneTro.Tests
         {
             Ekran.Calistir(() =>
             {
-                frmMain frm = AnaPencere("ISTATISTIK");
+                frmMain frm = Ekran.AnaPencere("ISTATISTIK");
                 frmlogo logo = Assert.IsType<frmlogo>(Assert.Single(frm.MdiChildren));
                 Assert.True(logo.Visible);
                 Assert.NotNull(Ekran.Bul<DevExpress.XtraEditors.PictureEdit>(logo, "m_logo").Image);
@@ -95,7 +72,7 @@ namespace ZenneTro.Tests
             Ekran.Calistir(() =>
             {
                 Ekran.Yanit = (metin, baslik, dugmeler) => DialogResult.No;
-                frmMain frm = AnaPencere("KANBANKASI");
+                frmMain frm = Ekran.AnaPencere("KANBANKASI");
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(frm, new object[] { new KeyEventArgs(Keys.Escape) });
                 Ekran.Tikla(frm, "btncikis");
@@ -107,7 +84,7 @@ namespace ZenneTro.Tests
                 Assert.Throws<InvalidOperationException>(() => Ekran.Tikla(frm, "btnkapat"));
 
                 Ekran.Mesajlar.Clear();
-                frm = AnaPencere("SATINALMA");
+                frm = Ekran.AnaPencere("SATINALMA");
                 Ekran.Tikla(frm, "barButtonItem5");
                 Assert.True(frm.IsDisposed);
                 Assert.Empty(Ekran.Mesajlar);

@@ -24,22 +24,10 @@ namespace ZenneTro.Tests
         private static int sayac = (int)(DateTime.Now.Ticks % 100000);
 
         #region Yardımcılar
-        private static frmMain AnaEkran()
-        {
-            Param.SATINALMA = "KANBANKASI";
-            frmMain.KANBANKASI = true;
-            frmMain.SATINALMA = false;
-            frmMain.ISTATISTIK = false;
-            frmMain ana = new frmMain();
-            ana.Show();
-            Ekran.Pompala(50);
-            return ana;
-        }
-
         /// <summary>Clicks the Kan Bankası page button and returns the MDI child it opened.</summary>
         private static T Ac<T>(string dugme) where T : Form
         {
-            frmMain ana = AnaEkran();
+            frmMain ana = Ekran.AnaPencere("KANBANKASI");
             Ekran.Tikla(ana, dugme);
             return ana.MdiChildren.OfType<T>().Last();
         }
@@ -244,7 +232,7 @@ namespace ZenneTro.Tests
                 new myDB().Query("delete from KanParametreler");
                 Calistir(() =>
                 {
-                    frmMain ana = AnaEkran();
+                    frmMain ana = Ekran.AnaPencere("KANBANKASI");
                     Ekran.Tikla(ana, "btndonrlistesi");
                     Assert.Empty(ana.MdiChildren.OfType<frmDonurListe>());
                     Assert.Contains(Ekran.Mesajlar, m => m.Metin.StartsWith("Lütfen Parametreler Sayfasından Kan Bankası için parametreleri tanımlayınız"));
@@ -264,7 +252,7 @@ namespace ZenneTro.Tests
             }
             Calistir(() =>
             {
-                frmMain ana = AnaEkran();
+                frmMain ana = Ekran.AnaPencere("KANBANKASI");
                 Ekran.Tikla(ana, "btndonrlistesi");
                 Assert.Single(ana.MdiChildren.OfType<frmDonurListe>());
                 Assert.Empty(Ekran.Mesajlar);

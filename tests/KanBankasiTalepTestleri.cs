@@ -697,27 +697,15 @@ namespace ZenneTro.Tests
 
         // ----- helpers -----
 
-        private static frmMain AnaForm()
-        {
-            Param.PersonelUserName = "test";
-            frmMain.SATINALMA = false;
-            frmMain.ISTATISTIK = false;
-            frmMain.KANBANKASI = true;
-            frmMain ana = new frmMain();
-            ana.Show();
-            Ekran.Pompala(50);
-            return ana;
-        }
-
         private static frmServisTalepler TalepListesi()
         {
-            Ekran.Tikla(AnaForm(), "btntlpformlari");
+            Ekran.Tikla(Ekran.AnaPencere("KANBANKASI"), "btntlpformlari");
             return Ekran.AcikForm<frmServisTalepler>();
         }
 
         private static frmValdaVelTalepler SiparisListesi()
         {
-            Ekran.Tikla(AnaForm(), "btnvaldaveltalpformu");
+            Ekran.Tikla(Ekran.AnaPencere("KANBANKASI"), "btnvaldaveltalpformu");
             return Ekran.AcikForm<frmValdaVelTalepler>();
         }
 
@@ -751,7 +739,7 @@ namespace ZenneTro.Tests
         {
             Calistir(() =>
             {
-                frmMain ana = AnaForm();
+                frmMain ana = Ekran.AnaPencere("KANBANKASI");
                 Ekran.FormAcilinca<frmTanimlama>(t => Yap(t, () => yap(t)));
                 Ekran.Tikla(ana, "btntanimlamasayfasi");
             });

@@ -100,7 +100,7 @@ namespace ZenneTro.Tests
             int formID = GelisEkle("RAPORLU" + turID, tcNo, DateTime.Today, "RP-" + turID, out hastaID);
             Ekran.Calistir(() =>
             {
-                frmMain ana = IstatistikOrtak.Ac("ISTATISTIK");
+                frmMain ana = Ekran.AnaPencere("ISTATISTIK");
                 Form ekran = Ac(ana, dugme);
                 HastaSec(ekran, yeniHasta, tcNo);
                 Assert.Equal(formID, frmHastaFormlari.FormID);
@@ -146,7 +146,7 @@ namespace ZenneTro.Tests
             int formID = GelisEkle("IKINCI", "51000000001", DateTime.Today, "RP-2X", out hastaID);
             Ekran.Calistir(() =>
             {
-                frmMain ana = IstatistikOrtak.Ac("ISTATISTIK");
+                frmMain ana = Ekran.AnaPencere("ISTATISTIK");
                 Form ekran = Ac(ana, "btnsaglikrapor");
                 frmHastaFormlari.FormID = 0;
                 frmHastaFormlari.HastaID = 0;
@@ -192,7 +192,7 @@ namespace ZenneTro.Tests
             int formID = GelisEkle("AGIRIS", tcNo, DateTime.Today, "AI-P", out hastaID);
             Ekran.Calistir(() =>
             {
-                frmMain ana = IstatistikOrtak.Ac("ISTATISTIK");
+                frmMain ana = Ekran.AnaPencere("ISTATISTIK");
                 Form ekran = Ac(ana, "btnagirislerindecalsiblr");
                 HastaSec(ekran, "btnYeniHastaKaydi", tcNo);
                 Ekran.Tikla(ekran, "btnkaydet");
@@ -247,7 +247,7 @@ namespace ZenneTro.Tests
             GelisEkle("DEFTER", "61000000003", gun.AddDays(1), "PD-3", out hastaID);
             Ekran.Calistir(() =>
             {
-                Form defter = Ac(IstatistikOrtak.Ac("ISTATISTIK"), "btpoliklinikdefteleri");
+                Form defter = Ac(Ekran.AnaPencere("ISTATISTIK"), "btpoliklinikdefteleri");
                 Ekran.DegerVer(defter, "m_date_tarih1", gun);
                 Ekran.DegerVer(defter, "m_date_tarih2", gun);
                 Ekran.Tikla(defter, "btnara");
@@ -290,7 +290,7 @@ namespace ZenneTro.Tests
             IstatistikOrtak.Ekle("RAPOR_BILGISI", "FORM_ID", formID, "RAPOR_TARIHI", gun, "RAPORDEFTERNO", "IK-1", "RAPOR_TURU", 10, "IPTAL_FLG", "H");
             Ekran.Calistir(() =>
             {
-                Form dokum = Ac(IstatistikOrtak.Ac("ISTATISTIK"), "btnrapolar");
+                Form dokum = Ac(Ekran.AnaPencere("ISTATISTIK"), "btnrapolar");
                 DataTable dt = (DataTable)DefterAra(dokum, gun);
                 DataRow satir = dt.Rows.Cast<DataRow>().Single();
                 Assert.Equal("IK-1", satir["PROTOKOL_NO"]);
@@ -318,7 +318,7 @@ namespace ZenneTro.Tests
             IstatistikOrtak.Ekle("LABORATUVAR_DEFTERI", "PROTOKOL_NO", "L-31", "ORNEK_ID", 86301);
             Ekran.Calistir(() =>
             {
-                Form defter = Ac(IstatistikOrtak.Ac("ISTATISTIK"), "btnlaboratvuar");
+                Form defter = Ac(Ekran.AnaPencere("ISTATISTIK"), "btnlaboratvuar");
                 List<Classlar.LabTetkikler> liste = (List<Classlar.LabTetkikler>)DefterAra(defter, gun);
                 Classlar.LabTetkikler satir = liste.Single();
                 Assert.Equal("L-31", satir.PROTOKOL_NO);
@@ -343,7 +343,7 @@ namespace ZenneTro.Tests
             IstatistikOrtak.Ekle("RADYOLOJI_DEFTER", "PROTOKOL_NO", "R-77", "FORM_ID", formID, "FORM_ITEM_ID", itemID);
             Ekran.Calistir(() =>
             {
-                Form defter = Ac(IstatistikOrtak.Ac("ISTATISTIK"), "btnradyoloji");
+                Form defter = Ac(Ekran.AnaPencere("ISTATISTIK"), "btnradyoloji");
                 DefterAra(defter, gun);
                 Ekran.Tikla(defter, "btnara");
                 var liste = ((System.Collections.IList)Ekran.Bul<GridControl>(defter, "m_grid").DataSource).Cast<Classlar.RadyolojiTetkikler>().ToList();

@@ -122,25 +122,10 @@ namespace ZenneTro.Tests
             })));
         }
 
-        /// <summary>frmMain as Program.Main starts it for the purchasing module and the given personnel user.</summary>
-        private static frmMain AnaFormuAc(string kullanici)
-        {
-            Param.UserName = "FENROMEX_USER";
-            Param.PersonelUserName = kullanici;
-            Param.SATINALMA = "SATINALMA";
-            frmMain.SATINALMA = true;
-            frmMain.KANBANKASI = false;
-            frmMain.ISTATISTIK = false;
-            frmMain ana = new frmMain();
-            ana.Show();
-            Ekran.Pompala(50);
-            return ana;
-        }
-
         /// <summary>Temin Listesi opened from the ribbon and searched with its default filters (active, pending).</summary>
         private static frmSatinAlmaListesi ListeyiAc()
         {
-            Ekran.Tikla(AnaFormuAc("FENROMEX"), "btnteminlistesi");
+            Ekran.Tikla(Ekran.AnaPencere("SATINALMA", "FENROMEX"), "btnteminlistesi");
             frmSatinAlmaListesi liste = Ekran.AcikForm<frmSatinAlmaListesi>();
             Ekran.Tikla(liste, "btnara");
             return liste;
@@ -195,7 +180,7 @@ namespace ZenneTro.Tests
         /// <summary>Opens Hazır Bilgiler from the ribbon and works it.</summary>
         private static void HazirBilgileriAc(Action<frmIdareHazirBilgiler> yap)
         {
-            frmMain ana = AnaFormuAc("FENROMEX");
+            frmMain ana = Ekran.AnaPencere("SATINALMA", "FENROMEX");
             Acilinca(yap);
             Ekran.Tikla(ana, "btnhazirbilgiler");
         }
@@ -761,7 +746,7 @@ namespace ZenneTro.Tests
             {
                 Calistir(() =>
                 {
-                    frmMain ana = AnaFormuAc("FENROMEX");
+                    frmMain ana = Ekran.AnaPencere("SATINALMA", "FENROMEX");
                     Acilinca<frmIdareKimlikBilgisi>(k =>
                     {
                         yuklenen = Ekran.Bul<Control>(k, "m_unvani").Text;
@@ -982,10 +967,10 @@ namespace ZenneTro.Tests
             {
                 Func<frmMain, bool[]> acik = ana => dugmeler.Select(d => Ekran.Bul<DevExpress.XtraBars.BarItem>(ana, d).Enabled).ToArray();
 
-                Assert.Equal(new[] { true, false, false, false }, acik(AnaFormuAc(listeci)));
-                Assert.Equal(new[] { false, true, true, true }, acik(AnaFormuAc(yonetici)));
+                Assert.Equal(new[] { true, false, false, false }, acik(Ekran.AnaPencere("SATINALMA", listeci)));
+                Assert.Equal(new[] { false, true, true, true }, acik(Ekran.AnaPencere("SATINALMA", yonetici)));
                 // FENROMEX has no GRUP_USER row: it gets every permission without a lookup.
-                frmMain fenromex = AnaFormuAc("FENROMEX");
+                frmMain fenromex = Ekran.AnaPencere("SATINALMA", "FENROMEX");
                 Assert.True(fenromex.Visible);
                 Assert.Equal(1, SatinAlmaYetki.SATIN_ALMA_LISTESI);
                 Assert.Equal(1, SatinAlmaYetki.SATINALMA_SONUC_YETKISI);

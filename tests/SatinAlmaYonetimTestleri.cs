@@ -107,20 +107,6 @@ namespace ZenneTro.Tests
             return Sorgu("select * from SDogrudanTeminler where TeminID = @p0", teminID).Rows[0];
         }
 
-        /// <summary>frmMain as Program.Main starts it for the module word SATINALMA.</summary>
-        private static frmMain AnaForm(string kullanici = "FENROMEX")
-        {
-            Param.UserName = "FENROMEX_USER";
-            Param.PersonelUserName = kullanici;
-            frmMain.SATINALMA = true;
-            frmMain.KANBANKASI = false;
-            frmMain.ISTATISTIK = false;
-            frmMain ana = new frmMain();
-            ana.Show();
-            Ekran.Pompala(50);
-            return ana;
-        }
-
         private static int SatirBul(GridView v, string alan, object deger)
         {
             for (int i = 0; i < v.RowCount; i++)
@@ -177,7 +163,7 @@ namespace ZenneTro.Tests
         /// yap works on the frmTalepSonuc dialog, which is closed afterwards.</summary>
         private static void TalepSonucAc(int teminID, Action<frmTalepSonuc> yap)
         {
-            frmMain ana = AnaForm();
+            frmMain ana = Ekran.AnaPencere("SATINALMA");
             Ekran.Tikla(ana, "btnteminincleme");
             frmYonetimTalepler liste = Ekran.AcikForm<frmYonetimTalepler>();
             Ekran.DegerVer(liste, "m_c_durum", 2);
@@ -231,7 +217,7 @@ namespace ZenneTro.Tests
             List<string> firmalar = null, firmaATeklifleri = null, kalemler = null, mal1Teklifleri = null;
             Ekran.Calistir(() =>
             {
-                frmMain ana = AnaForm();
+                frmMain ana = Ekran.AnaPencere("SATINALMA");
                 Ekran.Tikla(ana, "btnteminincleme");
                 frmYonetimTalepler liste = Ekran.AcikForm<frmYonetimTalepler>();
                 bekleyen = Satirlar(liste, "m_gridTeminler").Select(r => Convert.ToInt32(r["TeminID"])).ToList();
@@ -420,7 +406,7 @@ namespace ZenneTro.Tests
 
         private static frmTalepFormlari TalepListesiAc(string kullanici = "FENROMEX")
         {
-            frmMain ana = AnaForm(kullanici);
+            frmMain ana = Ekran.AnaPencere("SATINALMA", kullanici);
             Ekran.Tikla(ana, "btntaleplistesi");
             return Ekran.AcikForm<frmTalepFormlari>();
         }
