@@ -108,13 +108,15 @@ namespace ZenneTro.Tests
                 if (!bitti.Wait(TimeSpan.FromSeconds(zamanAsimiSaniye)))
                     throw new TimeoutException("The screen work did not end in " + zamanAsimiSaniye + " s (a dialog nobody answers?); open: "
                         + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)));
-                if (hata != null)
-                    ExceptionDispatchInfo.Capture(hata).Throw();
                 lock (hatalar)
                 {
+                    // A failure on the UI thread (a dialog's handler, say) is named before what it made fail later.
                     if (hatalar.Count > 0)
-                        throw new AggregateException("Unhandled exception on the UI thread", hatalar.ToArray());
+                        throw new AggregateException("Unhandled exception on the UI thread",
+                            hata == null ? hatalar.ToArray() : hatalar.Concat(new[] { hata }).ToArray());
                 }
+                if (hata != null)
+                    ExceptionDispatchInfo.Capture(hata).Throw();
             }
         }
 
@@ -192,12 +194,27 @@ namespace ZenneTro.Tests
                 Action<Form> yap = acilinca[i].Value;
                 acilinca.RemoveAt(i);
                 yanitlanan.Add(f);
-                yap(f);
+                // Posted to the form's own (modal) loop: Mono does not tick a timer inside its own tick, so the
+                // dialogs the handler opens would not be seen from here. Mono keeps a posted delegate's exception
+                // for EndInvoke, so a failing handler is recorded here (it fails the test) and closes its form.
+                f.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        yap(f);
+                    }
+                    catch (Exception e)
+                    {
+                        lock (hatalar) hatalar.Add(e);
+                        if (!f.IsDisposed) f.Close();
+                    }
+                }));
             }
         }
 
-        /// <summary>Runs yap once on the next form of type T that is shown (e.g. a ShowDialog the program opens);
-        /// yap sets its values and clicks its buttons or closes it.</summary>
+        /// <summary>Runs yap once on the next form of type T that is shown (e.g. a ShowDialog the program opens),
+        /// from that form's message loop, so the dialogs yap opens are handled too; yap sets its values and clicks
+        /// its buttons or closes it. A failing yap closes the form and fails the test.</summary>
         public static void FormAcilinca<T>(Action<T> yap) where T : Form
         {
             acilinca.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => yap((T)f)));

@@ -49,12 +49,6 @@ namespace ZenneTro.Tests
             zamanlayici.Start();
         }
 
-        /// <summary>Ekran.FormAcilinca for a program form whose handler opens further dialogs.</summary>
-        public static void Acilinca<T>(Action<T> yap) where T : Form
-        {
-            Ekran.FormAcilinca<T>(f => f.BeginInvoke(new Action(() => Calistir(f, yap))));
-        }
-
         /// <summary>A failing step closes its dialog, so the test fails instead of waiting on it.</summary>
         private static void Calistir<T>(T f, Action<T> yap) where T : Form
         {

@@ -32,42 +32,14 @@ namespace ZenneTro.Tests
             return ana.MdiChildren.OfType<T>().Last();
         }
 
-        private static Exception acilincaHatasi;
-
-        private static void Calistir(Action yap)
-        {
-            acilincaHatasi = null;
-            try
-            {
-                Ekran.Calistir(yap);
-            }
-            catch (Exception) when (acilincaHatasi != null)
-            {
-            }
-            if (acilincaHatasi != null)
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(acilincaHatasi).Throw();
-        }
-
-        /// <summary>Runs yap on the next shown form of type T once its modal loop runs (so the forms
-        /// and message boxes it opens are handled too).</summary>
+        /// <summary>Works the next shown form of type T and closes it if the work left it open.</summary>
         private static void Acilinca<T>(Action<T> yap) where T : Form
         {
-            Ekran.FormAcilinca<T>(f => f.BeginInvoke(new Action(() =>
+            Ekran.FormAcilinca<T>(f =>
             {
-                try
-                {
-                    yap(f);
-                }
-                catch (Exception e)
-                {
-                    // Mono keeps a BeginInvoke delegate's exception for EndInvoke; Calistir rethrows it.
-                    if (acilincaHatasi == null) acilincaHatasi = e;
-                }
-                finally
-                {
-                    if (f.Visible) f.Close();
-                }
-            })));
+                yap(f);
+                if (f.Visible) f.Close();
+            });
         }
 
         private static string TcNo()
@@ -230,7 +202,7 @@ namespace ZenneTro.Tests
             try
             {
                 new myDB().Query("delete from KanParametreler");
-                Calistir(() =>
+                Ekran.Calistir(() =>
                 {
                     frmMain ana = Ekran.AnaPencere("KANBANKASI");
                     Ekran.Tikla(ana, "btndonrlistesi");
@@ -250,7 +222,7 @@ namespace ZenneTro.Tests
                     v.Insert("KanParametreler");
                 }
             }
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmMain ana = Ekran.AnaPencere("KANBANKASI");
                 Ekran.Tikla(ana, "btndonrlistesi");
@@ -267,7 +239,7 @@ namespace ZenneTro.Tests
             int bugun = DonorEkle(HastaEkle("Bugün", "E"), DateTime.Now);
             int dun = DonorEkle(HastaEkle("Dün", "K"), DateTime.Now.AddDays(-1));
             new myDB().Query("update KanDonorForm set BagisSonuc = 'G', BagisSonucNeden = 'HB' where DonorFormID = " + dun);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmDonurListe liste = Ac<frmDonurListe>("btndonrlistesi");
                 GridView view = Ekran.Bul<GridView>(liste, "m_view");
@@ -305,7 +277,7 @@ namespace ZenneTro.Tests
             string pdf = Path.ChangeExtension(xls, ".pdf");
             try
             {
-                Calistir(() =>
+                Ekran.Calistir(() =>
                 {
                     frmDonurListe liste = Ac<frmDonurListe>("btndonrlistesi");
                     SaveFileDialog dialog = Ekran.Bul<SaveFileDialog>(liste, "saveFileDialog1");
@@ -333,7 +305,7 @@ namespace ZenneTro.Tests
             SorulariEkle();
             int soruSayisi = new myDB().SelectTbl("select SoruID from KanDonorSorular where Aktif = 1").Rows.Count;
             int donorFormID = 0;
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmDonurListe liste = Ac<frmDonurListe>("btndonrlistesi");
                 Acilinca<frmHastaListesi>(h =>
@@ -378,7 +350,7 @@ namespace ZenneTro.Tests
         {
             int yatanID = YatanHastaEkle("Yatan" + sayac);
             int donorFormID = DonorEkle(HastaEkle("Kayıtlı", "K"), DateTime.Now, yatanID);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DonorDosyasi(donorFormID, d =>
                 {
@@ -399,7 +371,7 @@ namespace ZenneTro.Tests
         public void B06_MikrobiyolojiCiktisi_DonorMektubunuOnizler()
         {
             int donorFormID = DonorEkle(HastaEkle("Mektup", "E"), DateTime.Now);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmDonurListe liste = Ac<frmDonurListe>("btndonrlistesi");
                 Sec(Ekran.Bul<GridView>(liste, "m_view"), "DonorFormID", donorFormID);
@@ -420,7 +392,7 @@ namespace ZenneTro.Tests
         {
             int hastaID = HastaEkle("Düzeltilecek", "E");
             int donorFormID = DonorEkle(hastaID, DateTime.Now, YatanHastaEkle("Alıcı"));
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DonorDosyasi(donorFormID, d =>
                 {
@@ -444,7 +416,7 @@ namespace ZenneTro.Tests
         public void B08_FizikiMuayene_KaydedilirOnaylayanPersonelIle()
         {
             int donorFormID = DonorEkle(HastaEkle("Muayene", "E"), DateTime.Now);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DonorDosyasi(donorFormID, d =>
                 {
@@ -474,7 +446,7 @@ namespace ZenneTro.Tests
             int donorFormID = DonorEkle(HastaEkle("Sorular", "K"), DateTime.Now);
             SorulariEkle();
             new myDB().Query(string.Format("insert into KanDonorFormSoru (DonorFormID, SoruID, Secim) values ({0}, 9001, 0), ({0}, 9002, 0)", donorFormID));
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DonorDosyasi(donorFormID, d =>
                 {
@@ -496,7 +468,7 @@ namespace ZenneTro.Tests
         {
             int donorFormID = DonorEkle(HastaEkle("Değerlendirme", "E"), DateTime.Now);
             DateTime bitis = DateTime.Today.AddMonths(3);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DonorDosyasi(donorFormID, d =>
                 {
@@ -540,7 +512,7 @@ namespace ZenneTro.Tests
                 new myDB().Query("insert into KanDefaultHizmetler (HizmetID, InsertUser, Aktif) values (2, 'Sistem', 1)");
             int hizmetSayisi = new myDB().SelectTbl("select distinct HizmetID from KanDefaultHizmetler where Aktif = 1").Rows.Count;
             int formID = 0;
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DonorDosyasi(donorFormID, d =>
                 {
@@ -588,7 +560,7 @@ namespace ZenneTro.Tests
             v.Insert("LAB_ORNEKLERI");
             new myDB().Query(string.Format("insert into LAB_ORNEKLERI_ITEM (ORNEK_ID, HIZMET_ID, TUP_ID, ALT_ADI, BULGU, BIRIM, ONAY_TARIHI) values ({0}, 1, 901, N'Hemoglobin', '13.1', 'g/dL', getdate())", ornekID));
             KanEkle(false, donorFormID);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DonorDosyasi(donorFormID, d =>
                 {
@@ -608,7 +580,7 @@ namespace ZenneTro.Tests
         public void B13_DepoGirisi_StoktakiKanImhaEdilirVeGeriAlinir()
         {
             int kanID = KanEkle(false);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmKanListesi liste = Ac<frmKanListesi>("barButtonItem2");
                 GridView view = Ekran.Bul<GridView>(liste, "m_view");
@@ -627,7 +599,7 @@ namespace ZenneTro.Tests
         [Fact]
         public void B14_B16_Kizilay_UygunlukGeciciRedVeRedKaldirma()
         {
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 StokGirisi(0, s =>
                 {
@@ -655,7 +627,7 @@ namespace ZenneTro.Tests
         public void B17_DigerKurumdanGelenKan_KaydedilirAyniIsbtReddedilir()
         {
             string isbt = "7" + (++sayac).ToString("D12");
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 StokGirisi(0, s =>
                 {
@@ -686,7 +658,7 @@ namespace ZenneTro.Tests
         public void B18_KizilaydanGelenKan_BirimFiyatiIleKaydedilir_ListeYenilenir()
         {
             string isbt = "6" + (++sayac).ToString("D12");
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmKanListesi liste = StokGirisi(0, s =>
                 {
@@ -716,7 +688,7 @@ namespace ZenneTro.Tests
             int diger = KanEkle(false);
             int cikmis = KanEkle(false);
             new myDB().Query("update KanDonorKanlar set CikisSekli = 'S', CikisTarihi = getdate() where KanID = " + cikmis);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 StokGirisi(kizilay, s => Ekran.Tikla(s, "btnsilvaldaveldangelen"));
                 Assert.True(Mesaj("Kanı Silmek İstediğinizden Eminmisiniz ?"));
@@ -724,7 +696,7 @@ namespace ZenneTro.Tests
                 Assert.True(Mesaj("Hasta Formundanda Silinecek Onaylıyormusunuz?"));
                 Assert.True(Mesaj("Kaydınız başarılı bir şekilde silinmiştir"));
             });
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmKanListesi liste = Ac<frmKanListesi>("barButtonItem2");
                 Ekran.DegerVer(liste, "m_c_durum", "T");
@@ -749,7 +721,7 @@ namespace ZenneTro.Tests
             int donorFormID = DonorEkle(HastaEkle("Kanın Dönörü", "E"), DateTime.Now);
             int kanID = KanEkle(false, donorFormID);
             int acilan = 0;
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 StokGirisi(kanID, s =>
                 {
@@ -784,7 +756,7 @@ namespace ZenneTro.Tests
             v.Add("KanGrupID", 2);
             int itemID = int.Parse(v.Insert("KanValdaVelTalepItem"));
             string isbt = "5" + (++sayac).ToString("D12");
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 StokGirisi(0, s =>
                 {
@@ -808,7 +780,7 @@ namespace ZenneTro.Tests
         [Fact]
         public void B22_TmIzinListesi_KizilayaSorulur()
         {
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 StokGirisi(0, s =>
                 {
@@ -827,7 +799,7 @@ namespace ZenneTro.Tests
             int donorFormID = DonorEkle(HastaEkle("Boş", "E"), DateTime.Now);
             new myDB().Query("update KanDonorForm set YatanHastaID = null where DonorFormID = " + donorFormID);
             int sayi = new myDB().SelectTbl("select KanID from KanDonorKanlar").Rows.Count;
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DonorDosyasi(donorFormID, d =>
                 {

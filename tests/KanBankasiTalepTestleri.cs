@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
@@ -23,7 +22,6 @@ namespace ZenneTro.Tests
     public class KanBankasiTalepTestleri : IClassFixture<KizilayFixture>
     {
         private static int sayac;
-        private static Exception dialogHatasi;
 
         public KanBankasiTalepTestleri(SqlServerFixture sunucu, KizilayFixture kizilay)
         {
@@ -36,7 +34,7 @@ namespace ZenneTro.Tests
         {
             int[] hasta = YatanHasta();
             int talep = Talep(hasta, 1, 1, 2);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmServisTalepler liste = TalepListesi();
                 DataRow satir = Odakla(Ekran.Bul<GridView>(liste, "m_view"), "TalepID", talep);
@@ -54,7 +52,7 @@ namespace ZenneTro.Tests
         {
             int[] hasta = YatanHasta();
             int talep = 0;
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmServisTalepler liste = TalepListesi();
                 Ekran.FormAcilinca<frmYeniTalep>(f => Yap(f, () =>
@@ -356,7 +354,7 @@ namespace ZenneTro.Tests
         [Fact]
         public void B24_B25_BosAlanlarVeOnayliTalepKurallari()
         {
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmServisTalepler liste = TalepListesi();
                 Ekran.FormAcilinca<frmYeniTalep>(f => Yap(f, () =>
@@ -429,7 +427,7 @@ namespace ZenneTro.Tests
         {
             int es = Siparis(1, 1, 1, 1);
             int tdp = Siparis(4, 1);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmValdaVelTalepler liste = SiparisListesi();
                 Ekran.DegerVer(liste, "m_combo_bilesen", 4);
@@ -446,7 +444,7 @@ namespace ZenneTro.Tests
         public void B39_KizilayTalepFormu_BilesenVeGrupSayilariylaYazdirilir()
         {
             int talep = Siparis(1, 1, 1, 1, 3, 5);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmValdaVelTalepler liste = SiparisListesi();
                 Ekran.Tikla(liste, "btnlisteyenile");
@@ -463,7 +461,7 @@ namespace ZenneTro.Tests
         public void B40_YeniKizilayTalebi_AcilVeKimliksizKaydedilir()
         {
             int talep = 0;
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmValdaVelTalepler liste = SiparisListesi();
                 Ekran.FormAcilinca<frmValdaVelTalepItem2>(f => Yap(f, () =>
@@ -574,7 +572,7 @@ namespace ZenneTro.Tests
         [Fact]
         public void B40_B43_KizilayTalebiBosAlanVeDurumKurallari()
         {
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmValdaVelTalepler liste = SiparisListesi();
                 Ekran.FormAcilinca<frmValdaVelTalepItem2>(f => Yap(f, () =>
@@ -712,7 +710,7 @@ namespace ZenneTro.Tests
         /// <summary>Kan Bankası › Talep Formları › the request's row › Talep Detay Göster; yap works in the dialog.</summary>
         private static void TalepAc(int talep, Action<frmYeniTalep> yap)
         {
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmServisTalepler liste = TalepListesi();
                 Assert.NotNull(Odakla(Ekran.Bul<GridView>(liste, "m_view"), "TalepID", talep));
@@ -724,7 +722,7 @@ namespace ZenneTro.Tests
         /// <summary>Kan Bankası › Kızıl Ay Talep Formları › the order's row › Talep Detay Göster.</summary>
         private static void SiparisAc(int talep, Action<frmValdaVelTalepItem2> yap)
         {
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmValdaVelTalepler liste = SiparisListesi();
                 Ekran.Tikla(liste, "btnlisteyenile");
@@ -737,7 +735,7 @@ namespace ZenneTro.Tests
         /// <summary>Kan Merkezi Parametreler › Parametre Tanımlama (modal).</summary>
         private static void Tanimlama(Action<frmTanimlama> yap)
         {
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmMain ana = Ekran.AnaPencere("KANBANKASI");
                 Ekran.FormAcilinca<frmTanimlama>(t => Yap(t, () => yap(t)));
@@ -745,34 +743,17 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>Ekran.Calistir, failing also on an exception of the work done in a dialog (see Yap).</summary>
-        private static void Calistir(Action yap)
-        {
-            dialogHatasi = null;
-            Ekran.Calistir(yap);
-            if (dialogHatasi != null)
-                ExceptionDispatchInfo.Capture(dialogHatasi).Throw();
-        }
-
-        /// <summary>Runs the work in a dialog and closes it, also when the work fails. The work is posted to the
-        /// dialog's own message loop, so that dialogs it opens are seen (Mono does not tick a timer inside its tick).</summary>
+        /// <summary>Runs the work in a dialog and closes it, also when the work fails.</summary>
         private static void Yap(Form f, Action yap)
         {
-            f.BeginInvoke(new Action(() =>
+            try
             {
-                try
-                {
-                    yap();
-                }
-                catch (Exception e)
-                {
-                    if (dialogHatasi == null) dialogHatasi = e;
-                }
-                finally
-                {
-                    if (!f.IsDisposed) f.Close();
-                }
-            }));
+                yap();
+            }
+            finally
+            {
+                if (!f.IsDisposed) f.Close();
+            }
         }
 
         private static void DetaySekmesi(frmYeniTalep f)

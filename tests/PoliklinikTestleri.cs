@@ -44,7 +44,7 @@ namespace ZenneTro.Tests
         /// <summary>Clicks the screen's "Yeni Hasta Kaydı", finds the patient by TC number and picks its visit.</summary>
         private static void HastaSec(Form ekran, string dugme, string tcNo)
         {
-            IstatistikOrtak.Acilinca<frmHastaListesi>(liste =>
+            Ekran.FormAcilinca<frmHastaListesi>(liste =>
             {
                 Ekran.DegerVer(liste, "m_tcno", tcNo);
                 Ekran.Tikla(liste, "btnara");
@@ -153,7 +153,7 @@ namespace ZenneTro.Tests
                 Ekran.Tikla(ekran, "btnHastayaraporver");
                 Assert.Equal("Lütfen hasta ve gelişini seçiniz", Ekran.Mesajlar.Last().Metin);
 
-                IstatistikOrtak.Acilinca<frmHastaListesi>(liste =>
+                Ekran.FormAcilinca<frmHastaListesi>(liste =>
                 {
                     Ekran.DegerVer(liste, "m_hastano", "12a");
                     Ekran.Tikla(liste, "btnara");
@@ -201,7 +201,7 @@ namespace ZenneTro.Tests
                 Ekran.Tikla(ekran, "btnyazdird");
                 Assert.Equal("rapor bilgisine ulaşılamadı. lütfen önce kaydediniz", Ekran.Mesajlar.Last().Metin);
 
-                IstatistikOrtak.Acilinca<JalsaNix.RaporlarForm.frmAgirIslerParametre>(parametre =>
+                Ekran.FormAcilinca<JalsaNix.RaporlarForm.frmAgirIslerParametre>(parametre =>
                 {
                     Ekran.DegerVer(parametre, "m_isyeri_sicilno", "SCL-42");
                     Ekran.DegerVer(parametre, "m_karar", "Kaynakçı");

@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -26,7 +25,6 @@ namespace ZenneTro.Tests
     public class SatinAlmaTeminTestleri
     {
         private const string MailYok = "Mail Bilgileri Tanımlanmamış. Sabit Bilgilerden Tanımlayınız";
-        private static Exception modalHatasi;
 
         public SatinAlmaTeminTestleri(SqlServerFixture sunucu)
         {
@@ -89,37 +87,14 @@ namespace ZenneTro.Tests
             return temin;
         }
 
-        /// <summary>Screen work as Ekran.Calistir, rethrowing what failed inside a dialog handled by Acilinca.</summary>
-        private static void Calistir(Action yap)
-        {
-            modalHatasi = null;
-            Ekran.Calistir(() =>
-            {
-                yap();
-                if (modalHatasi != null)
-                    ExceptionDispatchInfo.Capture(modalHatasi).Throw();
-            });
-        }
-
-        /// <summary>Works the next dialog of type T once it is shown (posted to its own message loop, so that
-        /// the dialogs it opens in turn are handled too) and closes it if the work left it open.</summary>
+        /// <summary>Works the next dialog of type T once it is shown and closes it if the work left it open.</summary>
         private static void Acilinca<T>(Action<T> yap) where T : Form
         {
-            Ekran.FormAcilinca<T>(f => f.BeginInvoke((Action)(() =>
+            Ekran.FormAcilinca<T>(f =>
             {
-                try
-                {
-                    yap(f);
-                }
-                catch (Exception e)
-                {
-                    if (modalHatasi == null) modalHatasi = e;
-                }
-                finally
-                {
-                    if (!f.IsDisposed && f.Visible) f.Close();
-                }
-            })));
+                yap(f);
+                if (!f.IsDisposed && f.Visible) f.Close();
+            });
         }
 
         /// <summary>Temin Listesi opened from the ribbon and searched with its default filters (active, pending).</summary>
@@ -221,7 +196,7 @@ namespace ZenneTro.Tests
             db.Where("TeminID", pasif);
             db.Update("SDogrudanTeminler");
 
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmSatinAlmaListesi liste = ListeyiAc();
                 GridView view = Ekran.Bul<GridView>(liste, "m_grid_ihalelerview");
@@ -250,7 +225,7 @@ namespace ZenneTro.Tests
             string pdf = Path.ChangeExtension(xls, ".pdf");
             try
             {
-                Calistir(() =>
+                Ekran.Calistir(() =>
                 {
                     frmSatinAlmaListesi liste = ListeyiAc();
                     SaveFileDialog dialog = Ekran.Bul<SaveFileDialog>(liste, "saveFileDialog1");
@@ -305,7 +280,7 @@ namespace ZenneTro.Tests
         {
             int firma;
             int temin = TeklifliTeminEkle(Ad("Talep formu"), Ad("Firma"), 2.5m, false, out firma);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 // This screen loads the logo under its own name (see PLAN.md: a blank placeholder under that name).
                 File.Copy(Ekran.LogoDosyasi, @"C:\HASTANE\ZALRARA\TEMP\LOGO.emf", true);
@@ -325,7 +300,7 @@ namespace ZenneTro.Tests
         {
             string konu = Ad("Yeni temin");
             int yeniID = 0;
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmSatinAlmaListesi liste = ListeyiAc();
                 Acilinca<frmTeminIslemleriYeni>(f =>
@@ -358,7 +333,7 @@ namespace ZenneTro.Tests
             int temin = TeminEkle(konu);
             string gosterilen = null, no = null;
             object servis = null;
-            Calistir(() => DetayiAc(temin, f =>
+            Ekran.Calistir(() => DetayiAc(temin, f =>
             {
                 gosterilen = Ekran.Bul<Control>(f, "m_konusayi").Text;
                 no = Ekran.Bul<Control>(f, "m_talepno").Text;
@@ -372,7 +347,7 @@ namespace ZenneTro.Tests
         [Fact]
         public void TeminListesi_SatirSecilmedenUyarir()
         {
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmSatinAlmaListesi liste = ListeyiAc();
                 // Arama Temizle sets the active/passive choice to -1, which lists nothing.
@@ -394,7 +369,7 @@ namespace ZenneTro.Tests
         {
             int temin = TeminEkle(Ad("Eski konu"));
             string konu = Ad("Yeni konu");
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DetayiAc(temin, f =>
                 {
@@ -417,13 +392,13 @@ namespace ZenneTro.Tests
             int bos = TeminEkle(Ad("Silinecek"));
             int firma;
             int dolu = TeklifliTeminEkle(Ad("Silinmeyecek"), Ad("Firma"), 1m, false, out firma);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DetayiAc(bos, f => Ekran.Tikla(f, "btntalepsil"));
                 Assert.True(Mesaj("Silmek istediğinizden emin misiniz ?"));
                 Assert.True(Mesaj("Temin silindi"));
             });
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DetayiAc(dolu, f => Ekran.Tikla(f, "btntalepsil"));
                 Assert.True(Mesaj("Lütfen Önce Talep Malzemelerini Siliniz"));
@@ -439,7 +414,7 @@ namespace ZenneTro.Tests
             string secilen = Ad("Enjektör"), serbest = Ad("Maske");
             int malzeme = MalzemeEkle(secilen);
             int listede = 0;
-            Calistir(() => DetayiAc(temin, f =>
+            Ekran.Calistir(() => DetayiAc(temin, f =>
             {
                 Sekme(f, "tbTalepMalzemeleri");
                 Ekran.DegerVer(f, "m_combo_malzemeismi", malzeme);
@@ -475,7 +450,7 @@ namespace ZenneTro.Tests
             Ekle("SPersoneller", "PersonelID", personel, "Adi", "Ayşe", "Soyadi", soyadi, "UnvanAdi", "Memur", "Aktif", 1);
             string belgede = null;
             int kayitli = 0;
-            Calistir(() => DetayiAc(temin, f =>
+            Ekran.Calistir(() => DetayiAc(temin, f =>
             {
                 Sekme(f, "tbTeminGorevlendirme");
                 Ekran.DegerVer(f, "m_combo_gorevlisec", personel);
@@ -501,7 +476,7 @@ namespace ZenneTro.Tests
             Ekle("SDogrudanTeminMalzemeleri", "TeminID", temin, "MalzemeID", malzeme, "Miktar", 3, "BirimID", 1);
             int firma = FirmaEkle(Ad("Medikal"));
             int eklenen = 0, teklifFormu = 0;
-            Calistir(() => DetayiAc(temin, f =>
+            Ekran.Calistir(() => DetayiAc(temin, f =>
             {
                 Sekme(f, "tbFirmaTeklif");
                 Acilinca<frmFirmaListesi>(l =>
@@ -530,7 +505,7 @@ namespace ZenneTro.Tests
         {
             int firma;
             int temin = TeklifliTeminEkle(Ad("Fiyat"), Ad("Firma"), 0m, false, out firma);
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DetayiAc(temin, f =>
                 {
@@ -562,7 +537,7 @@ namespace ZenneTro.Tests
             int temin = TeklifliTeminEkle(Ad("Formlar"), firmaAdi, 3m, false, out firma);
             string talepEden = null, teklifFirmasi = null;
             int talepSatiri = 0, teklifSatiri = 0;
-            Calistir(() => DetayiAc(temin, f =>
+            Ekran.Calistir(() => DetayiAc(temin, f =>
             {
                 Ekran.Tikla(f, "btntalepmuzakeresi");
                 ZenneTro.Raporlar.rprTalepFormu talep = Onizleme<ZenneTro.Raporlar.rprTalepFormu>();
@@ -593,7 +568,7 @@ namespace ZenneTro.Tests
             KurumSifresi(kurum["ID"], "");
             try
             {
-                Calistir(() => DetayiAc(temin, f =>
+                Ekran.Calistir(() => DetayiAc(temin, f =>
                 {
                     Sekme(f, "tbFirmaTeklif");
                     SatiraGit(Ekran.Bul<GridView>(f, "m_gridvewifirmalar"), "FirmaID", firma);
@@ -630,7 +605,7 @@ namespace ZenneTro.Tests
             Ekle("SDogrudanTeminTekifler", "TeminID", temin, "FirmaID", FirmaEkle(ikinci), "MalzemeID", malzeme[0], "Adedi", 4, "TeklifTutar", 10);
             string[] kolonlar = null;
             int teminID = 0;
-            Calistir(() => DetayiAc(temin, f =>
+            Ekran.Calistir(() => DetayiAc(temin, f =>
             {
                 Sekme(f, "tbTalepSonuc");
                 Ekran.Tikla(f, "simpleButton1");
@@ -650,7 +625,7 @@ namespace ZenneTro.Tests
             int firma;
             int temin = TeklifliTeminEkle(Ad("Sonuç"), firmaAdi, 25m, true, out firma);
             RalroVo.Raporlar.rprTalepMuzakeresi rapor = null;
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DetayiAc(temin, f =>
                 {
@@ -674,7 +649,7 @@ namespace ZenneTro.Tests
             int firma;
             int teklifli = TeklifliTeminEkle(Ad("Yönetime"), Ad("Firma"), 3m, false, out firma);
             int teklifsiz = TeminEkle(Ad("Tekliften önce"));
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DetayiAc(teklifli, f =>
                 {
@@ -683,7 +658,7 @@ namespace ZenneTro.Tests
                 });
                 Assert.True(Mesaj("Talep yönetime sunulmuştur."));
             });
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DetayiAc(teklifsiz, f =>
                 {
@@ -700,7 +675,7 @@ namespace ZenneTro.Tests
         public void TeminDetayi_BosAlanlardaUyarir()
         {
             int temin = TeminEkle(Ad("Boş alanlar"));
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 frmSatinAlmaListesi liste = ListeyiAc();
                 Acilinca<frmTeminIslemleriYeni>(f =>
@@ -712,7 +687,7 @@ namespace ZenneTro.Tests
                 Assert.True(Mesaj("Talep Konusu boş geçilemez"));
                 Assert.True(Mesaj("Lütfen öncelikle temin bilgisini kaydediniz. Daha sonra malzeme ekleyebileceksiniz."));
             });
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 DetayiAc(temin, f =>
                 {
@@ -744,7 +719,7 @@ namespace ZenneTro.Tests
             string yuklenen = null;
             try
             {
-                Calistir(() =>
+                Ekran.Calistir(() =>
                 {
                     frmMain ana = Ekran.AnaPencere("SATINALMA", "FENROMEX");
                     Acilinca<frmIdareKimlikBilgisi>(k =>
@@ -787,7 +762,7 @@ namespace ZenneTro.Tests
             int personel = new Random().Next(100000, 900000);
             Ekle("SPersoneller", "PersonelID", personel, "Adi", "Veli", "Soyadi", "Kaya", "Aktif", 1);
             bool[] listede = null;
-            Calistir(() => HazirBilgileriAc(h => listede = new[]
+            Ekran.Calistir(() => HazirBilgileriAc(h => listede = new[]
             {
                 Kaynak(Ekran.Bul<GridControl>(h, "m_gridFaaliyetler")).Select().Any(r => r["FaaliyetIsmi"].ToString() == faaliyet),
                 Kaynak(Ekran.Bul<GridControl>(h, "m_gridMalzemeler")).Select().Any(r => r["Adi"].ToString() == malzeme),
@@ -801,7 +776,7 @@ namespace ZenneTro.Tests
         public void P21_FirmaFaaliyeti_TanimlarVeCiftTiklamaylaGunceller()
         {
             string ad = Ad("Faaliyet"), yeniAd = Ad("Faaliyet düzeltildi");
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 HazirBilgileriAc(h =>
                 {
@@ -833,7 +808,7 @@ namespace ZenneTro.Tests
         public void P22_Malzeme_Tanimlar()
         {
             string ad = Ad("Cerrahi eldiven");
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 TanimFormuAc<frmYeniMalzemeTnm>("btnmalzeme", f =>
                 {
@@ -858,7 +833,7 @@ namespace ZenneTro.Tests
         public void P23_Firma_Tanimlar()
         {
             string ad = Ad("Tedarik A.Ş.");
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 TanimFormuAc<frmYeniFirmaTnm>("btnfirma", f =>
                 {
@@ -883,7 +858,7 @@ namespace ZenneTro.Tests
             int personel = new Random().Next(100000, 900000);
             string soyadi = Ad("Satınalmacı");
             Ekle("PERSONEL", "PERSONEL_ID", personel, "ADI", "Can", "SOYADI", soyadi, "UNVAN_ID", 1, "AKTIF", "E");
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 TanimFormuAc<SatinAlma.frmPersonelListesi>("btnpersonel", f =>
                 {
@@ -902,7 +877,7 @@ namespace ZenneTro.Tests
         [Fact]
         public void FirmaFaaliyeti_BosVeAyniIsimdeUyarir()
         {
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 TanimFormuAc<frmFirmaFaaliyet>("btnfaaliyet", f =>
                 {
@@ -920,7 +895,7 @@ namespace ZenneTro.Tests
         public void Malzeme_BosAlanlardaUyarir()
         {
             string ad = Ad("Kodsuz");
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 TanimFormuAc<frmYeniMalzemeTnm>("btnmalzeme", f =>
                 {
@@ -939,7 +914,7 @@ namespace ZenneTro.Tests
         public void Firma_BosAlanlardaUyarir()
         {
             string ad = Ad("Alansız");
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 TanimFormuAc<frmYeniFirmaTnm>("btnfirma", f =>
                 {
@@ -963,7 +938,7 @@ namespace ZenneTro.Tests
             Ekle("GRUP_USER", "USERNAME", listeci, "SATIN_ALMA_LISTESI", "1", "SATINALMA_SONUC_YETKISI", "0", "SATINALMA_TANIMLAMA_YETKISI", "0");
             Ekle("GRUP_USER", "USERNAME", yonetici, "SATIN_ALMA_LISTESI", "0", "SATINALMA_SONUC_YETKISI", "1", "SATINALMA_TANIMLAMA_YETKISI", "1");
             string[] dugmeler = { "btnteminlistesi", "btnteminincleme", "btnhazirbilgiler", "btnidarekimlikbilgiler" };
-            Calistir(() =>
+            Ekran.Calistir(() =>
             {
                 Func<frmMain, bool[]> acik = ana => dugmeler.Select(d => Ekran.Bul<DevExpress.XtraBars.BarItem>(ana, d).Enabled).ToArray();
 

@@ -183,30 +183,6 @@ namespace ZenneTro.Tests
             Ekran.Tikla(liste, "btndetaygoster");
         }
 
-        /// <summary>Runs yap on the next dialog of type T shown from inside another dialog's work (a timer
-        /// of its own: Mono does not tick the harness's timer again while its tick runs), then closes it.</summary>
-        private static void IcDialogAcilinca<T>(Action<T> yap) where T : Form
-        {
-            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer();
-            zamanlayici.Interval = 50;
-            zamanlayici.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null)
-                    return;
-                zamanlayici.Dispose();
-                try
-                {
-                    yap(f);
-                }
-                finally
-                {
-                    f.Close();
-                }
-            };
-            zamanlayici.Start();
-        }
-
         // ----- §2.4 Management review -----
 
         [Fact]
@@ -648,7 +624,7 @@ namespace ZenneTro.Tests
                 TalepDetayAc(liste, silinen, f => Ekran.Tikla(f, "btntalepsil"));
                 TalepDetayAc(liste, reddedilen, f =>
                 {
-                    IcDialogAcilinca<frmTalepRedNedeni>(r =>
+                    Ekran.FormAcilinca<frmTalepRedNedeni>(r =>
                     {
                         Ekran.DegerVer(r, "m_rednedeni", "Bütçe yok");
                         Ekran.Tikla(r, "btnredet");
