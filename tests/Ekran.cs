@@ -243,6 +243,22 @@ namespace ZenneTro.Tests
             return frm;
         }
 
+        /// <summary>Answers the program's next (Mono) save dialog with dosya, as a user types the name and
+        /// presses Save.</summary>
+        public static void KaydetDialogu(FileDialog dialog, string dosya)
+        {
+            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                Form pencere = Bul<Form>(dialog, "form");
+                if (pencere == null || !pencere.Visible) return;
+                zamanlayici.Dispose();
+                Bul<ComboBox>(dialog, "fileNameComboBox").Text = dosya;
+                Bul<Button>(dialog, "openSaveButton").PerformClick();
+            };
+            zamanlayici.Start();
+        }
+
         /// <summary>Lets the UI thread handle its messages for the given time.</summary>
         public static void Pompala(int milisaniye = 200)
         {

@@ -68,12 +68,7 @@ namespace ZenneTro.Tests
         {
             string yol = Path.Combine(Path.GetTempPath(), "zennetro-" + Guid.NewGuid().ToString("N") + uzanti);
             SaveFileDialog dialog = Ekran.Bul<SaveFileDialog>(ekran, "saveFileDialog1");
-            ModalAcilinca(f => f.GetType().Name == "DialogForm", f =>
-            {
-                const BindingFlags ozel = BindingFlags.Instance | BindingFlags.NonPublic;
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", ozel).GetValue(dialog)).Text = yol;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", ozel).GetValue(dialog)).PerformClick();
-            });
+            Ekran.KaydetDialogu(dialog, yol);
             Ekran.Tikla(ekran, dugme);
             FileInfo dosya = new FileInfo(yol);
             Assert.True(dosya.Exists && dosya.Length > 0, "not exported: " + yol);

@@ -103,21 +103,6 @@ namespace ZenneTro.Tests
             return int.Parse(v.Insert("KanDonorKanlar"));
         }
 
-        /// <summary>Answers the program's next (Mono) save dialog with the file name, as a user typing it and pressing Kaydet.</summary>
-        private static void DosyaAdiVer(FileDialog dialog, string dosya)
-        {
-            Timer zamanlayici = new Timer { Interval = 50 };
-            zamanlayici.Tick += (s, e) =>
-            {
-                Form pencere = Ekran.Bul<Form>(dialog, "form");
-                if (pencere == null || !pencere.Visible) return;
-                zamanlayici.Dispose();
-                Ekran.Bul<ComboBox>(dialog, "fileNameComboBox").Text = dosya;
-                Ekran.Bul<Button>(dialog, "openSaveButton").PerformClick();
-            };
-            zamanlayici.Start();
-        }
-
         private static void SorulariEkle()
         {
             new myDB().Query("delete from KanDonorSorular where SoruID in (9001, 9002)");
@@ -281,9 +266,9 @@ namespace ZenneTro.Tests
                 {
                     frmDonurListe liste = Ac<frmDonurListe>("btndonrlistesi");
                     SaveFileDialog dialog = Ekran.Bul<SaveFileDialog>(liste, "saveFileDialog1");
-                    DosyaAdiVer(dialog, xls);
+                    Ekran.KaydetDialogu(dialog, xls);
                     Ekran.Tikla(liste, "btnexeleaktar");
-                    DosyaAdiVer(dialog, pdf);
+                    Ekran.KaydetDialogu(dialog, pdf);
                     Ekran.Tikla(liste, "btnpdfaktar");
                 });
                 Assert.True(new FileInfo(xls).Length > 0);

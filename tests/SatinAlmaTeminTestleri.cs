@@ -229,25 +229,10 @@ namespace ZenneTro.Tests
                 {
                     frmSatinAlmaListesi liste = ListeyiAc();
                     SaveFileDialog dialog = Ekran.Bul<SaveFileDialog>(liste, "saveFileDialog1");
-                    Timer onayla = new Timer { Interval = 100 };
-                    // Mono's save dialog is a form of its own: its Save button takes the file name set beforehand.
-                    onayla.Tick += (s, e) =>
-                    {
-                        Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && x.Visible);
-                        if (d != null) Tum(d).OfType<Button>().First(b => b.Text == "Save").PerformClick();
-                    };
-                    onayla.Start();
-                    try
-                    {
-                        dialog.FileName = xls;
-                        Ekran.Tikla(liste, "btnexeleaktar");
-                        dialog.FileName = pdf;
-                        Ekran.Tikla(liste, "btnpdfaktar");
-                    }
-                    finally
-                    {
-                        onayla.Dispose();
-                    }
+                    Ekran.KaydetDialogu(dialog, xls);
+                    Ekran.Tikla(liste, "btnexeleaktar");
+                    Ekran.KaydetDialogu(dialog, pdf);
+                    Ekran.Tikla(liste, "btnpdfaktar");
                 });
                 Assert.Contains(konu, XlsMetni(xls));
                 Assert.StartsWith("%PDF", File.ReadAllText(pdf).Substring(0, 4));
@@ -257,11 +242,6 @@ namespace ZenneTro.Tests
                 File.Delete(xls);
                 File.Delete(pdf);
             }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Tum(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tum(x)));
         }
 
         private static string XlsMetni(string dosya)

@@ -411,23 +411,6 @@ namespace ZenneTro.Tests
             Ekran.Tikla(liste, "btndetaygoster");
         }
 
-        /// <summary>Answers the next file dialog with dosya, as a user types the name and presses Save.</summary>
-        private static void DosyaSor(FileDialog dialog, string dosya)
-        {
-            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer();
-            zamanlayici.Interval = 50;
-            zamanlayici.Tick += (s, e) =>
-            {
-                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
-                if (d == null)
-                    return;
-                zamanlayici.Dispose();
-                Ekran.Bul<ComboBox>(dialog, "fileNameComboBox").Text = dosya;
-                Ekran.Tikla(dialog, "openSaveButton");
-            };
-            zamanlayici.Start();
-        }
-
         [Fact]
         public void P35_P36_TalepListesi_DurumVeTarihFiltreleri_ExcelVePdf()
         {
@@ -464,7 +447,7 @@ namespace ZenneTro.Tests
                 SaveFileDialog dialog = Ekran.Bul<SaveFileDialog>(liste, "saveFileDialog1");
                 foreach (KeyValuePair<string, string> cikti in new Dictionary<string, string> { { "btnexeleaktar", xls }, { "btnpdfaktar", pdf } })
                 {
-                    DosyaSor(dialog, cikti.Value);
+                    Ekran.KaydetDialogu(dialog, cikti.Value);
                     Ekran.Tikla(liste, cikti.Key);
                 }
             }, 30);
