@@ -77,8 +77,8 @@ cert-sync --quiet --user stubs/Mail/mail/sertifika.pem >/dev/null
 
 # The report screens load the hospital logo from C:\HASTANE\ILSAM\TEMP\LOGO.emf (and the purchasing
 # letters from the ZALRARA and UYGULAMA folders). Under Mono those are names of files in the working
-# folder, so a blank 16x16 image is put there under each name.
-for logo in 'C:\HASTANE\ILSAM\TEMP\LOGO.emf' 'C:\HASTANE\ZALRARA\TEMP\LOGO.emf' 'C:\HASTANE\UYGULAMA\TEMP\LOGO.emf'; do
+# folder, so a blank 16x16 image is put there under each name (the issued-units print spells it LOGO.EMF).
+for logo in 'C:\HASTANE\ILSAM\TEMP\LOGO.emf' 'C:\HASTANE\ILSAM\TEMP\LOGO.EMF' 'C:\HASTANE\ZALRARA\TEMP\LOGO.emf' 'C:\HASTANE\UYGULAMA\TEMP\LOGO.emf'; do
     if [ ! -f "$logo" ]; then
         echo 'iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAEklEQVR42mNgGAWjYBSMAggAAAQQAAGvRYgsAAAAAElFTkSuQmCC' | base64 -d > "$logo"
     fi

@@ -17,6 +17,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,7 +25,10 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraTab;
 using ExecSql;
 
 namespace ZenneTro.Tests
@@ -95,6 +99,9 @@ namespace ZenneTro.Tests
                     }
                     finally
                     {
+                        // A handler whose form never opened ran none of its assertions: the test fails.
+                        if (hata == null && acilinca.Count > 0)
+                            hata = new InvalidOperationException("No " + string.Join(", ", acilinca.Select(p => p.Key.Name)) + " was shown for its FormAcilinca handler");
                         acilinca.Clear();
                         foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
                         {
@@ -162,9 +169,11 @@ namespace ZenneTro.Tests
         public static void LogoKoy()
         {
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            if (!File.Exists(LogoDosyasi))
-                File.WriteAllBytes(LogoDosyasi, Convert.FromBase64String(
-                    "iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAEklEQVR42mNgGAWjYBSMAggAAAQQAAGvRYgsAAAAAElFTkSuQmCC"));
+            // The issued-units print spells the name LOGO.EMF; file names on Linux differ by case.
+            foreach (string logo in new[] { LogoDosyasi, @"C:\HASTANE\ILSAM\TEMP\LOGO.EMF" })
+                if (!File.Exists(logo))
+                    File.WriteAllBytes(logo, Convert.FromBase64String(
+                        "iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAEklEQVR42mNgGAWjYBSMAggAAAQQAAGvRYgsAAAAAElFTkSuQmCC"));
         }
 
         private static DialogResult MesajKutusu(string metin, string baslik, MessageBoxButtons dugmeler)
@@ -321,7 +330,7 @@ namespace ZenneTro.Tests
             Button dugme = oge as Button;
             if (item != null)
             {
-                if (!item.Enabled || item.Visibility == BarItemVisibility.Never)
+                if (!item.Enabled || item.Visibility == BarItemVisibility.Never || item.Visibility == BarItemVisibility.OnlyInCustomizing)
                     throw new InvalidOperationException("Bar item " + item.Name + " is disabled or hidden");
                 item.PerformClick();
             }
@@ -335,6 +344,58 @@ namespace ZenneTro.Tests
             {
                 throw new ArgumentException("Not a bar item or button: " + oge);
             }
+            Pompala(50);
+        }
+
+        /// <summary>Selects the named tab of a backstage view or tab control (kontrol) as a user clicks it;
+        /// refuses a tab that is hidden or disabled.</summary>
+        public static void SekmeSec(object nesne, string kontrol, string sekme)
+        {
+            object oge = Bul<object>(nesne, sekme);
+            BackstageViewTabItem item = oge as BackstageViewTabItem;
+            XtraTabPage sayfa = oge as XtraTabPage;
+            if ((item != null && (!item.Visible || !item.Enabled)) || (sayfa != null && !sayfa.Enabled))
+                throw new InvalidOperationException("Tab " + sekme + " is hidden or disabled");
+            if (item != null)
+                Bul<BackstageViewControl>(nesne, kontrol).SelectedTab = item;
+            else
+                Bul<XtraTabControl>(nesne, kontrol).SelectedTabPage = sayfa;
+            Pompala(20);
+        }
+
+        /// <summary>Types metin key by key into the text box of the named editor, as a user types it.</summary>
+        public static void Yaz(object nesne, string ad, string metin)
+        {
+            TextBox kutu = Bul<Control>(nesne, ad).Controls.OfType<TextBox>().First();
+            for (int i = 1; i <= metin.Length; i++)
+            {
+                kutu.Text = metin.Substring(0, i);
+                Pompala(5);
+            }
+        }
+
+        // The grid's cell of column alan in the row whose anahtar field is deger; null when no row shows it.
+        private static DataGridViewCell Hucre(GridControl grid, string anahtar, object deger, string alan)
+        {
+            DataGridViewRow satir = grid.Controls.OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>()
+                .FirstOrDefault(r => r.DataBoundItem is DataRowView && ((DataRowView)r.DataBoundItem)[anahtar].ToString() == deger.ToString());
+            return satir == null ? null : satir.Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == alan);
+        }
+
+        /// <summary>What the user sees in a grid cell: its text, or true/false for a check box.</summary>
+        public static object HucreDegeri(GridControl grid, string anahtar, object deger, string alan)
+        {
+            return Hucre(grid, anahtar, deger, alan).FormattedValue;
+        }
+
+        /// <summary>Clicks the content of a grid cell (a check box) as a user does.</summary>
+        public static void HucreTikla(GridControl grid, string anahtar, object deger, string alan)
+        {
+            DataGridViewCell hucre = Hucre(grid, anahtar, deger, alan);
+            DataGridView host = hucre.DataGridView;
+            host.CurrentCell = hucre;
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(host, new object[] { new DataGridViewCellEventArgs(hucre.ColumnIndex, hucre.RowIndex) });
             Pompala(50);
         }
 

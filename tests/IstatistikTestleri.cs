@@ -1,4 +1,4 @@
-// One test a statistics job (S01-S18 of the job list, page "İstatistikler", module word ISTATISTIK): frmMain
+// One test a statistics job (S01-S18, page "İstatistikler", module word ISTATISTIK): frmMain
 // is started as Program.Main starts it for that word, the ribbon button opens the screen, the screen's
 // buttons search, print and export; rows are the test's own, on dates no other test uses.
 using System;
@@ -148,6 +148,8 @@ namespace ZenneTro.Tests
             DateTime ay = new DateTime(2039, 3, 1);
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 1, "KanGrupID", 1, "KurumID", 1, "ValdaVeldanMi", false, "GirisTarihi", ay.AddDays(4), "CikisTarihi", ay.AddDays(5), "CikisSekli", "S", "Aktif", true);
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 1, "KanGrupID", 1, "KurumID", 1, "ValdaVeldanMi", false, "GirisTarihi", ay.AddDays(4), "CikisTarihi", ay.AddDays(6), "CikisSekli", "T", "Aktif", true);
+            IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 2, "KanGrupID", 2, "KurumID", 5, "ValdaVeldanMi", true, "GirisTarihi", ay.AddDays(4), "CikisTarihi", ay.AddDays(24), "CikisSekli", "T", "Aktif", true);
+            IstatistikOrtak.Ekle("KanDonorForm", "HastaID", 1, "BagisciTipiID", 4, "InsertTime", ay.AddDays(1));
             Ekran.Calistir(() =>
             {
                 frmMain ana = Ekran.AnaPencere("ISTATISTIK");
@@ -179,6 +181,11 @@ namespace ZenneTro.Tests
             Assert.Equal("1", rpr.m_ayicindekullanilan_es.Text);
             Assert.Equal("1", rpr.m_imhaedilen_es.Text);
             Assert.Equal("2", rpr.m_kanmerkeznden_es.Text);
+            Assert.Equal("1", rpr.m_kan_Aarti.Text);
+            Assert.Equal("1", rpr.m_valdaveldan_tamkan.Text);
+            Assert.Equal("1", rpr.m_imhaedilen_tamkan.Text);
+            Assert.Equal("1", rpr.m_donor_toplam.Text);
+            Assert.Equal("1", rpr.m_donor_bagis.Text);
             Assert.StartsWith("KURUMU :", rpr.m_hastaneismi.Text);
         }
 

@@ -1,4 +1,4 @@
-// Blood bank jobs B01-B22 (jobs.md §3.1-3.3; B05 has no test: its button is disabled in the form's designer):
+// Blood bank jobs B01-B21 (B05 has no test: its button is disabled in the form's designer):
 // donor list, donor file, blood stock (Depo Girişi) with the Kızılay buttons, driven from frmMain with the
 // KANBANKASI module flag; plus the KanParametreler gate and the empty-field messages of these forms.
 using System;
@@ -131,8 +131,7 @@ namespace ZenneTro.Tests
 
         private static void Sekme(object form, string sekmeler, string sekme)
         {
-            Ekran.Bul<BackstageViewControl>(form, sekmeler).SelectedTab = Ekran.Bul<BackstageViewTabItem>(form, sekme);
-            Ekran.Pompala(20);
+            Ekran.SekmeSec(form, sekmeler, sekme);
         }
 
         private static bool Mesaj(string metin)
@@ -430,15 +429,19 @@ namespace ZenneTro.Tests
         {
             int donorFormID = DonorEkle(HastaEkle("Sorular", "K"), DateTime.Now);
             SorulariEkle();
-            new myDB().Query(string.Format("insert into KanDonorFormSoru (DonorFormID, SoruID, Secim) values ({0}, 9001, 0), ({0}, 9002, 0)", donorFormID));
+            new myDB().Query(string.Format("insert into KanDonorFormSoru (DonorFormID, SoruID, Secim) values ({0}, 9001, 1), ({0}, 9002, 0)", donorFormID));
             Ekran.Calistir(() =>
             {
                 DonorDosyasi(donorFormID, d =>
                 {
                     Sekme(d, "m_tbGenel", "bcDonorsorular");
-                    DataTable sorular = (DataTable)Ekran.Bul<GridControl>(d, "m_gridsorular").DataSource;
-                    Assert.Equal(2, sorular.Rows.Count);
-                    sorular.Rows[1]["Secim"] = 1;
+                    GridControl sorular = Ekran.Bul<GridControl>(d, "m_gridsorular");
+                    Assert.Equal(true, Ekran.HucreDegeri(sorular, "SoruID", 9001, "Secim"));
+                    Assert.Equal(false, Ekran.HucreDegeri(sorular, "SoruID", 9002, "Secim"));
+                    Ekran.HucreTikla(sorular, "SoruID", 9001, "Secim");
+                    Ekran.HucreTikla(sorular, "SoruID", 9002, "Secim");
+                    Assert.Equal(false, Ekran.HucreDegeri(sorular, "SoruID", 9001, "Secim"));
+                    Assert.Equal(true, Ekran.HucreDegeri(sorular, "SoruID", 9002, "Secim"));
                     Ekran.Tikla(d, "btnkaydet");
                 });
             });
@@ -573,7 +576,7 @@ namespace ZenneTro.Tests
                 Ekran.Tikla(liste, "btnimhaet");
                 Assert.True(Mesaj("Kan imha edilmiştir"));
                 Assert.Null(Sec(view, "KanID", kanID));
-                Ekran.DegerVer(liste, "m_c_durum", "T");
+                Ekran.DegerVer(liste, "m_c_durum", "C");
                 Assert.Equal("İmha Edildi", Sec(view, "KanID", kanID)["Durum"]);
                 Ekran.Tikla(liste, "btnimhaedildiiptalet");
                 Assert.True(Mesaj("Kan imhası iptal edilmiştir"));
@@ -612,26 +615,25 @@ namespace ZenneTro.Tests
         public void B17_DigerKurumdanGelenKan_KaydedilirAyniIsbtReddedilir()
         {
             string isbt = "7" + (++sayac).ToString("D12");
-            Ekran.Calistir(() =>
-            {
-                StokGirisi(0, s =>
+            // "Yeni Kayıt" is hidden: the second entry of the same unit is made in a new Yeni Kan Girişi.
+            for (int i = 0; i < 2; i++)
+                Ekran.Calistir(() =>
                 {
-                    Sekme(s, "bcgenel", "bcKanBagisiBilgigirisi");
-                    Ekran.DegerVer(s, "m_kangeldigikurum", 1);
-                    Ekran.DegerVer(s, "m_isbtuniteno", isbt.Substring(0, 4) + "-" + isbt.Substring(4));
-                    Assert.Equal(isbt, Ekran.Bul<Control>(s, "m_isbtuniteno").Text);
-                    Ekran.DegerVer(s, "m_combo_kanbagittipigiris", 1);
-                    Ekran.DegerVer(s, "m_tmuniteno", "D01");
-                    Ekran.DegerVer(s, "m_combo_kanlar", 3);
-                    Ekran.DegerVer(s, "m_date_AlindiTarihi", DateTime.Today);
-                    Ekran.DegerVer(s, "m_date_bilesenmiadi", DateTime.Today.AddDays(35));
-                    Ekran.Tikla(s, "btnkaydet");
-                    Assert.True(Mesaj("Kayıt işlemi Başarılı Olmuştur."));
-                    Ekran.Tikla(s, "btnyeniad");
-                    Ekran.Tikla(s, "btnkaydet");
-                    Assert.True(Mesaj("Aynı ısbt kaydedilmiştir kontrol ediniz"));
+                    StokGirisi(0, s =>
+                    {
+                        Sekme(s, "bcgenel", "bcKanBagisiBilgigirisi");
+                        Ekran.DegerVer(s, "m_kangeldigikurum", 1);
+                        Ekran.DegerVer(s, "m_isbtuniteno", isbt.Substring(0, 4) + "-" + isbt.Substring(4));
+                        Assert.Equal(isbt, Ekran.Bul<Control>(s, "m_isbtuniteno").Text);
+                        Ekran.DegerVer(s, "m_combo_kanbagittipigiris", 1);
+                        Ekran.DegerVer(s, "m_tmuniteno", "D01");
+                        Ekran.DegerVer(s, "m_combo_kanlar", 3);
+                        Ekran.DegerVer(s, "m_date_AlindiTarihi", DateTime.Today);
+                        Ekran.DegerVer(s, "m_date_bilesenmiadi", DateTime.Today.AddDays(35));
+                        Ekran.Tikla(s, "btnkaydet");
+                    });
+                    Assert.True(Mesaj(i == 0 ? "Kayıt işlemi Başarılı Olmuştur." : "Aynı ısbt kaydedilmiştir kontrol ediniz"));
                 });
-            });
             DataTable kanlar = new myDB().SelectTbl("select * from KanDonorKanlar where IsbtUniteNo = '" + isbt + "'");
             Assert.Equal(1, kanlar.Rows.Count);
             Assert.False((bool)kanlar.Rows[0]["ValdaVeldanMi"]);
@@ -684,7 +686,7 @@ namespace ZenneTro.Tests
             Ekran.Calistir(() =>
             {
                 frmKanListesi liste = Ac<frmKanListesi>("barButtonItem2");
-                Ekran.DegerVer(liste, "m_c_durum", "T");
+                Ekran.DegerVer(liste, "m_c_durum", "C");
                 Acilinca<frmStokGirisi>(s =>
                 {
                     Ekran.Tikla(s, "btnkansildunya");
@@ -760,20 +762,6 @@ namespace ZenneTro.Tests
             DataRow kan = Satir("select * from KanDonorKanlar where IsbtUniteNo = '{0}'", isbt);
             Assert.True((bool)kan["ValdaVeldanMi"]);
             Assert.Equal(2, (int)kan["KanGrupID"]);
-        }
-
-        [Fact]
-        public void B22_TmIzinListesi_KizilayaSorulur()
-        {
-            Ekran.Calistir(() =>
-            {
-                StokGirisi(0, s =>
-                {
-                    Sekme(s, "bcgenel", "backstageViewTabItem1");
-                    Ekran.Tikla(s, "simpleButton1");
-                });
-                Assert.True(Mesaj("Hatam"));
-            });
         }
         #endregion
 

@@ -1,4 +1,4 @@
-// Blood bank jobs B23-B48 (jobs.md §3.4 ward blood requests, §3.5 orders to Kızılay, §3.6 parameters),
+// Blood bank jobs B23-B48 (ward blood requests, orders to Kızılay, parameters),
 // driven from frmMain with the KANBANKASI module flag, against the SQL Server and Kızılay stand-ins.
 using System;
 using System.Data;
@@ -27,7 +27,7 @@ namespace ZenneTro.Tests
         {
         }
 
-        // ----- ward blood requests (§3.4) -----
+        // ----- ward blood requests -----
 
         [Fact]
         public void B23_TalepFormlari_TalebiHastasiylaListelerVeAcar()
@@ -116,6 +116,7 @@ namespace ZenneTro.Tests
             Assert.Equal(true, onayli);
             Assert.Equal(new[] { "Onaylandı", "Onayı kaldırmak istediğinizden eminmisiniz", "Onay kaldırıldı" }, Ekran.Mesajlar.Select(m => m.Metin));
             Assert.Equal(false, Satir("select Onayli from KanTalepler where TalepID = " + talep)[0]);
+            Assert.Equal(DBNull.Value, Satir("select OnayTarihi from KanTalepler where TalepID = " + talep)[0]);
         }
 
         [Fact]
@@ -228,6 +229,8 @@ namespace ZenneTro.Tests
                 Odakla(Ekran.Bul<GridView>(f, "m_view_verilenkanlar"), "KanID", ucretsiz);
                 Ekran.Tikla(f, "btnkaldir");
                 Assert.Equal(0, Ekran.Bul<GridView>(f, "m_view_verilenkanlar").RowCount);
+                KanSec(f, kan);
+                Assert.Equal(Satir("select IsbtUniteNo from KanDonorKanlar where KanID = " + kan)[0], Ekran.Bul<Control>(f, "m_kansecimi").Text);
             });
             Assert.Equal(new[] { "Silme işlemi başarılı olmuştur", "Kan çıkışı geri alınmıştır", "Kayıt işlemi başarılı olmuştur ve Kızılaydaki durum değişti" },
                 Ekran.Mesajlar.Take(3).Select(m => m.Metin));
@@ -246,6 +249,7 @@ namespace ZenneTro.Tests
             int[] hasta = YatanHasta();
             int talep = Talep(hasta, 1, 1, 1);
             int kan = Kan(1, 1, talep);
+            Ekle("HIZMET_FIYAT_LISTESI_ITEM", "HIZMET_ID", 1, "FIYAT_LISTE_ID", 2, "FIYAT_AYK", 150.25m);
             string eklenen = null;
             TalepAc(talep, f =>
             {
@@ -257,6 +261,7 @@ namespace ZenneTro.Tests
             Assert.Equal("Kayıt işlemi başarılı olmuştur ve Kızılaydaki durum değişti", eklenen);
             DataRow hfi = Satir("select * from HASTA_FORM_ITEM where KAN_ID = -1 and FORM_ID = " + hasta[1]);
             Assert.Equal(1, hfi["HIZMET_ID"]);
+            Assert.Equal(150.25m, hfi["TUTAR"]);
             Assert.Equal("E", hfi["IPTAL_FLG"]);
             Assert.Equal(hfi["ITEM_ID"], Satir("select HastaFormItemID from KanDonorKanlar where KanID = " + kan)[0]);
             Assert.Equal(0, Tablo("select * from KanHastaFormHizmet where KanID = " + kan).Rows.Count);
@@ -304,6 +309,7 @@ namespace ZenneTro.Tests
                 Assert.Equal("Mesul Müdür", r.m_sorumlumudur.Text);
                 Assert.Equal(1, ((DataTable)r.m_grid.DataSource).Rows.Count);
             });
+            Assert.DoesNotContain(Ekran.Mesajlar, m => m.Metin.Contains("LOGO.emf bulunamadı"));
         }
 
         [Fact]
@@ -337,10 +343,18 @@ namespace ZenneTro.Tests
                 Ekran.FormAcilinca<frmKanlar>(k => Yap(k, () =>
                 {
                     Ekran.DegerVer(k, "m_combo_beyankangrup", 2);
+                    Assert.Equal("B Rh(+)", Ekran.Bul<LookUpEdit>(k, "m_combo_beyankangrup").Text);
                     Ekran.Tikla(k, "btnara");
                     GridView v = Ekran.Bul<GridView>(k, "m_viewkanlar");
                     aListede = Odakla(v, "KanID", aGrubu) != null;
                     bListede = Odakla(v, "KanID", bGrubu) != null;
+                    DateTime miad = (DateTime)Satir("select SonKullanimTarihi from KanDonorKanlar where KanID = " + bGrubu)[0];
+                    Assert.Equal(miad.ToString("d"), Ekran.HucreDegeri(Ekran.Bul<GridControl>(k, "m_grid"), "KanID", bGrubu, "SonKullanimTarihi"));
+                    Ekran.Yaz(k, "m_date_miad2", DateTime.Today.AddDays(10).ToString("d"));
+                    Assert.Equal(DateTime.Today.AddDays(10), Ekran.Bul<DateEdit>(k, "m_date_miad2").EditValue);
+                    Assert.Null(Odakla(v, "KanID", bGrubu));
+                    Ekran.Tikla(k, "btntemizle");
+                    Odakla(v, "KanID", bGrubu);
                     Ekran.Tikla(k, "barButtonItem2");
                     bListede = bListede && Odakla(v, "KanID", bGrubu) == null;
                 }));
@@ -420,7 +434,7 @@ namespace ZenneTro.Tests
             Assert.Equal(0, Tablo("select * from HASTA_FORM_ITEM where FORM_ID = " + hasta[1]).Rows.Count);
         }
 
-        // ----- orders to Kızılay (§3.5) -----
+        // ----- orders to Kızılay -----
 
         [Fact]
         public void B38_KizilayTalepleri_BilesenFiltresiyleListelenir()
@@ -616,7 +630,7 @@ namespace ZenneTro.Tests
             Assert.Equal(2, Tablo("select * from KanValdaVelTalepItem where TalepID = " + talep).Rows.Count);
         }
 
-        // ----- parameters (§3.6) -----
+        // ----- parameters -----
 
         [Fact]
         public void B46_GenelParametreler_Kurum2SecilipKaydedilir()
@@ -763,8 +777,7 @@ namespace ZenneTro.Tests
 
         private static void Sekme(Form f, string kontrol, string sekme)
         {
-            Ekran.Bul<BackstageViewControl>(f, kontrol).SelectedTab = Ekran.Bul<BackstageViewTabItem>(f, sekme);
-            Ekran.Pompala(20);
+            Ekran.SekmeSec(f, kontrol, sekme);
         }
 
         /// <summary>Clicks the button of a ButtonEdit.</summary>
@@ -795,12 +808,7 @@ namespace ZenneTro.Tests
         private static void CikisTikla(frmYeniTalep f, int kan)
         {
             Odakla(Ekran.Bul<GridView>(f, "m_view_verilenkanlar"), "KanID", kan);
-            DataGridView host = Ekran.Bul<GridControl>(f, "m_grid_verilenbilesenler").Controls.OfType<DataGridView>().First();
-            DataGridViewRow satir = host.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["KanID"].ToString() == kan.ToString());
-            host.CurrentCell = satir.Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "Cikis");
-            typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(host, new object[] { new DataGridViewCellEventArgs(host.CurrentCell.ColumnIndex, host.CurrentCell.RowIndex) });
-            Ekran.Pompala(50);
+            Ekran.HucreTikla(Ekran.Bul<GridControl>(f, "m_grid_verilenbilesenler"), "KanID", kan, "Cikis");
         }
 
         private static T Onizleme<T>() where T : XtraReport

@@ -1,4 +1,4 @@
-// One test a policlinic job (R01-R52 of the job list): the report screens of the "Hzlı Rapor Çıktıları" group
+// One test a policlinic job (R01-R52): the report screens of the "Hzlı Rapor Çıktıları" group
 // and the ledgers of page "Defterler", each opened from its frmMain button (steps shared with the statistics
 // tests: IstatistikOrtak in IstatistikTestleri.cs); the patient and visit are picked
 // in frmHastaListesi / frmHastaFormlari as a user picks them; rows are the test's own.

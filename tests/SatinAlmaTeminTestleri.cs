@@ -136,8 +136,7 @@ namespace ZenneTro.Tests
 
         private static void Sekme(frmTeminIslemleriYeni f, string sayfa)
         {
-            Ekran.Bul<XtraTabControl>(f, "tbMenu").SelectedTabPage = Ekran.Bul<XtraTabPage>(f, sayfa);
-            Ekran.Pompala(20);
+            Ekran.SekmeSec(f, "tbMenu", sayfa);
         }
 
         /// <summary>The report of the last print preview opened.</summary>

@@ -1,7 +1,7 @@
-// Job tests of the purchasing module (SATINALMA), inventory/jobs.md §2.4 (management review: Temin İnceleme,
-// frmTalepSonuc) and §2.5 (purchase requests: Talep Listesi, Talepler.frmYeniTalep), driven from frmMain as
+// Job tests of the purchasing module (SATINALMA): management review (Temin İnceleme,
+// frmTalepSonuc) and purchase requests (Talep Listesi, Talepler.frmYeniTalep), driven from frmMain as
 // Program.Main starts it. No button reaches frmGrupluGoster ("Sonuçları Gruplu Göster" is hidden), frmTeminIslemleri
-// or Mudail Tanımla (§2.6): no tests for those.
+// or Mudail Tanımla: no tests for those.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -183,7 +183,7 @@ namespace ZenneTro.Tests
             Ekran.Tikla(liste, "btndetaygoster");
         }
 
-        // ----- §2.4 Management review -----
+        // ----- Management review -----
 
         [Fact]
         public void P25_P26_TeminInceleme_KararBekleyenleriListeler_TeklifleriFirmaVeKalemBazliGosterir()
@@ -372,7 +372,7 @@ namespace ZenneTro.Tests
             }, mektuplar);
         }
 
-        // ----- §2.5 Purchase requests -----
+        // ----- Purchase requests -----
 
         private static int TalepEkle(string konu, DateTime tarih, string kullanici = "FENROMEX_USER", int teminID = 0, int aktif = 1, int red = 0)
         {

@@ -223,7 +223,7 @@ namespace ExecSql
 
         /// <summary>
         /// The value as sent to the server: a DateEdit gives its date (DBNull when empty), null gives
-        /// DBNull, anything else goes as it is (SQL Server converts strings such as '', 'True' or
+        /// DBNull, anything else goes as it is (SQL Server converts strings such as 'True' or
         /// '12.5' to the column's type).
         /// </summary>
         private static object Deger(object value)
@@ -249,8 +249,20 @@ namespace ExecSql
             return ad;
         }
 
+        // The callers clear a date with Add("CikisTarihi", ""): an empty text for a date column of the
+        // table is written as NULL (SQL Server would store it as 1900-01-01).
+        private List<KeyValuePair<string, object>> Alanlar(string table)
+        {
+            if (!alanlar.Exists(a => "".Equals(a.Value)))
+                return alanlar;
+            DataTable kolonlar = SelectTbl("SELECT TOP 0 * FROM " + table);
+            return alanlar.ConvertAll(a => "".Equals(a.Value) && kolonlar != null && kolonlar.Columns.Contains(a.Key)
+                && kolonlar.Columns[a.Key].DataType == typeof(DateTime) ? new KeyValuePair<string, object>(a.Key, null) : a);
+        }
+
         private SqlCommand InsertKomutu(string table, bool kimlikOku)
         {
+            List<KeyValuePair<string, object>> alanlar = Alanlar(table);
             SqlCommand cmd = new SqlCommand();
             StringBuilder kolonlar = new StringBuilder();
             StringBuilder degerler = new StringBuilder();
@@ -272,6 +284,7 @@ namespace ExecSql
         // Null when there is nothing to set.
         private SqlCommand UpdateKomutu(string table)
         {
+            List<KeyValuePair<string, object>> alanlar = Alanlar(table);
             if (alanlar.Count == 0)
                 return null;
             SqlCommand cmd = new SqlCommand();

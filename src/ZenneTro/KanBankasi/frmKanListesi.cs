@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -44,6 +46,7 @@ namespace ZenneTro.KanBankasi
                                     left outer join SkrsKanGrubu SK on KDK.KanGrupID = SK.ID
                                     left outer join KanIslemleri KI on KDK.IslemID = KI.ID
                                 where 1 = 1 ";
+            List<SqlParameter> prm = new List<SqlParameter>();
 
             if (m_c_aktif.EditValue != null && m_c_aktif.EditValue.ToString() == "1")
             {
@@ -70,10 +73,12 @@ namespace ZenneTro.KanBankasi
                     XtraMessageBox.Show("Lütfen Başlangıç tarihini giriniz");
                     return;
                 }
-                sorgu += string.Format(" and KDK.GirisTarihi >= (CONVERT(datetime, '{0}', 101))", string.Format("{0:yyyy-MM-dd}", m_date_tarih1.DateTime));
+                sorgu += " and KDK.GirisTarihi >= @Tarih1";
+                prm.Add(new SqlParameter("@Tarih1", SqlDbType.DateTime) { Value = m_date_tarih1.DateTime.Date });
                 if (!string.IsNullOrEmpty(m_date_tarih2.Text))
                 {
-                    sorgu += string.Format(" and KDK.GirisTarihi < (CONVERT(datetime, '{0}', 101))", string.Format("{0:yyyy-MM-dd}", m_date_tarih2.DateTime.AddDays(1)));
+                    sorgu += " and KDK.GirisTarihi < @Tarih2";
+                    prm.Add(new SqlParameter("@Tarih2", SqlDbType.DateTime) { Value = m_date_tarih2.DateTime.Date.AddDays(1) });
                 }
             }
 
@@ -88,16 +93,18 @@ namespace ZenneTro.KanBankasi
 
             if (m_combo_beyankangrup.EditValue != null)
             {
-                sorgu += string.Format(" and KDK.KanGrupID = {0} ", int.Parse(m_combo_beyankangrup.EditValue.ToString()));
+                sorgu += " and KDK.KanGrupID = @KanGrupID ";
+                prm.Add(new SqlParameter("@KanGrupID", SqlDbType.Int) { Value = int.Parse(m_combo_beyankangrup.EditValue.ToString()) });
             }
 
             if (m_combo_kanbileseni.EditValue != null)
             {
-                sorgu += string.Format(" and KDK.IslemID = {0} ", int.Parse(m_combo_kanbileseni.EditValue.ToString()));
+                sorgu += " and KDK.IslemID = @IslemID ";
+                prm.Add(new SqlParameter("@IslemID", SqlDbType.Int) { Value = int.Parse(m_combo_kanbileseni.EditValue.ToString()) });
             }
 
             sorgu += " order by KDK.GirisTarihi desc, KDK.KanID desc";
-            DataTable dt = new myDB().SelectTbl(sorgu);
+            DataTable dt = new myDB().SelectTbl(sorgu, prm.ToArray());
             m_grid.DataSource = dt;
             m_kayitsayisi.Caption = "Toplam Kayıt Sayısı : " + (dt == null ? 0 : dt.Rows.Count).ToString();
         }
@@ -177,7 +184,7 @@ namespace ZenneTro.KanBankasi
             {
                 return;
             }
-            DataRow kan = new myDB().SelectRow(string.Format("select * from KanDonorKanlar (nolock) where KanID = {0}", int.Parse(dr["KanID"].ToString())));
+            DataRow kan = new myDB().SelectRow("select * from KanDonorKanlar (nolock) where KanID = @KanID", new SqlParameter("@KanID", SqlDbType.Int) { Value = int.Parse(dr["KanID"].ToString()) });
             if (kan == null)
             {
                 XtraMessageBox.Show("Kan Bulunamadı.");

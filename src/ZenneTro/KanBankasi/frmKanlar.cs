@@ -216,6 +216,8 @@ namespace ZenneTro.KanBankasi
 
         private void frmKanlar_Load(object sender, EventArgs e)
         {
+            ExecSql.Functions.ComboboxDoldur(m_combo_beyankangrup, "select ID,Adi from SkrsKanGrubu (nolock) ", "Kan Grubu Seçiniz");
+            ExecSql.Functions.ComboboxDoldur(m_combo_kanbileseni, "select ID,Adi from KanIslemleri (nolock) where Aktif = 1", "Kan Bileşeni Seçiniz");
             SorgulaKanListesini();
         }
 

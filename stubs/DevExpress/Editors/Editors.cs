@@ -487,16 +487,30 @@ namespace DevExpress.XtraEditors
             return null;
         }
 
+        // While a date is typed the value stays until the text is a whole date as the box shows dates;
+        // other text is taken when the user leaves the box or presses Enter.
         protected override object ParseText(string text)
         {
-            if (string.IsNullOrEmpty(text) || text.Trim().Length == 0)
-                return null;
-            return ToDate(text) ?? base.EditValue;
+            object d = ToDate(text);
+            return d != null && Format(d) == text.Trim() ? d : base.EditValue;
+        }
+
+        private void TakeTypedDate()
+        {
+            SetEditValue(Text.Trim().Length == 0 ? null : ToDate(Text) ?? base.EditValue);
+            SetTextSilently(Format(base.EditValue));
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+                TakeTypedDate();
+            base.OnKeyDown(e);
         }
 
         protected override void OnBoxLeave()
         {
-            SetTextSilently(Format(base.EditValue));
+            TakeTypedDate();
         }
 
         protected override void ApplyProperties()

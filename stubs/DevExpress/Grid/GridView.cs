@@ -614,12 +614,37 @@ namespace DevExpress.XtraGrid.Views.Grid
             autoFilter.Layout();
         }
 
+        /// <summary>Mono's check box cell shows only a bool value as ticked: this one shows the stored value as
+        /// the column's check editor reads it (ValueChecked, e.g. 1, or True).</summary>
+        internal sealed class CheckCell : DataGridViewCheckBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+                TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                if (EditingCellValueChanged)
+                    return GetEditingCellFormattedValue(context);
+                GridColumn c = OwningColumn == null ? null : OwningColumn.Tag as GridColumn;
+                RepositoryItemCheckEdit check = c == null ? null : c.ColumnEdit as RepositoryItemCheckEdit;
+                return check != null ? check.IsChecked(value) : value is bool && (bool)value;
+            }
+
+            protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState,
+                object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+            {
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle,
+                    paintParts & ~DataGridViewPaintParts.ContentForeground);
+                if ((paintParts & DataGridViewPaintParts.ContentForeground) != 0)
+                    CheckBoxRenderer.DrawCheckBox(graphics, new Point(cellBounds.X + (cellBounds.Width - 13) / 2, cellBounds.Y + (cellBounds.Height - 13) / 2),
+                        true.Equals(GetFormattedValue(value, rowIndex, ref cellStyle, null, null, DataGridViewDataErrorContexts.Display)) ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+            }
+        }
+
         private static DataGridViewColumn CreateHostColumn(GridColumn c)
         {
             switch (KindOf(c))
             {
                 case HostKind.Check:
-                    return new DataGridViewCheckBoxColumn();
+                    return new DataGridViewCheckBoxColumn { CellTemplate = new CheckCell() };
                 case HostKind.LookUp:
                     DataGridViewComboBoxColumn combo = new DataGridViewComboBoxColumn();
                     combo.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
@@ -922,6 +947,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return c.DisplayFormat.GetDisplayText(value);
             if (c.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit))
                 return c.ColumnEdit.GetDisplayText(value);
+            if (value is DateTime)
+                return ((DateTime)value).ToString("d", CultureInfo.CurrentCulture);   // a date column's default display: the short date
             return null;
         }
 
@@ -1007,13 +1034,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataGridViewCheckBoxCell cell = host.CurrentCell as DataGridViewCheckBoxCell;
             GridColumn c = cell == null ? null : ColumnAt(host, cell.ColumnIndex);
             RepositoryItemCheckEdit check = c == null ? null : c.ColumnEdit as RepositoryItemCheckEdit;
-            if (!IsMine(sender) || check == null || cell.ReadOnly || object.Equals(cell.EditedFormattedValue, cell.FormattedValue))
+            if (!IsMine(sender) || check == null || cell.ReadOnly)
                 return;
-            bool isaret = !object.Equals(Convert.ToString(cell.Value), Convert.ToString(check.ValueChecked));
+            bool isaret = !check.IsChecked(cell.Value);
             host.CancelEdit();
             host.EndEdit();
             cell.EditingCellValueChanged = false;
             cell.Value = isaret ? check.ValueChecked : check.ValueUnchecked;
+            host.InvalidateCell(cell);
             RaiseCheckedChanged(host, cell, isaret);
         }
 

@@ -17,12 +17,9 @@ namespace DevExpress.XtraReports.UI
     {
         public bool UseFont { get; set; } = true;
         public bool UseTextAlignment { get; set; } = true;
-        public bool UseBorders { get; set; } = true;
-        public bool UseBorderWidth { get; set; } = true;
         public bool UseBorderColor { get; set; } = true;
         public bool UseForeColor { get; set; } = true;
         public bool UseBackColor { get; set; } = true;
-        public bool UsePadding { get; set; } = true;
     }
 
     public class XRControl : Component
@@ -405,10 +402,6 @@ namespace DevExpress.XtraReports.UI
     }
 
     public class TopMarginBand : Band
-    {
-    }
-
-    public class ReportHeaderBand : Band
     {
     }
 

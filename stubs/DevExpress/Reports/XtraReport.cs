@@ -121,7 +121,7 @@ namespace DevExpress.XtraReports.UI
             float bodyBottom = PageHeight - Margins.Bottom - (pageFooter != null ? pageFooter.HeightF : 0);
             Page page = NewPage();
             float y = bodyTop;
-            foreach (Band band in new Band[] { bands.Find<ReportHeaderBand>(), bands.Find<DetailBand>(), bands.Find<ReportFooterBand>() })
+            foreach (Band band in new Band[] { bands.Find<DetailBand>(), bands.Find<ReportFooterBand>() })
             {
                 if (Shown(band) == null) continue;
                 float height = band.LayoutHeight(bodyBottom - y);

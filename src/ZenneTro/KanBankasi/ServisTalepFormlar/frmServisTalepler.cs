@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -49,18 +51,22 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
                                 left outer join PERSONEL P (nolock) on KT.TalepEdenDoktorID = P.PERSONEL_ID
                                 left outer join KanTalepleriSonuclar KS (nolock) on KT.SonucID = KS.SonucID
                            where isnull(KT.Aktif,1) = 1 ";
+            List<SqlParameter> prm = new List<SqlParameter>();
 
             if (!string.IsNullOrEmpty(m_date_tarih1.Text))
             {
-                sql += string.Format(" and KT.InsertTime >= (CONVERT(datetime, '{0}', 101))", string.Format("{0:yyyy-MM-dd}", m_date_tarih1.DateTime));
+                sql += " and KT.InsertTime >= @Tarih1";
+                prm.Add(new SqlParameter("@Tarih1", SqlDbType.DateTime) { Value = m_date_tarih1.DateTime.Date });
             }
             if (!string.IsNullOrEmpty(m_date_tarih2.Text))
             {
-                sql += string.Format(" and KT.InsertTime < (CONVERT(datetime, '{0}', 101))", string.Format("{0:yyyy-MM-dd}", m_date_tarih2.DateTime.AddDays(1)));
+                sql += " and KT.InsertTime < @Tarih2";
+                prm.Add(new SqlParameter("@Tarih2", SqlDbType.DateTime) { Value = m_date_tarih2.DateTime.Date.AddDays(1) });
             }
             if (m_combo_servis.EditValue != null)
             {
-                sql += string.Format(" and KT.TalepEdenServisID = {0}", int.Parse(m_combo_servis.EditValue.ToString()));
+                sql += " and KT.TalepEdenServisID = @ServisID";
+                prm.Add(new SqlParameter("@ServisID", SqlDbType.Int) { Value = int.Parse(m_combo_servis.EditValue.ToString()) });
             }
             if (m_c_onay.EditValue != null && m_c_onay.EditValue.ToString() == "1")
             {
@@ -72,7 +78,7 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
             }
             sql += " order by KT.InsertTime desc";
 
-            DataTable dt = new myDB().SelectTbl(sql);
+            DataTable dt = new myDB().SelectTbl(sql, prm.ToArray());
             m_grid.DataSource = dt;
             m_kayitsayisi.Caption = "Toplam Kayıt Sayısı : " + (dt == null ? 0 : dt.Rows.Count).ToString();
         }

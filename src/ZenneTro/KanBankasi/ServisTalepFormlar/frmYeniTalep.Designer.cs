@@ -157,7 +157,7 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
             this.btnkaydet.Glyph = ((System.Drawing.Image)(resources.GetObject("btnkaydet.Glyph")));
             this.btnkaydet.Id = 1;
             this.btnkaydet.Name = "btnkaydet";
-            this.btnkaydet.Visibility = DevExpress.XtraBars.BarItemVisibility.OnlyInCustomizing;
+            this.btnkaydet.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             this.btnkaydet.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnkaydet_ItemClick);
             // 
             // btnonayla

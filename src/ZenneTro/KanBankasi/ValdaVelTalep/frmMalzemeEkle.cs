@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ExecSql;
@@ -31,12 +32,12 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
 
         private void EklenenleriGetir()
         {
-            string sql = string.Format(@"select TI.ItemID, IslemAdi = KI.Adi, KanGrubu = SK.Adi, TI.hacim, TI.notu, TI.islemler
+            string sql = @"select TI.ItemID, IslemAdi = KI.Adi, KanGrubu = SK.Adi, TI.hacim, TI.notu, TI.islemler
                                          from KanValdaVelTalepItem TI (nolock)
                                               left outer join KanIslemleri KI on TI.IslemID = KI.ID
                                               left outer join SkrsKanGrubu SK (nolock) on TI.KanGrupID = SK.ID
-                                         where TI.TalepID = {0}", TalepID);
-            m_grid.DataSource = new myDB().SelectTbl(sql);
+                                         where TI.TalepID = @TalepID";
+            m_grid.DataSource = new myDB().SelectTbl(sql, new SqlParameter("@TalepID", SqlDbType.Int) { Value = TalepID });
         }
 
         /// <summary>
