@@ -580,9 +580,10 @@ namespace ZenneTro.Tests
             string birinci = Ad("A Firma"), ikinci = Ad("B Firma");
             int firma1;
             int temin = TeklifliTeminEkle(Ad("Değerlendirme"), birinci, 3m, false, out firma1);
-            DataRow malzeme = Tablo("select MalzemeID from SDogrudanTeminMalzemeleri where TeminID = @p0", temin).Rows[0];
+            DataRow malzeme = Tablo("select T.MalzemeID, M.Adi from SDogrudanTeminMalzemeleri T join SMalzemeler M on M.MalzemeID = T.MalzemeID where T.TeminID = @p0", temin).Rows[0];
             Ekle("SDogrudanTeminTekifler", "TeminID", temin, "FirmaID", FirmaEkle(ikinci), "MalzemeID", malzeme[0], "Adedi", 4, "TeklifTutar", 10);
             string[] kolonlar = null;
+            string[][] satirlar = null;
             int teminID = 0;
             Ekran.Calistir(() => DetayiAc(temin, f =>
             {
@@ -591,10 +592,15 @@ namespace ZenneTro.Tests
                 frmTeklifDegerlendirme d = Ekran.AcikForm<frmTeklifDegerlendirme>();
                 kolonlar = d.m_gridview.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.Caption).ToArray();
                 teminID = d.teminID;
+                // The rows as shown: each cell under its column's header.
+                satirlar = Ekran.Bul<DataGridView>(d.m_grid, "host").Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>()
+                    .Select(c => c.OwningColumn.HeaderText + ": " + c.FormattedValue).OrderBy(x => x).ToArray()).ToArray();
             }));
             Assert.Equal(temin, teminID);
             Assert.Equal("Malzeme Adı", kolonlar[0]);
             Assert.Equal(new[] { birinci, ikinci }, kolonlar.Skip(1).OrderBy(x => x).ToArray());
+            // One row for the material, with each firm's offer under that firm.
+            Assert.Equal(new[] { new[] { birinci + ": " + 12.00m, ikinci + ": " + 10.00m, "Malzeme Adı: " + malzeme["Adi"] } }, satirlar);
         }
 
         [Fact]

@@ -122,7 +122,7 @@ namespace ZenneTro.SatinAlma
                 frm.m_gridview.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn());
                 frm.m_gridview.Columns[i].Visible = true;
                 frm.m_gridview.Columns[i].Caption = dt1.Rows[i-1]["FIRMA_ADI"].ToString();
-                frm.m_gridview.Columns[i].FieldName = "FirmaID";
+                frm.m_gridview.Columns[i].FieldName = dt1.Rows[i-1]["FirmaID"].ToString();
                 frm.m_gridview.Columns[i].Width = 50;
                 
             }

@@ -37,8 +37,7 @@ namespace ZenneTro.SatinAlma.Talepler
         private void frmTeklifDegerlendirme_Load(object sender, EventArgs e)
         {
             m_gridview.GroupPanelText = "Gruplamak için buraya sürükleyiniz";
-            // Runs once per load. Rows are only ever added, never cleared, so calling this again
-            // would add duplicate rows.
+            // Runs once per load.
             VerileriYerlestir();
         }
 
@@ -67,10 +66,15 @@ namespace ZenneTro.SatinAlma.Talepler
                     XtraMessageBox.Show("En az bir firma teklif vermek zorundadır.");
                     return;
                 }
+                // One row per material, one column per supplier named by its id (the grid's field names).
+                DataTable DegerlendirmeTablosu = new DataTable();
+                DegerlendirmeTablosu.PrimaryKey = new DataColumn[] { DegerlendirmeTablosu.Columns.Add("MalzemeID") };
+                DegerlendirmeTablosu.Columns.Add("ADI");
                 // One item query per supplier, so the number of database round trips grows with
                 // the number of suppliers that sent offers.
                 for (int i = 0; i < FirmaTablosu.Rows.Count; i++)
                 {
+                    DegerlendirmeTablosu.Columns.Add(FirmaTablosu.Rows[i]["FirmaID"].ToString(), typeof(decimal));
                     // Placeholder {0} is the purchase id and {1} is the supplier id. The purchase
                     // id is used twice, for both the offers and the purchase items, so that only
                     // items belonging to this purchase match.
@@ -101,16 +105,19 @@ namespace ZenneTro.SatinAlma.Talepler
                     {
                         for (int j = 0; j < TeminTablosu.Rows.Count; j++)
                         {
-                            // One new grid row is added for each returned item row.
-                            m_gridview.AddNewRow();
+                            // The supplier's offer goes in the material's row, under the supplier's column.
+                            DataRow MalzemeSatiri = DegerlendirmeTablosu.Rows.Find(TeminTablosu.Rows[j]["MalzemeID"].ToString())
+                                ?? DegerlendirmeTablosu.Rows.Add(TeminTablosu.Rows[j]["MalzemeID"], TeminTablosu.Rows[j]["Adi"]);
+                            MalzemeSatiri[FirmaTablosu.Rows[i]["FirmaID"].ToString()] = TeminTablosu.Rows[j]["FirmaTutar"];
                         }
                     }
                 }
+                m_grid.DataSource = DegerlendirmeTablosu;
             }
             catch (Exception ex)
             {
-                // Any failure ends the whole load. Rows already added stay in the grid, and only
-                // the exception message is shown.
+                // Any failure ends the whole load. The grid shows no rows, and only the exception
+                // message is shown.
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message.ToString());
             }
         }
