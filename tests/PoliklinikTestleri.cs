@@ -89,7 +89,7 @@ namespace ZenneTro.Tests
         /// <summary>For each report screen: issue (R02, R07, R12, R17, R22, R27, R39: pick the visit, fill the
         /// screen's fields, save, answer "Yazdırmak İstermisiniz" Yes: the report previews with the patient),
         /// list (R01 ...: the screen opened again, or "Yenile", lists it), print the listed report (R03 ...), export the list
-        /// (R05 ...) and cancel it (R04 ...: Aktif 0).</summary>
+        /// (R05 ...) and cancel it (R04 ...: Aktif 0); a report issued again for the visit prints as itself.</summary>
         [Theory]
         [MemberData(nameof(RaporEkranlari))]
         public void RaporEkrani_VerirListelerYazdirirAktarirSiler(string dugme, int turID, string yeniHasta, string kaydet, string yazdir,
@@ -134,6 +134,18 @@ namespace ZenneTro.Tests
                 if (ekran.GetType().GetField("btnyenile", BindingFlags.Instance | BindingFlags.NonPublic) != null)
                     Ekran.Tikla(ekran, "btnyenile");
                 Assert.DoesNotContain(((DataTable)Ekran.Bul<GridControl>(ekran, "m_grid").DataSource).Rows.Cast<DataRow>(), r => r["FormID"].ToString() == formID.ToString());
+
+                // Issued again for the visit, with other values: the print shows the new report's number (the birth
+                // report prints none) and the content saved with the new values, not the cancelled report's.
+                foreach (string alan in alanlar)
+                    Ekran.DegerVer(ekran, alan, alan == "m_cinsiyet" ? "Kız" : "4");
+                Ekran.Tikla(ekran, kaydet);
+                DataRow yeni = AktifRaporlar(formID, turID).Rows[0];
+                string[] yeniden = Etiketler(IstatistikOrtak.Onizleme<XtraReport>());
+                if (turID != 10)
+                    Assert.Contains(yeniden, m => m == yeni["RaporID"].ToString() || m == "Rapor No :" + yeni["RaporID"]);
+                if (alanlar.Length > 0)
+                    Assert.Contains(yeni["Icerik"].ToString(), yeniden);
             });
         }
 

@@ -262,7 +262,7 @@ namespace JalsaNix.Classlar
         public static string RaporNoGetir(int FormID, int TurID)
         {
             string query = string.Format(@"select     RaporID
-                                            FROM SerbestRaporFormlar where FormID = {0} and TurID = {1}", FormID, TurID);
+                                            FROM SerbestRaporFormlar where FormID = {0} and TurID = {1} and Aktif = 1", FormID, TurID);
 
             DataTable tbl = new myDB().SelectTbl(query);
 
@@ -360,7 +360,7 @@ namespace JalsaNix.Classlar
         internal static string YatilanGunSayisiniDonder(int FormID, int TurID)
         {
             string query = string.Format(@"select     GunSayisi
-                                            FROM SerbestRaporFormlar where FormID = {0} and TurID = {1}", FormID, TurID);
+                                            FROM SerbestRaporFormlar where FormID = {0} and TurID = {1} and Aktif = 1", FormID, TurID);
 
             DataTable tbl = new myDB().SelectTbl(query);
 
@@ -401,7 +401,7 @@ namespace JalsaNix.Classlar
         internal static DataTable RaporBilgisini(int FormID, int TurID)
         {
             string query = string.Format(@"select     *
-                                            FROM SerbestRaporFormlar where FormID = {0} and TurID = {1}", FormID, TurID);
+                                            FROM SerbestRaporFormlar where FormID = {0} and TurID = {1} and Aktif = 1", FormID, TurID);
 
             DataTable tbl = new myDB().SelectTbl(query);
 

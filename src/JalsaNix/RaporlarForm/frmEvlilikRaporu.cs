@@ -127,7 +127,7 @@ namespace JalsaNix.RaporlarForm
 
             DT = HazirFonksiyonlar.HastaninKimlikBilgileriniOku(HastaiD);
 
-            // The report row is looked up by form and report type 5. Rows[0] expects such a row to
+            // The active report row is looked up by form and report type 5. Rows[0] expects such a row to
             // exist.
             DT = HazirFonksiyonlar.RaporBilgisini(FormID, 5);
             rpr_Report.m_rapornoo.Text = "Rapor No :" + DT.Rows[0]["RaporID"].ToString();

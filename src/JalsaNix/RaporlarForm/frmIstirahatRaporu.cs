@@ -134,7 +134,7 @@ namespace JalsaNix.RaporlarForm
             rp.m_adisoyadi2.Text = rp.m_adisoyadi.Text;
             rp.m_protkolno.Text = Classlar.HazirFonksiyonlar.ProtokolNoGetir(FormID);
             rp.m_protokolno2.Text = rp.m_protkolno.Text;
-            // The printed day count comes from the stored record for this form and type 4, not
+            // The printed day count comes from the active record for this form and type 4, not
             // from the text box.
             rp.m_detay.Text = Classlar.HazirFonksiyonlar.IcerikGetir(4).Replace("#GUN#", Classlar.HazirFonksiyonlar.YatilanGunSayisiniDonder(FormID, 4));
             rp.m_detay2.Text = rp.m_detay.Text;

@@ -149,7 +149,7 @@ namespace JalsaNix.RaporlarForm
             rpr.m_adisoyadi.Text = dt.Rows[0]["ADI"].ToString() + " " + dt.Rows[0]["SOYADI"].ToString();
             rpr.m_protokolno.Text = HazirFonksiyonlar.ProtokolNoGetir(FormID);
             rpr.m_dosyano.Text = FormID.ToString();
-            // This reads the first row that RaporBilgisini returns for this visit and type 6, so a
+            // This reads the active report that RaporBilgisini returns for this visit and type 6, so a
             // report must already exist for the visit.
             rpr.m_raporno.Text = HazirFonksiyonlar.RaporBilgisini(FormID, 6).Rows[0]["RaporID"].ToString();//rapor no
             rpr.m_detay.Text = HazirFonksiyonlar.RaporBilgisini(FormID, 6).Rows[0]["Icerik"].ToString();
