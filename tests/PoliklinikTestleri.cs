@@ -217,10 +217,18 @@ namespace ZenneTro.Tests
                 {
                     Ekran.DegerVer(parametre, "m_isyeri_sicilno", "SCL-42");
                     Ekran.DegerVer(parametre, "m_karar", "Kaynakçı");
+                    Ekran.DegerVer(parametre, "m_c_sekerhastaligi", true);
+                    Ekran.DegerVer(parametre, "m_date_seker", new DateTime(2024, 11, 25));
+                    Ekran.DegerVer(parametre, "m_c_sirtagrisi", true);
+                    Ekran.DegerVer(parametre, "m_date_sirt", new DateTime(2023, 10, 12));
                     Ekran.Tikla(parametre, "btnkaydet");
                     JalsaNix.Raporlar.rprAgirIslerdeCalsRaporu rapor = IstatistikOrtak.Onizleme<JalsaNix.Raporlar.rprAgirIslerdeCalsRaporu>();
                     Assert.Equal("SCL-42", rapor.m_sicilno.Text);
                     Assert.Contains("Kaynakçı", rapor.m_sonuc.Text);
+                    // Diabetes and back pain print "Evet" with their dates, as answered.
+                    Assert.Equal(new[] { "X", new DateTime(2024, 11, 25).ToShortDateString(), null, "X", new DateTime(2023, 10, 12).ToShortDateString(), null },
+                        new[] { rapor.m_sekerevet.Text, rapor.m_sekertarih.Text, rapor.m_sekerhastalikhayir.Text,
+                            rapor.m_sirtagrisievet.Text, rapor.m_sirtagrisitarih.Text, rapor.m_sirtagrisihayir.Text });
 
                     IstatistikOrtak.ModalAcilinca(f => f is JalsaNix.RaporlarForm.frmAgirIslerParametreDiger, diger =>
                     {

@@ -87,6 +87,16 @@ namespace JalsaNix.RaporlarForm
             {
                 db.Add("TibbiCarpintiDatetim", string.Format("{0:yyyy-MM-dd}", m_date_carpinti.DateTime));
             }
+            db.Add("TibbiSeker", m_c_sekerhastaligi.EditValue.ToString());
+            if (Convert.ToBoolean(m_c_sekerhastaligi.EditValue.ToString()) && !string.IsNullOrEmpty(m_date_seker.Text))
+            {
+                db.Add("TibbiSekerDatetime", string.Format("{0:yyyy-MM-dd}", m_date_seker.DateTime));
+            }
+            db.Add("TibbiSirt", m_c_sirtagrisi.EditValue.ToString());
+            if (Convert.ToBoolean(m_c_sirtagrisi.EditValue.ToString()) && !string.IsNullOrEmpty(m_date_sirt.Text))
+            {
+                db.Add("TibbiSirtDatetime", string.Format("{0:yyyy-MM-dd}", m_date_sirt.DateTime));
+            }
             db.Add("TibbiEklem", m_c_eklemdeagri.EditValue.ToString());
             if (Convert.ToBoolean(m_c_eklemdeagri.EditValue.ToString()) && !string.IsNullOrEmpty(m_date_eklemlerdeagri.Text))
             {
