@@ -159,13 +159,16 @@ namespace ZenneTro.Tests
             Ekran.Tikla(ana, "btnhazirbilgiler");
         }
 
-        /// <summary>Opens a definition form from Hazır Bilgiler by its button and works it.</summary>
+        /// <summary>Opens a definition form from Hazır Bilgiler by its button and works it; once it has closed it
+        /// is disposed (not left to Mono's finalizer thread, where its Dispose ends the program).</summary>
         private static void TanimFormuAc<T>(string buton, Action<T> yap) where T : Form
         {
             HazirBilgileriAc(h =>
             {
-                Acilinca(yap);
+                T tanim = null;
+                Acilinca<T>(f => yap(tanim = f));
                 Ekran.Tikla(h, buton);
+                Assert.True(tanim.IsDisposed, typeof(T).Name + " is not disposed after it closed");
             });
         }
 

@@ -40,26 +40,38 @@ namespace ZenneTro
 
         private void btnfaaliyet_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            new frmFirmaFaaliyet().ShowDialog();
+            using (frmFirmaFaaliyet frm = new frmFirmaFaaliyet())
+            {
+                frm.ShowDialog();
+            }
             TanimlariYukle();
         }
 
         private void btnmalzeme_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            new frmYeniMalzemeTnm().ShowDialog();
+            using (frmYeniMalzemeTnm frm = new frmYeniMalzemeTnm())
+            {
+                frm.ShowDialog();
+            }
             TanimlariYukle();
         }
 
         private void btnfirma_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            new frmYeniFirmaTnm().ShowDialog();
+            using (frmYeniFirmaTnm frm = new frmYeniFirmaTnm())
+            {
+                frm.ShowDialog();
+            }
             TanimlariYukle();
         }
 
         /// <summary>Purchasing staff are taken over from the hospital's personnel list.</summary>
         private void btnpersonel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            new SatinAlma.frmPersonelListesi().ShowDialog();
+            using (SatinAlma.frmPersonelListesi frm = new SatinAlma.frmPersonelListesi())
+            {
+                frm.ShowDialog();
+            }
             TanimlariYukle();
         }
 
@@ -68,9 +80,11 @@ namespace ZenneTro
         {
             DataRow dr = m_viewFaaliyetler.GetDataRow(m_viewFaaliyetler.FocusedRowHandle);
             if (dr == null) return;
-            frmFirmaFaaliyet frm = new frmFirmaFaaliyet();
-            frm.FaaliyetID = Convert.ToInt32(dr["FaaliyetID"]);
-            frm.ShowDialog();
+            using (frmFirmaFaaliyet frm = new frmFirmaFaaliyet())
+            {
+                frm.FaaliyetID = Convert.ToInt32(dr["FaaliyetID"]);
+                frm.ShowDialog();
+            }
             TanimlariYukle();
         }
 
@@ -79,9 +93,11 @@ namespace ZenneTro
         {
             DataRow dr = m_viewMalzemeler.GetDataRow(m_viewMalzemeler.FocusedRowHandle);
             if (dr == null) return;
-            frmYeniMalzemeTnm frm = new frmYeniMalzemeTnm();
-            frm.MalzemeID = Convert.ToInt32(dr["MalzemeID"]);
-            frm.ShowDialog();
+            using (frmYeniMalzemeTnm frm = new frmYeniMalzemeTnm())
+            {
+                frm.MalzemeID = Convert.ToInt32(dr["MalzemeID"]);
+                frm.ShowDialog();
+            }
             TanimlariYukle();
         }
     }
