@@ -246,6 +246,11 @@ namespace ZenneTro.Tests
                 Assert.Equal("SCL-42", kayit["IsyerSicilNO"]);
                 Assert.Equal("82", kayit["Kilo"]);
                 Assert.Contains("Kaydedildi. Yazdırmak isermisiniz ", Ekran.Mesajlar.Select(m => m.Metin));
+                object seker = null;
+                Ekran.FormAcilinca<JalsaNix.RaporlarForm.frmAgirIslerParametre>(parametre => { seker = Ekran.Bul<RadioGroup>(parametre, "m_c_sekerhastaligi").EditValue; parametre.Close(); });
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Ekran.Bul<GridControl>(ekran, "m_grid"), new object[] { EventArgs.Empty });
+                Assert.Equal(true, seker);
 
                 IstatistikOrtak.Aktar(ekran, "btnexeleaktar", ".xls");
                 IstatistikOrtak.Aktar(ekran, "btnpdfeaktar", ".pdf");

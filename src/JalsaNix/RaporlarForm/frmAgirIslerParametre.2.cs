@@ -177,6 +177,16 @@ namespace JalsaNix.RaporlarForm
                 {
                     m_date_carpinti.DateTime = Convert.ToDateTime(dt.Rows[0]["TibbiCarpintiDatetim"].ToString());
                 }
+                m_c_sekerhastaligi.EditValue = Convert.ToBoolean(dt.Rows[0]["TibbiSeker"].ToString());
+                if (Convert.ToBoolean(dt.Rows[0]["TibbiSeker"].ToString()) && !string.IsNullOrEmpty(dt.Rows[0]["TibbiSekerDatetime"].ToString()))
+                {
+                    m_date_seker.DateTime = Convert.ToDateTime(dt.Rows[0]["TibbiSekerDatetime"].ToString());
+                }
+                m_c_sirtagrisi.EditValue = Convert.ToBoolean(dt.Rows[0]["TibbiSirt"].ToString());
+                if (Convert.ToBoolean(dt.Rows[0]["TibbiSirt"].ToString()) && !string.IsNullOrEmpty(dt.Rows[0]["TibbiSirtDatetime"].ToString()))
+                {
+                    m_date_sirt.DateTime = Convert.ToDateTime(dt.Rows[0]["TibbiSirtDatetime"].ToString());
+                }
                 //-------------EKLEMLERDE AĞRI-------------
                 m_c_eklemdeagri.EditValue = Convert.ToBoolean(dt.Rows[0]["TibbiEklem"].ToString());
                 if (Convert.ToBoolean(dt.Rows[0]["TibbiEklem"].ToString()) && !string.IsNullOrEmpty(dt.Rows[0]["TibbiEklemDatetime"].ToString()))
