@@ -1,12 +1,9 @@
 // Tests of the data-access library (src/ExecSql) and the database in db/, through the SQL Server stand-in.
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Globalization;
 using System.Threading;
 using ExecSql;
-using ExecSql.Class;
 using Xunit;
 
 namespace ZenneTro.Tests
@@ -57,6 +54,16 @@ namespace ZenneTro.Tests
             Assert.Equal(new DateTime(2024, 3, 5), satir["TeklifTarihi"]);
             Assert.Equal(DBNull.Value, satir["Teslimtarihi"]);
             Assert.Equal(7, satir["TeminID"]);
+
+            // An empty text clears a date column (NULL, not 1900-01-01) and stays empty in a text column.
+            db.Clean();
+            db.Add("TeklifTarihi", "");
+            db.Add("Konu", "");
+            db.Where("ID", id);
+            Assert.True(db.Update("SSonTeklifMektubu"));
+            satir = new myDB().SelectRow("select * from SSonTeklifMektubu where ID = " + id);
+            Assert.Equal(DBNull.Value, satir["TeklifTarihi"]);
+            Assert.Equal("", satir["Konu"]);
         }
 
         [Fact]
