@@ -25,10 +25,6 @@ namespace DevExpress.XtraBars.Alerter
         /// <summary>How long a notification stays, in milliseconds.</summary>
         private const int Delay = 4000;
 
-        public AlertControl()
-        {
-        }
-
         public AlertControl(IContainer container)
         {
             if (container != null) container.Add(this);

@@ -287,7 +287,6 @@ namespace DevExpress.XtraBars
         internal event EventHandler Changed;
 
         public int Count { get { return links.Count; } }
-        public BarItemLink this[int index] { get { return links[index]; } }
 
         public BarItemLink Add(BarItem item)
         {
@@ -359,8 +358,6 @@ namespace DevExpress.XtraBars
     /// <summary>The items a bar manager or ribbon holds.</summary>
     public class BarItems : CollectionBase
     {
-        public BarItem this[int index] { get { return (BarItem)List[index]; } }
-
         public int Add(BarItem item)
         {
             return List.Add(item);
@@ -380,10 +377,6 @@ namespace DevExpress.XtraBars
     {
         private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
         private ContextMenuStrip menu;
-
-        public PopupMenu()
-        {
-        }
 
         public PopupMenu(IContainer container)
         {

@@ -19,10 +19,6 @@ namespace DevExpress.XtraBars.Docking
         private readonly AutoHideContainerCollection autoHideContainers = new AutoHideContainerCollection();
         private readonly StringCollection topZIndexControls = new StringCollection();
 
-        public DockManager()
-        {
-        }
-
         public DockManager(IContainer container)
         {
             if (container != null) container.Add(this);
@@ -43,13 +39,6 @@ namespace DevExpress.XtraBars.Docking
 
     public class AutoHideContainerCollection : CollectionBase
     {
-        public AutoHideContainer this[int index] { get { return (AutoHideContainer)List[index]; } }
-
-        public int Add(AutoHideContainer container)
-        {
-            return List.Add(container);
-        }
-
         public void AddRange(AutoHideContainer[] containers)
         {
             foreach (AutoHideContainer container in containers)

@@ -13,11 +13,11 @@ using DevExpress.XtraEditors;
 namespace DevExpress.XtraBars.Ribbon
 {
     [Flags]
-    public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
+    public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4 }
 
-    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
+    public enum RibbonQuickAccessToolbarLocation { Default, Above, Hidden }
 
-    public enum RibbonControlColorScheme { Default, Yellow, Blue, Green, Orange, Purple }
+    public enum RibbonControlColorScheme { Default, Yellow }
 
     public class RibbonControl : Control, ISupportInitialize, IDXMenuManager
     {
@@ -124,13 +124,6 @@ namespace DevExpress.XtraBars.Ribbon
             this.ribbon = ribbon;
         }
 
-        public RibbonPage this[int index] { get { return (RibbonPage)List[index]; } }
-
-        public int Add(RibbonPage page)
-        {
-            return List.Add(page);
-        }
-
         public void AddRange(RibbonPage[] pages)
         {
             foreach (RibbonPage page in pages)
@@ -209,13 +202,6 @@ namespace DevExpress.XtraBars.Ribbon
         internal RibbonPageGroupCollection(RibbonPage page)
         {
             this.page = page;
-        }
-
-        public RibbonPageGroup this[int index] { get { return (RibbonPageGroup)List[index]; } }
-
-        public int Add(RibbonPageGroup group)
-        {
-            return List.Add(group);
         }
 
         public void AddRange(RibbonPageGroup[] groups)
@@ -312,13 +298,6 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class GalleryItemGroupCollection : CollectionBase
     {
-        public GalleryItemGroup this[int index] { get { return (GalleryItemGroup)List[index]; } }
-
-        public int Add(GalleryItemGroup group)
-        {
-            return List.Add(group);
-        }
-
         public void AddRange(GalleryItemGroup[] groups)
         {
             foreach (GalleryItemGroup group in groups)

@@ -8,11 +8,11 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
+    public enum TabHeaderLocation { Top, Bottom, Left }
 
-    public enum TabOrientation { Default, Horizontal, Vertical }
+    public enum TabOrientation { Default, Horizontal }
 
-    public enum TabButtonShowMode { Default, Always, WhenNeeded, Never }
+    public enum TabButtonShowMode { Default, Always }
 
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
@@ -62,12 +62,6 @@ namespace DevExpress.XtraTab
             }
         }
 
-        public int SelectedTabPageIndex
-        {
-            get { return SelectedIndex; }
-            set { SelectedIndex = value; }
-        }
-
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
@@ -100,10 +94,6 @@ namespace DevExpress.XtraTabbedMdi
     /// <summary>Plain stand-in: the MDI children of MdiParent stay ordinary MDI children.</summary>
     public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
-        public XtraTabbedMdiManager()
-        {
-        }
-
         public XtraTabbedMdiManager(IContainer container)
         {
             if (container != null) container.Add(this);

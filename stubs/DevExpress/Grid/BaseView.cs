@@ -83,14 +83,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ViewFocusEventArgs : EventArgs
     {
-        public ViewFocusEventArgs(BaseView previousView, BaseView view)
-        {
-            PreviousView = previousView;
-            View = view;
-        }
-
-        public BaseView PreviousView { get; private set; }
-        public BaseView View { get; private set; }
     }
 
     public delegate void ViewFocusEventHandler(object sender, ViewFocusEventArgs e);

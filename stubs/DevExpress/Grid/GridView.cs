@@ -354,43 +354,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>Adds an empty row to the data source and focuses it.</summary>
-        public void AddNewRow()
-        {
-            DataGridView host = ActiveHost;
-            if (host == null || host.DataSource == null)
-                return;
-            CommitEditor(host);
-            CurrencyManager cm = Manager(host);
-            IBindingList list = cm == null ? null : cm.List as IBindingList;
-            if (list == null || !list.AllowNew)
-                return;
-            object item = list.AddNew();
-            IEditableObject edit = item as IEditableObject;
-            if (edit != null)
-            {
-                try
-                {
-                    edit.EndEdit();
-                }
-                catch
-                {
-                    edit.CancelEdit();
-                    throw;
-                }
-            }
-            if (host.RowCount != list.Count)
-                cm.Refresh();
-            for (int i = host.RowCount - 1; i >= 0; i--)
-            {
-                if (Same(host.Rows[i].DataBoundItem, item))
-                {
-                    SetFocusedRow(i);
-                    break;
-                }
-            }
-        }
-
         public void MakeRowVisible(int rowHandle, bool invalidate)
         {
             if (!IsValidRowHandle(rowHandle))

@@ -17,9 +17,6 @@ namespace DevExpress.XtraReports.UI
     {
         public bool UseFont { get; set; } = true;
         public bool UseTextAlignment { get; set; } = true;
-        public bool UseBorderColor { get; set; } = true;
-        public bool UseForeColor { get; set; } = true;
-        public bool UseBackColor { get; set; } = true;
     }
 
     public class XRControl : Component
@@ -116,13 +113,6 @@ namespace DevExpress.XtraReports.UI
         internal XRControlCollection(XRControl owner)
         {
             this.owner = owner;
-        }
-
-        public XRControl this[int index] { get { return (XRControl)List[index]; } }
-
-        public int Add(XRControl control)
-        {
-            return List.Add(control);
         }
 
         public void AddRange(XRControl[] controls)
@@ -432,13 +422,6 @@ namespace DevExpress.XtraReports.UI
         internal BandCollection(XtraReport owner)
         {
             this.owner = owner;
-        }
-
-        public Band this[int index] { get { return (Band)List[index]; } }
-
-        public int Add(Band band)
-        {
-            return List.Add(band);
         }
 
         public void AddRange(Band[] bands)

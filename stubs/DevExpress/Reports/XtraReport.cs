@@ -156,11 +156,6 @@ namespace DevExpress.XtraReports.UI
             return page;
         }
 
-        private void EnsureDocument()
-        {
-            if (pages.Count == 0) CreateDocument();
-        }
-
         /// <summary>Draws a page; the graphics must measure in hundredths of an inch from the page's top left
         /// (a transform, not page units: Mono's GDI+ skips shapes under page units).</summary>
         internal void DrawPage(Graphics g, int index)
