@@ -322,10 +322,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public event EventHandler EditValueChanged;
         public event EventHandler Leave;
-        public event EventHandler Enter;
         public event EventHandler MouseLeave;
         public event KeyEventHandler KeyDown;
-        public event KeyEventHandler KeyUp;
         public event KeyPressEventHandler KeyPress;
 
         public void BeginInit()
@@ -361,10 +359,8 @@ namespace DevExpress.XtraEditors.Repository
         // The editor (or a grid cell editor) raises the settings' events for its sender.
         internal void RaiseEditValueChanged(object sender, EventArgs e) { if (EditValueChanged != null) EditValueChanged(sender, e); }
         internal void RaiseLeave(object sender, EventArgs e) { if (Leave != null) Leave(sender, e); }
-        internal void RaiseEnter(object sender, EventArgs e) { if (Enter != null) Enter(sender, e); }
         internal void RaiseMouseLeave(object sender, EventArgs e) { if (MouseLeave != null) MouseLeave(sender, e); }
         internal void RaiseKeyDown(object sender, KeyEventArgs e) { if (KeyDown != null) KeyDown(sender, e); }
-        internal void RaiseKeyUp(object sender, KeyEventArgs e) { if (KeyUp != null) KeyUp(sender, e); }
         internal void RaiseKeyPress(object sender, KeyPressEventArgs e) { if (KeyPress != null) KeyPress(sender, e); }
     }
 

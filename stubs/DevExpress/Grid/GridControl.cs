@@ -359,9 +359,6 @@ namespace DevExpress.XtraGrid
             }
             base.OnKeyDown(e);
             owner.ForwardKeyDown(e);
-            GridView v = View;
-            if (v != null)
-                v.RaiseKeyDown(e);
         }
 
         protected override void OnKeyUp(KeyEventArgs e)
@@ -392,9 +389,6 @@ namespace DevExpress.XtraGrid
         {
             base.OnDoubleClick(e);
             owner.ForwardDoubleClick(e);
-            GridView v = View;
-            if (v != null)
-                v.RaiseDoubleClick(e);
         }
 
         protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)

@@ -254,10 +254,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellClickEventHandler RowCellClick;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
-        public event KeyEventHandler KeyDown;
         public event KeyEventHandler KeyUp;
         public event EventHandler Click;
-        public event EventHandler DoubleClick;
 
         /// <summary>Number of rows shown (after filtering).</summary>
         public int RowCount
@@ -1060,9 +1058,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 // The in-cell editor raises the events of the column's repository item.
                 e.Control.KeyDown += delegate(object s, KeyEventArgs k) { if (editingItem != null) editingItem.RaiseKeyDown(s, k); };
-                e.Control.KeyUp += delegate(object s, KeyEventArgs k) { if (editingItem != null) editingItem.RaiseKeyUp(s, k); };
                 e.Control.KeyPress += delegate(object s, KeyPressEventArgs k) { if (editingItem != null) editingItem.RaiseKeyPress(s, k); };
-                e.Control.Enter += delegate(object s, EventArgs a) { if (editingItem != null) editingItem.RaiseEnter(s, a); };
                 e.Control.MouseLeave += delegate(object s, EventArgs a) { if (editingItem != null) editingItem.RaiseMouseLeave(s, a); };
             }
         }
@@ -1092,13 +1088,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             ColumnMenu.Show(this, host, host.Columns[e.ColumnIndex], e.Location);
         }
 
-        internal void RaiseKeyDown(KeyEventArgs e)
-        {
-            KeyEventHandler h = KeyDown;
-            if (h != null)
-                h(this, e);
-        }
-
         internal void RaiseKeyUp(KeyEventArgs e)
         {
             KeyEventHandler h = KeyUp;
@@ -1109,13 +1098,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void RaiseClick(EventArgs e)
         {
             EventHandler h = Click;
-            if (h != null)
-                h(this, e);
-        }
-
-        internal void RaiseDoubleClick(EventArgs e)
-        {
-            EventHandler h = DoubleClick;
             if (h != null)
                 h(this, e);
         }
