@@ -28,6 +28,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using ExecSql;
 
@@ -361,6 +362,21 @@ namespace ZenneTro.Tests
             else
                 Bul<XtraTabControl>(nesne, kontrol).SelectedTabPage = sayfa;
             Pompala(20);
+        }
+
+        /// <summary>Focuses the grid row whose alan equals deger, as a user clicks it; null when it is not listed.</summary>
+        public static DataRow Odakla(GridView view, string alan, object deger)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+            {
+                DataRow r = view.GetDataRow(i);
+                if (r != null && r[alan].ToString() == deger.ToString())
+                {
+                    view.FocusedRowHandle = i;
+                    return r;
+                }
+            }
+            return null;
         }
 
         /// <summary>Types metin key by key into the text box of the named editor, as a user types it.</summary>

@@ -114,21 +114,6 @@ namespace ZenneTro.Tests
             return new myDB().SelectRow(string.Format(sql, degerler));
         }
 
-        /// <summary>Focuses the grid row whose column equals deger; null when it is not listed.</summary>
-        private static DataRow Sec(GridView view, string kolon, object deger)
-        {
-            for (int i = 0; i < view.RowCount; i++)
-            {
-                DataRow dr = view.GetDataRow(i);
-                if (dr != null && dr[kolon].ToString() == deger.ToString())
-                {
-                    view.FocusedRowHandle = i;
-                    return dr;
-                }
-            }
-            return null;
-        }
-
         private static void Sekme(object form, string sekmeler, string sekme)
         {
             Ekran.SekmeSec(form, sekmeler, sekme);
@@ -143,7 +128,7 @@ namespace ZenneTro.Tests
         private static void DonorDosyasi(int donorFormID, Action<frmYeniDonurKaydi> yap)
         {
             frmDonurListe liste = Ac<frmDonurListe>("btndonrlistesi");
-            Assert.NotNull(Sec(Ekran.Bul<GridView>(liste, "m_view"), "DonorFormID", donorFormID));
+            Assert.NotNull(Ekran.Odakla(Ekran.Bul<GridView>(liste, "m_view"), "DonorFormID", donorFormID));
             bool acildi = false;
             Acilinca<frmYeniDonurKaydi>(d =>
             {
@@ -166,7 +151,7 @@ namespace ZenneTro.Tests
             });
             if (kanID > 0)
             {
-                Assert.NotNull(Sec(Ekran.Bul<GridView>(liste, "m_view"), "KanID", kanID));
+                Assert.NotNull(Ekran.Odakla(Ekran.Bul<GridView>(liste, "m_view"), "KanID", kanID));
                 Ekran.Tikla(liste, "btndetaygoster");
             }
             else
@@ -227,29 +212,29 @@ namespace ZenneTro.Tests
             {
                 frmDonurListe liste = Ac<frmDonurListe>("btndonrlistesi");
                 GridView view = Ekran.Bul<GridView>(liste, "m_view");
-                Assert.NotNull(Sec(view, "DonorFormID", bugun));
-                Assert.Null(Sec(view, "DonorFormID", dun));
+                Assert.NotNull(Ekran.Odakla(view, "DonorFormID", bugun));
+                Assert.Null(Ekran.Odakla(view, "DonorFormID", dun));
 
                 Ekran.Tikla(liste, "btnCollapse");
                 Ekran.DegerVer(liste, "m_c_tarihaktif", true);
                 Ekran.DegerVer(liste, "m_date_tarih1", DateTime.Today.AddDays(-1));
                 Ekran.DegerVer(liste, "m_date_tarih2", DateTime.Today);
-                Assert.NotNull(Sec(view, "DonorFormID", bugun));
-                Assert.Equal("Geçici Red", Sec(view, "DonorFormID", dun)["BagisDurum"]);
+                Assert.NotNull(Ekran.Odakla(view, "DonorFormID", bugun));
+                Assert.Equal("Geçici Red", Ekran.Odakla(view, "DonorFormID", dun)["BagisDurum"]);
 
                 Ekran.DegerVer(liste, "m_c_sonuc_durum", "G");
                 Ekran.Tikla(liste, "btnara");
-                Assert.NotNull(Sec(view, "DonorFormID", dun));
-                Assert.Null(Sec(view, "DonorFormID", bugun));
+                Assert.NotNull(Ekran.Odakla(view, "DonorFormID", dun));
+                Assert.Null(Ekran.Odakla(view, "DonorFormID", bugun));
 
                 Ekran.DegerVer(liste, "m_c_sonuc_durum", null);
                 Ekran.DegerVer(liste, "m_c_cinsiyet", "E");
-                Assert.NotNull(Sec(view, "DonorFormID", bugun));
-                Assert.Null(Sec(view, "DonorFormID", dun));
+                Assert.NotNull(Ekran.Odakla(view, "DonorFormID", bugun));
+                Assert.Null(Ekran.Odakla(view, "DonorFormID", dun));
 
                 Ekran.Tikla(liste, "btnaramatemzile");
                 Ekran.Tikla(liste, "btnara");
-                Assert.NotNull(Sec(view, "DonorFormID", dun));
+                Assert.NotNull(Ekran.Odakla(view, "DonorFormID", dun));
             });
         }
 
@@ -304,7 +289,7 @@ namespace ZenneTro.Tests
                     Assert.Equal(tc, Ekran.Bul<Control>(d, "m_tc_kimlikno").Text);
                     Acilinca<frmYatanlarListesi>(y =>
                     {
-                        Assert.NotNull(Sec(Ekran.Bul<GridView>(y, "m_view"), "HASTA_ID", yatanID));
+                        Assert.NotNull(Ekran.Odakla(Ekran.Bul<GridView>(y, "m_view"), "HASTA_ID", yatanID));
                         Ekran.Tikla(y, "btnHastaSec");
                     });
                     Ekran.Tikla(Ekran.Bul<ButtonEdit>(d, "m_yatanhasta").Controls.OfType<Button>().First());
@@ -316,7 +301,7 @@ namespace ZenneTro.Tests
                     donorFormID = d.DonorFormID;
                 });
                 Ekran.Tikla(liste, "btnYeniDonurKaydi");
-                Assert.NotNull(Sec(Ekran.Bul<GridView>(liste, "m_view"), "DonorFormID", donorFormID));
+                Assert.NotNull(Ekran.Odakla(Ekran.Bul<GridView>(liste, "m_view"), "DonorFormID", donorFormID));
             });
             DataRow kd = Satir("select * from KanDonorForm where DonorFormID = {0}", donorFormID);
             Assert.Equal(hastaID, (int)kd["HastaID"]);
@@ -358,7 +343,7 @@ namespace ZenneTro.Tests
             Ekran.Calistir(() =>
             {
                 frmDonurListe liste = Ac<frmDonurListe>("btndonrlistesi");
-                Sec(Ekran.Bul<GridView>(liste, "m_view"), "DonorFormID", donorFormID);
+                Ekran.Odakla(Ekran.Bul<GridView>(liste, "m_view"), "DonorFormID", donorFormID);
                 Ekran.Tikla(liste, "btnmikrobiyoloji");
                 Form onizleme = Application.OpenForms.Cast<Form>().Single(f => f.Text == "rprKanMikroskobik");
                 var rapor = Ekran.Bul<ZenneTro.KanBankasi.KanCiktilar.rprKanMikroskobik>(onizleme, "report");
@@ -410,7 +395,7 @@ namespace ZenneTro.Tests
                     Ekran.DegerVer(d, "m_kanbasinci", "12/8");
                     Acilinca<frmPersonelListesi>(p =>
                     {
-                        Sec(Ekran.Bul<GridView>(p, "m_view"), "PERSONEL_ID", 1);
+                        Ekran.Odakla(Ekran.Bul<GridView>(p, "m_view"), "PERSONEL_ID", 1);
                         Ekran.Tikla(p, "btnsec");
                     });
                     Ekran.Tikla(Ekran.Bul<ButtonEdit>(d, "m_onay").Controls.OfType<Button>().First());
@@ -469,7 +454,7 @@ namespace ZenneTro.Tests
                     Ekran.DegerVer(d, "m_sonuc_degerlendirme", "Hemoglobin düşük");
                     Acilinca<frmPersonelListesi>(p =>
                     {
-                        Sec(Ekran.Bul<GridView>(p, "m_view"), "PERSONEL_ID", 1);
+                        Ekran.Odakla(Ekran.Bul<GridView>(p, "m_view"), "PERSONEL_ID", 1);
                         Ekran.Tikla(p, "btnsec");
                     });
                     Ekran.Tikla(Ekran.Bul<ButtonEdit>(d, "m_sonuc_degerlendirenpersonel").Controls.OfType<Button>().First());
@@ -572,12 +557,12 @@ namespace ZenneTro.Tests
             {
                 frmKanListesi liste = Ac<frmKanListesi>("barButtonItem2");
                 GridView view = Ekran.Bul<GridView>(liste, "m_view");
-                Assert.Equal("Stokta", Sec(view, "KanID", kanID)["Durum"]);
+                Assert.Equal("Stokta", Ekran.Odakla(view, "KanID", kanID)["Durum"]);
                 Ekran.Tikla(liste, "btnimhaet");
                 Assert.True(Mesaj("Kan imha edilmiştir"));
-                Assert.Null(Sec(view, "KanID", kanID));
+                Assert.Null(Ekran.Odakla(view, "KanID", kanID));
                 Ekran.DegerVer(liste, "m_c_durum", "C");
-                Assert.Equal("İmha Edildi", Sec(view, "KanID", kanID)["Durum"]);
+                Assert.Equal("İmha Edildi", Ekran.Odakla(view, "KanID", kanID)["Durum"]);
                 Ekran.Tikla(liste, "btnimhaedildiiptalet");
                 Assert.True(Mesaj("Kan imhası iptal edilmiştir"));
             });
@@ -660,7 +645,7 @@ namespace ZenneTro.Tests
                     Ekran.Tikla(s, "btnkizialkaydet");
                     Assert.True(Mesaj("Kayıt işlemi Başarılı Olmuştur."));
                 });
-                Assert.NotNull(Sec(Ekran.Bul<GridView>(liste, "m_view"), "IsbtUniteNo", isbt));
+                Assert.NotNull(Ekran.Odakla(Ekran.Bul<GridView>(liste, "m_view"), "IsbtUniteNo", isbt));
             });
             DataRow kan = Satir("select * from KanDonorKanlar where IsbtUniteNo = '{0}'", isbt);
             Assert.True((bool)kan["ValdaVeldanMi"]);
@@ -691,7 +676,7 @@ namespace ZenneTro.Tests
                 {
                     Ekran.Tikla(s, "btnkansildunya");
                 });
-                Sec(Ekran.Bul<GridView>(liste, "m_view"), "KanID", cikmis);
+                Ekran.Odakla(Ekran.Bul<GridView>(liste, "m_view"), "KanID", cikmis);
                 Ekran.Tikla(liste, "btndetaygoster");
                 Assert.True(Mesaj("Kan İşlem görmüş silemezsiniz"));
             });
@@ -749,7 +734,7 @@ namespace ZenneTro.Tests
                 {
                     Acilinca<ZenneTro.KanBankasi.ValdaVelTalep.frmBekleyenTalepler>(b =>
                     {
-                        Assert.NotNull(Sec(Ekran.Bul<GridView>(b, "m_view"), "ItemID", itemID));
+                        Assert.NotNull(Ekran.Odakla(Ekran.Bul<GridView>(b, "m_view"), "ItemID", itemID));
                         Ekran.DegerVer(b, "m_isbtno", isbt);
                         Ekran.DegerVer(b, "m_date_sonkullanim", DateTime.Today.AddDays(35));
                         Ekran.DegerVer(b, "m_birimfiyat", "120");

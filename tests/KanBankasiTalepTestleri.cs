@@ -37,7 +37,7 @@ namespace ZenneTro.Tests
             Ekran.Calistir(() =>
             {
                 frmServisTalepler liste = TalepListesi();
-                DataRow satir = Odakla(Ekran.Bul<GridView>(liste, "m_view"), "TalepID", talep);
+                DataRow satir = Ekran.Odakla(Ekran.Bul<GridView>(liste, "m_view"), "TalepID", talep);
                 Assert.Equal("Ayşe Yatan", satir["Hasta"]);
                 Assert.Equal("2", satir["TalepEdilen"].ToString());
                 string acilan = null;
@@ -57,7 +57,7 @@ namespace ZenneTro.Tests
                 frmServisTalepler liste = TalepListesi();
                 Ekran.FormAcilinca<frmYeniTalep>(f => Yap(f, () =>
                 {
-                    Ekran.FormAcilinca<frmYatanlarListesi>(y => { Odakla(Ekran.Bul<GridView>(y, "m_view"), "FORM_ID", hasta[1]); Ekran.Tikla(y, "btnHastaSec"); });
+                    Ekran.FormAcilinca<frmYatanlarListesi>(y => { Ekran.Odakla(Ekran.Bul<GridView>(y, "m_view"), "FORM_ID", hasta[1]); Ekran.Tikla(y, "btnHastaSec"); });
                     Dugme(f, "m_talepedilenhastafromu");
                     PersonelSec(f, "m_personel");
                     Ekran.DegerVer(f, "m_combo_talepedilenkangrubu", 1);
@@ -92,7 +92,7 @@ namespace ZenneTro.Tests
                 Ekran.DegerVer(f, "m_combo_talepedilenislem", 4);
                 Ekran.DegerVer(f, "m_miktar", "1");
                 Ekran.Tikla(f, "btnekle");
-                Odakla(Ekran.Bul<GridView>(f, "m_grid_view"), "IslemID", 1);
+                Ekran.Odakla(Ekran.Bul<GridView>(f, "m_grid_view"), "IslemID", 1);
                 Ekran.Tikla(f, "btnsil");
             });
             Assert.Contains(Ekran.Mesajlar, m => m.Metin == "Silinmiştir");
@@ -135,8 +135,8 @@ namespace ZenneTro.Tests
         public void B28_TalepFormuYazdir_RaporHastaServisBilesenVeAciliyetleDolar()
         {
             int talep = Talep(YatanHasta(), 1, 2, 1);
-            Ekle("KanTalepAciller", "TalepID", talep, "AciliyetID", 1);
-            Ekle("KanGerekceItem", "TalepID", talep, "GerekceID", 2);
+            IstatistikOrtak.Ekle("KanTalepAciller", "TalepID", talep, "AciliyetID", 1);
+            IstatistikOrtak.Ekle("KanGerekceItem", "TalepID", talep, "GerekceID", 2);
             TalepAc(talep, f =>
             {
                 Ekran.Tikla(f, "btnyazdir");
@@ -214,19 +214,19 @@ namespace ZenneTro.Tests
         {
             int[] hasta = YatanHasta();
             int talep = Talep(hasta, 1, 1, 1);
-            Ekle("KanTalepleriItem", "TalepID", talep, "IslemID", 4, "Miktar", 1, "OnaylananMiktar", 0);
+            IstatistikOrtak.Ekle("KanTalepleriItem", "TalepID", talep, "IslemID", 4, "Miktar", 1, "OnaylananMiktar", 0);
             Guncelle("KanTalepleriItem", new object[] { "TalepID", talep, "IslemID", 1 }, "OnaylananMiktar", 1);
             int kan = Kan(1, 1, talep);
-            int item = Ekle("HASTA_FORM_ITEM", "FORM_ID", hasta[1], "HIZMET_ID", 1, "MIKTAR", 1, "IPTAL_FLG", "H");
+            int item = IstatistikOrtak.Ekle("HASTA_FORM_ITEM", "FORM_ID", hasta[1], "HIZMET_ID", 1, "MIKTAR", 1, "IPTAL_FLG", "H");
             Guncelle("KanDonorKanlar", "KanID", kan, "HastaFormID", hasta[1], "HastaFormItemID", item, "Cikis", 1);
-            Ekle("KanHastaFormHizmet", "HastaFormID", hasta[1], "HastaFormItemID", item, "KanID", kan);
+            IstatistikOrtak.Ekle("KanHastaFormHizmet", "HastaFormID", hasta[1], "HastaFormItemID", item, "KanID", kan);
             int ucretsiz = Kan(4, 1, talep);
             TalepAc(talep, f =>
             {
                 DetaySekmesi(f);
-                Odakla(Ekran.Bul<GridView>(f, "m_view_verilenkanlar"), "KanID", kan);
+                Ekran.Odakla(Ekran.Bul<GridView>(f, "m_view_verilenkanlar"), "KanID", kan);
                 Ekran.Tikla(f, "btnkaldir");
-                Odakla(Ekran.Bul<GridView>(f, "m_view_verilenkanlar"), "KanID", ucretsiz);
+                Ekran.Odakla(Ekran.Bul<GridView>(f, "m_view_verilenkanlar"), "KanID", ucretsiz);
                 Ekran.Tikla(f, "btnkaldir");
                 Assert.Equal(0, Ekran.Bul<GridView>(f, "m_view_verilenkanlar").RowCount);
                 KanSec(f, kan);
@@ -249,7 +249,7 @@ namespace ZenneTro.Tests
             int[] hasta = YatanHasta();
             int talep = Talep(hasta, 1, 1, 1);
             int kan = Kan(1, 1, talep);
-            Ekle("HIZMET_FIYAT_LISTESI_ITEM", "HIZMET_ID", 1, "FIYAT_LISTE_ID", 2, "FIYAT_AYK", 150.25m);
+            IstatistikOrtak.Ekle("HIZMET_FIYAT_LISTESI_ITEM", "HIZMET_ID", 1, "FIYAT_LISTE_ID", 2, "FIYAT_AYK", 150.25m);
             string eklenen = null;
             TalepAc(talep, f =>
             {
@@ -321,7 +321,7 @@ namespace ZenneTro.Tests
             TalepAc(talep, f =>
             {
                 DetaySekmesi(f);
-                Odakla(Ekran.Bul<GridView>(f, "m_view_verilenkanlar"), "KanID", kan);
+                Ekran.Odakla(Ekran.Bul<GridView>(f, "m_view_verilenkanlar"), "KanID", kan);
                 Ekran.Tikla(f, "simpleButton2");
                 var r = Onizleme<ZenneTro.KanBankasi.KanBarkod.rprHastaEtiket>();
                 Assert.Equal("Ayşe Yatan", r.m_adisoyadi.Text);
@@ -346,17 +346,17 @@ namespace ZenneTro.Tests
                     Assert.Equal("B Rh(+)", Ekran.Bul<LookUpEdit>(k, "m_combo_beyankangrup").Text);
                     Ekran.Tikla(k, "btnara");
                     GridView v = Ekran.Bul<GridView>(k, "m_viewkanlar");
-                    aListede = Odakla(v, "KanID", aGrubu) != null;
-                    bListede = Odakla(v, "KanID", bGrubu) != null;
+                    aListede = Ekran.Odakla(v, "KanID", aGrubu) != null;
+                    bListede = Ekran.Odakla(v, "KanID", bGrubu) != null;
                     DateTime miad = (DateTime)Satir("select SonKullanimTarihi from KanDonorKanlar where KanID = " + bGrubu)[0];
                     Assert.Equal(miad.ToString("d"), Ekran.HucreDegeri(Ekran.Bul<GridControl>(k, "m_grid"), "KanID", bGrubu, "SonKullanimTarihi"));
                     Ekran.Yaz(k, "m_date_miad2", DateTime.Today.AddDays(10).ToString("d"));
                     Assert.Equal(DateTime.Today.AddDays(10), Ekran.Bul<DateEdit>(k, "m_date_miad2").EditValue);
-                    Assert.Null(Odakla(v, "KanID", bGrubu));
+                    Assert.Null(Ekran.Odakla(v, "KanID", bGrubu));
                     Ekran.Tikla(k, "btntemizle");
-                    Odakla(v, "KanID", bGrubu);
+                    Ekran.Odakla(v, "KanID", bGrubu);
                     Ekran.Tikla(k, "barButtonItem2");
-                    bListede = bListede && Odakla(v, "KanID", bGrubu) == null;
+                    bListede = bListede && Ekran.Odakla(v, "KanID", bGrubu) == null;
                 }));
                 Dugme(f, "m_kansecimi");
             });
@@ -447,8 +447,8 @@ namespace ZenneTro.Tests
                 Ekran.DegerVer(liste, "m_combo_bilesen", 4);
                 Ekran.Tikla(liste, "btnlisteyenile");
                 GridView v = Ekran.Bul<GridView>(liste, "m_viewkanlar");
-                Assert.Null(Odakla(v, "TalepID", es));
-                DataRow satir = Odakla(v, "TalepID", tdp);
+                Assert.Null(Ekran.Odakla(v, "TalepID", es));
+                DataRow satir = Ekran.Odakla(v, "TalepID", tdp);
                 Assert.Equal("Kızılay Bölge Kan Merkezi", satir["TalepEdilenKurum"]);
                 Assert.Equal(" İstenenler:1", satir["Karsilananlar"]);
             });
@@ -462,7 +462,7 @@ namespace ZenneTro.Tests
             {
                 frmValdaVelTalepler liste = SiparisListesi();
                 Ekran.Tikla(liste, "btnlisteyenile");
-                Odakla(Ekran.Bul<GridView>(liste, "m_viewkanlar"), "TalepID", talep);
+                Ekran.Odakla(Ekran.Bul<GridView>(liste, "m_viewkanlar"), "TalepID", talep);
                 Ekran.Tikla(liste, "btntalepformuyazdir");
                 var r = Onizleme<ZenneTro.KanBankasi.KanValdaVelCiktilar.rprValdaVelTalep>();
                 Assert.Equal("DEVLET HASTANESİ", r.m_teslimyapankurum.Text);
@@ -619,9 +619,9 @@ namespace ZenneTro.Tests
             {
                 GridView v = Ekran.Bul<GridView>(f, "m_viewkanlar");
                 Ekran.Tikla(f, "barButtonItem6");
-                Odakla(v, "IsbtUniteNo", "1111111111111");
+                Ekran.Odakla(v, "IsbtUniteNo", "1111111111111");
                 Ekran.Tikla(f, "barButtonItem5");
-                Odakla(v, "istemID", 55);
+                Ekran.Odakla(v, "istemID", 55);
                 Ekran.Tikla(f, "barButtonItem5");
             });
             Guncelle("KanValdaVelTalepFormu", "TalepID", talep, "TalepSonlandi", 1);
@@ -641,7 +641,7 @@ namespace ZenneTro.Tests
                 Tanimlama(t =>
                 {
                     Ekran.Tikla(t, "btnkydat");
-                    Ekran.FormAcilinca<frmKurumlar>(k => { Odakla(Ekran.Bul<GridView>(k, "m_view"), "KURUM_ID", 1); Ekran.Tikla(k, "btnsec"); });
+                    Ekran.FormAcilinca<frmKurumlar>(k => { Ekran.Odakla(Ekran.Bul<GridView>(k, "m_view"), "KURUM_ID", 1); Ekran.Tikla(k, "btnsec"); });
                     Dugme(t, "m_kurumbilgisi2");
                     Ekran.DegerVer(t, "m_combo_servis", 2);
                     Ekran.Tikla(t, "btnkydat");
@@ -665,7 +665,7 @@ namespace ZenneTro.Tests
         public void B47_OtomatikHizmet_EklenirTekrariReddedilirKaldirilir()
         {
             int kod = 9000 + (int)(DateTime.Now.Ticks % 900);
-            Ekle("HIZMETLER", "KOD_ID", kod, "ADI", "Kan grubu tayini " + kod, "TUR_ID", 1, "IPTAL_FLG", "H");
+            IstatistikOrtak.Ekle("HIZMETLER", "KOD_ID", kod, "ADI", "Kan grubu tayini " + kod, "TUR_ID", 1, "IPTAL_FLG", "H");
             int satirlar = -1;
             Tanimlama(t =>
             {
@@ -673,12 +673,12 @@ namespace ZenneTro.Tests
                 HizmetSec(t, kod);
                 Ekran.Tikla(t, "btnhizmetkaydet");
                 GridView v = Ekran.Bul<GridView>(t, "m_viewhizmetler");
-                Assert.NotNull(Odakla(v, "KOD_ID", kod));
+                Assert.NotNull(Ekran.Odakla(v, "KOD_ID", kod));
                 HizmetSec(t, kod);
                 Ekran.Tikla(t, "btnhizmetkaydet");
-                Odakla(v, "KOD_ID", kod);
+                Ekran.Odakla(v, "KOD_ID", kod);
                 Ekran.Tikla(t, "btnsecilihizmetikaldir");
-                satirlar = Odakla(v, "KOD_ID", kod) == null ? 0 : 1;
+                satirlar = Ekran.Odakla(v, "KOD_ID", kod) == null ? 0 : 1;
             });
             Assert.Equal(new[] { "Kaydedildi", "Aynı hizmeti zaten eklemişsiniz Lütfen inceleyiniz", "Silmek istediginizden eminmisiniz", "Güncelleme başarılı olmuştur" },
                 Ekran.Mesajlar.Select(m => m.Metin));
@@ -698,9 +698,9 @@ namespace ZenneTro.Tests
                 Ekran.Tikla(t, "btnkaydetislemi");
                 Ekran.Tikla(t, "btnkaydetislemi");
                 GridView v = Ekran.Bul<GridView>(t, "m_viewislemler");
-                Assert.NotNull(Odakla(v, "Adi", ad));
+                Assert.NotNull(Ekran.Odakla(v, "Adi", ad));
                 Ekran.Tikla(t, "barButtonItem1");
-                Assert.Null(Odakla(v, "Adi", ad));
+                Assert.Null(Ekran.Odakla(v, "Adi", ad));
             });
             Assert.Equal(new[] { "Lütfen isim alanını boş bırakmayınız", "Aynı isimde kayıt var ismi degistiriniz", "Silmek istediginizden eminmisiniz", "Güncelleme işlemi başarılı olmuştur" },
                 Ekran.Mesajlar.Select(m => m.Metin));
@@ -727,7 +727,7 @@ namespace ZenneTro.Tests
             Ekran.Calistir(() =>
             {
                 frmServisTalepler liste = TalepListesi();
-                Assert.NotNull(Odakla(Ekran.Bul<GridView>(liste, "m_view"), "TalepID", talep));
+                Assert.NotNull(Ekran.Odakla(Ekran.Bul<GridView>(liste, "m_view"), "TalepID", talep));
                 Ekran.FormAcilinca<frmYeniTalep>(f => Yap(f, () => yap(f)));
                 Ekran.Tikla(liste, "btndetaygoster");
             });
@@ -740,7 +740,7 @@ namespace ZenneTro.Tests
             {
                 frmValdaVelTalepler liste = SiparisListesi();
                 Ekran.Tikla(liste, "btnlisteyenile");
-                Assert.NotNull(Odakla(Ekran.Bul<GridView>(liste, "m_viewkanlar"), "TalepID", talep));
+                Assert.NotNull(Ekran.Odakla(Ekran.Bul<GridView>(liste, "m_viewkanlar"), "TalepID", talep));
                 Ekran.FormAcilinca<frmValdaVelTalepItem2>(f => Yap(f, () => yap(f)));
                 Ekran.Tikla(liste, "btndetaygoster");
             });
@@ -788,26 +788,26 @@ namespace ZenneTro.Tests
 
         private static void PersonelSec(Form f, string ad)
         {
-            Ekran.FormAcilinca<frmPersonelListesi>(p => { Odakla(Ekran.Bul<GridView>(p, "m_view"), "PERSONEL_ID", 1); Ekran.Tikla(p, "btnsec"); });
+            Ekran.FormAcilinca<frmPersonelListesi>(p => { Ekran.Odakla(Ekran.Bul<GridView>(p, "m_view"), "PERSONEL_ID", 1); Ekran.Tikla(p, "btnsec"); });
             Dugme(f, ad);
         }
 
         private static void KanSec(frmYeniTalep f, int kan)
         {
-            Ekran.FormAcilinca<frmKanlar>(k => { Odakla(Ekran.Bul<GridView>(k, "m_viewkanlar"), "KanID", kan); Ekran.Tikla(k, "btnsatirsec"); });
+            Ekran.FormAcilinca<frmKanlar>(k => { Ekran.Odakla(Ekran.Bul<GridView>(k, "m_viewkanlar"), "KanID", kan); Ekran.Tikla(k, "btnsatirsec"); });
             Dugme(f, "m_kansecimi");
         }
 
         private static void HizmetSec(frmTanimlama t, int kod)
         {
-            Ekran.FormAcilinca<frmHizmetler>(h => { Odakla(Ekran.Bul<GridView>(h, "m_view"), "KOD_ID", kod); Ekran.Tikla(h, "btnhizmetsec"); });
+            Ekran.FormAcilinca<frmHizmetler>(h => { Ekran.Odakla(Ekran.Bul<GridView>(h, "m_view"), "KOD_ID", kod); Ekran.Tikla(h, "btnhizmetsec"); });
             Dugme(t, "m_hizmet");
         }
 
         /// <summary>Clicks the "Çıkış" check of the issued unit's row (the grid raises the cell's content click).</summary>
         private static void CikisTikla(frmYeniTalep f, int kan)
         {
-            Odakla(Ekran.Bul<GridView>(f, "m_view_verilenkanlar"), "KanID", kan);
+            Ekran.Odakla(Ekran.Bul<GridView>(f, "m_view_verilenkanlar"), "KanID", kan);
             Ekran.HucreTikla(Ekran.Bul<GridControl>(f, "m_grid_verilenbilesenler"), "KanID", kan, "Cikis");
         }
 
@@ -815,28 +815,6 @@ namespace ZenneTro.Tests
         {
             Form onizleme = Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == "ReportPreviewForm");
             return (T)Ekran.Bul<XtraReport>(onizleme, "report");
-        }
-
-        private static DataRow Odakla(GridView view, string alan, object deger)
-        {
-            for (int i = 0; i < view.RowCount; i++)
-            {
-                DataRow r = view.GetDataRow(i);
-                if (r != null && r[alan].ToString() == deger.ToString())
-                {
-                    view.FocusedRowHandle = i;
-                    return r;
-                }
-            }
-            return null;
-        }
-
-        private static int Ekle(string tablo, params object[] alanlar)
-        {
-            myDB db = new myDB();
-            for (int i = 0; i < alanlar.Length; i += 2)
-                db.Add((string)alanlar[i], alanlar[i + 1]);
-            return int.Parse(db.Insert(tablo));
         }
 
         private static void Guncelle(string tablo, string anahtar, int id, params object[] alanlar)
@@ -867,18 +845,18 @@ namespace ZenneTro.Tests
         /// <summary>An inpatient (Ayşe Yatan) with an open inpatient form of today: { HASTA_ID, FORM_ID }.</summary>
         private static int[] YatanHasta()
         {
-            int hasta = Ekle("HASTA", "ADI", "Ayşe", "SOYADI", "Yatan", "CINSIYET", "K", "DOGUM_TARIHI", new DateTime(1970, 3, 4));
-            int form = Ekle("HASTA_FORM", "HASTA_ID", hasta, "TARIH", DateTime.Now, "FRM_TIP", 9, "SON_DOKTOR_ID", 1, "SON_SERVIS_ID", 2, "ACIK_KAPALI", "A");
+            int hasta = IstatistikOrtak.Ekle("HASTA", "ADI", "Ayşe", "SOYADI", "Yatan", "CINSIYET", "K", "DOGUM_TARIHI", new DateTime(1970, 3, 4));
+            int form = IstatistikOrtak.Ekle("HASTA_FORM", "HASTA_ID", hasta, "TARIH", DateTime.Now, "FRM_TIP", 9, "SON_DOKTOR_ID", 1, "SON_SERVIS_ID", 2, "ACIK_KAPALI", "A");
             return new[] { hasta, form };
         }
 
         /// <summary>A request of ward 2 by staff 1 for the blood group, with (IslemID, Miktar) pairs.</summary>
         private static int Talep(int[] hasta, int kanGrubu, params int[] islemMiktar)
         {
-            int talep = Ekle("KanTalepler", "TalepEdenServisID", 2, "TalepEdenKullanici", "Sistem", "TalepEdilenKanGrupID", kanGrubu,
+            int talep = IstatistikOrtak.Ekle("KanTalepler", "TalepEdenServisID", 2, "TalepEdenKullanici", "Sistem", "TalepEdilenKanGrupID", kanGrubu,
                 "TalepAciklamasi", "Ameliyat", "HastaFormID", hasta[1], "HastaID", hasta[0], "TalepEdenDoktorID", 1, "TalepEdenPersonelID", 1);
             for (int i = 0; i < islemMiktar.Length; i += 2)
-                Ekle("KanTalepleriItem", "TalepID", talep, "IslemID", islemMiktar[i], "Miktar", islemMiktar[i + 1], "OnaylananMiktar", 0);
+                IstatistikOrtak.Ekle("KanTalepleriItem", "TalepID", talep, "IslemID", islemMiktar[i], "Miktar", islemMiktar[i + 1], "OnaylananMiktar", 0);
             return talep;
         }
 
@@ -886,7 +864,7 @@ namespace ZenneTro.Tests
         private static int Kan(int islem, int kanGrubu, int? cikisTalep)
         {
             string isbt = "7" + (DateTime.Now.Ticks / 10000 % 10000000000L).ToString("D10") + (++sayac % 100).ToString("D2");
-            int kan = Ekle("KanDonorKanlar", "DonorFormID", 0, "KurumID", 1, "IslemID", islem, "KanGrupID", kanGrubu, "IsbtUniteNo", isbt, "UniteNo", "E01",
+            int kan = IstatistikOrtak.Ekle("KanDonorKanlar", "DonorFormID", 0, "KurumID", 1, "IslemID", islem, "KanGrupID", kanGrubu, "IsbtUniteNo", isbt, "UniteNo", "E01",
                 "KaninAlimTarihi", DateTime.Now.AddDays(-2), "SonKullanimTarihi", DateTime.Now.AddDays(30), "Aktif", 1);
             if (cikisTalep.HasValue)
                 Guncelle("KanDonorKanlar", "KanID", kan, "CikisTalepID", cikisTalep.Value, "CikisSekli", "S", "CikisTarihi", DateTime.Now,
@@ -897,10 +875,10 @@ namespace ZenneTro.Tests
         /// <summary>An order from our centre (1) to Kızılay (5) by staff 1, with (IslemID, KanGrupID) item pairs.</summary>
         private static int Siparis(params int[] islemGrup)
         {
-            int talep = Ekle("KanValdaVelTalepFormu", "TalepTarihi", DateTime.Now, "TalepEdenKurumID", 1, "TalepEdilenKurumID", 5, "PersonelID", 1,
+            int talep = IstatistikOrtak.Ekle("KanValdaVelTalepFormu", "TalepTarihi", DateTime.Now, "TalepEdenKurumID", 1, "TalepEdilenKurumID", 5, "PersonelID", 1,
                 "InsertUser", "Sistem", "TalepSonlandi", 0, "Aktif", 1);
             for (int i = 0; i < islemGrup.Length; i += 2)
-                Ekle("KanValdaVelTalepItem", "TalepID", talep, "IslemID", islemGrup[i], "KanGrupID", islemGrup[i + 1], "istemID", 0);
+                IstatistikOrtak.Ekle("KanValdaVelTalepItem", "TalepID", talep, "IslemID", islemGrup[i], "KanGrupID", islemGrup[i + 1], "istemID", 0);
             return talep;
         }
     }

@@ -50,29 +50,20 @@ namespace ZenneTro.Tests
             return tablo;
         }
 
-        /// <summary>Inserts a row (column, value, column, value ...) and returns its identity.</summary>
-        private static int Ekle(string tablo, params object[] alanlar)
-        {
-            myDB db = new myDB();
-            for (int i = 0; i < alanlar.Length; i += 2)
-                db.Add((string)alanlar[i], alanlar[i + 1]);
-            return int.Parse(db.Insert(tablo));
-        }
-
         private static int TeminEkle(string konu)
         {
-            return Ekle("SDogrudanTeminler", "TalepKonusu", konu, "TalepYapanBirimID", 2, "TalepTarihi", DateTime.Today,
+            return IstatistikOrtak.Ekle("SDogrudanTeminler", "TalepKonusu", konu, "TalepYapanBirimID", 2, "TalepTarihi", DateTime.Today,
                 "Aktif", 1, "InsertUser", "FENROMEX_USER");
         }
 
         private static int MalzemeEkle(string adi)
         {
-            return Ekle("SMalzemeler", "Adi", adi, "Kodu", "T1", "Birimi", "Adet", "KDV", 8);
+            return IstatistikOrtak.Ekle("SMalzemeler", "Adi", adi, "Kodu", "T1", "Birimi", "Adet", "KDV", 8);
         }
 
         private static int FirmaEkle(string adi)
         {
-            return Ekle("SFirmalar", "Adi", adi, "EPosta", "firma@localhost", "Fax", "0312 000");
+            return IstatistikOrtak.Ekle("SFirmalar", "Adi", adi, "EPosta", "firma@localhost", "Fax", "0312 000");
         }
 
         /// <summary>A procurement with one material (4 units) and one firm's offer on it.</summary>
@@ -80,9 +71,9 @@ namespace ZenneTro.Tests
         {
             int temin = TeminEkle(konu);
             int malzeme = MalzemeEkle(Ad("Eldiven"));
-            Ekle("SDogrudanTeminMalzemeleri", "TeminID", temin, "MalzemeID", malzeme, "Miktar", 4, "BirimID", 1);
+            IstatistikOrtak.Ekle("SDogrudanTeminMalzemeleri", "TeminID", temin, "MalzemeID", malzeme, "Miktar", 4, "BirimID", 1);
             firmaID = FirmaEkle(firma);
-            Ekle("SDogrudanTeminTekifler", "TeminID", temin, "FirmaID", firmaID, "MalzemeID", malzeme, "Adedi", 4,
+            IstatistikOrtak.Ekle("SDogrudanTeminTekifler", "TeminID", temin, "FirmaID", firmaID, "MalzemeID", malzeme, "Adedi", 4,
                 "BirimFiyat", birimFiyat, "TeklifTutar", birimFiyat * 4, "Kazandi", kazandi);
             return temin;
         }
@@ -113,16 +104,9 @@ namespace ZenneTro.Tests
 
         private static void SatiraGit(GridView view, string kolon, object deger)
         {
-            for (int i = 0; i < view.RowCount; i++)
-            {
-                if (view.GetDataRow(i)[kolon].ToString() == deger.ToString())
-                {
-                    view.FocusedRowHandle = i;
-                    Ekran.Pompala(20);
-                    return;
-                }
-            }
-            throw new InvalidOperationException(kolon + " = " + deger + " is not listed");
+            if (Ekran.Odakla(view, kolon, deger) == null)
+                throw new InvalidOperationException(kolon + " = " + deger + " is not listed");
+            Ekran.Pompala(20);
         }
 
         /// <summary>Opens the procurement's detail from the list (Detay Göster) and works it.</summary>
@@ -429,7 +413,7 @@ namespace ZenneTro.Tests
             int temin = TeminEkle(Ad("Görevlendirme"));
             int personel = new Random().Next(100000, 900000);
             string soyadi = Ad("Görevli");
-            Ekle("SPersoneller", "PersonelID", personel, "Adi", "Ayşe", "Soyadi", soyadi, "UnvanAdi", "Memur", "Aktif", 1);
+            IstatistikOrtak.Ekle("SPersoneller", "PersonelID", personel, "Adi", "Ayşe", "Soyadi", soyadi, "UnvanAdi", "Memur", "Aktif", 1);
             string belgede = null;
             int kayitli = 0;
             Ekran.Calistir(() => DetayiAc(temin, f =>
@@ -455,7 +439,7 @@ namespace ZenneTro.Tests
         {
             int temin = TeminEkle(Ad("Firmalar"));
             int malzeme = MalzemeEkle(Ad("Gazlı bez"));
-            Ekle("SDogrudanTeminMalzemeleri", "TeminID", temin, "MalzemeID", malzeme, "Miktar", 3, "BirimID", 1);
+            IstatistikOrtak.Ekle("SDogrudanTeminMalzemeleri", "TeminID", temin, "MalzemeID", malzeme, "Miktar", 3, "BirimID", 1);
             int firma = FirmaEkle(Ad("Medikal"));
             int eklenen = 0, teklifFormu = 0;
             Ekran.Calistir(() => DetayiAc(temin, f =>
@@ -584,7 +568,7 @@ namespace ZenneTro.Tests
             int firma1;
             int temin = TeklifliTeminEkle(Ad("Değerlendirme"), birinci, 3m, false, out firma1);
             DataRow malzeme = Tablo("select T.MalzemeID, M.Adi from SDogrudanTeminMalzemeleri T join SMalzemeler M on M.MalzemeID = T.MalzemeID where T.TeminID = @p0", temin).Rows[0];
-            Ekle("SDogrudanTeminTekifler", "TeminID", temin, "FirmaID", FirmaEkle(ikinci), "MalzemeID", malzeme[0], "Adedi", 4, "TeklifTutar", 10);
+            IstatistikOrtak.Ekle("SDogrudanTeminTekifler", "TeminID", temin, "FirmaID", FirmaEkle(ikinci), "MalzemeID", malzeme[0], "Adedi", 4, "TeklifTutar", 10);
             string[] kolonlar = null;
             string[][] satirlar = null;
             int teminID = 0;
@@ -702,7 +686,7 @@ namespace ZenneTro.Tests
         public void P19_IdareKimlikBilgileri_IlIlceVeTelefonuGunceller()
         {
             int ilce = new Random().Next(100000, 900000);
-            Ekle("ILCELER", "ILCE_ID", ilce, "ADI", Ad("Merkez"), "IL_ID", 81);
+            IstatistikOrtak.Ekle("ILCELER", "ILCE_ID", ilce, "ADI", Ad("Merkez"), "IL_ID", 81);
             DataRow once = Tablo("select * from SKurumBilgiler").Rows[0];
             string yuklenen = null;
             try
@@ -744,11 +728,11 @@ namespace ZenneTro.Tests
         public void P20_HazirBilgiler_TanimlariListeler()
         {
             string faaliyet = Ad("Faaliyet"), malzeme = Ad("Malzeme"), firma = Ad("Firma");
-            Ekle("SFirmaFaaliyetleri", "FaaliyetIsmi", faaliyet);
+            IstatistikOrtak.Ekle("SFirmaFaaliyetleri", "FaaliyetIsmi", faaliyet);
             MalzemeEkle(malzeme);
             FirmaEkle(firma);
             int personel = new Random().Next(100000, 900000);
-            Ekle("SPersoneller", "PersonelID", personel, "Adi", "Veli", "Soyadi", "Kaya", "Aktif", 1);
+            IstatistikOrtak.Ekle("SPersoneller", "PersonelID", personel, "Adi", "Veli", "Soyadi", "Kaya", "Aktif", 1);
             bool[] listede = null;
             Ekran.Calistir(() => HazirBilgileriAc(h => listede = new[]
             {
@@ -845,7 +829,7 @@ namespace ZenneTro.Tests
         {
             int personel = new Random().Next(100000, 900000);
             string soyadi = Ad("Satınalmacı");
-            Ekle("PERSONEL", "PERSONEL_ID", personel, "ADI", "Can", "SOYADI", soyadi, "UNVAN_ID", 1, "AKTIF", "E");
+            IstatistikOrtak.Ekle("PERSONEL", "PERSONEL_ID", personel, "ADI", "Can", "SOYADI", soyadi, "UNVAN_ID", 1, "AKTIF", "E");
             Ekran.Calistir(() =>
             {
                 TanimFormuAc<SatinAlma.frmPersonelListesi>("btnpersonel", f =>
@@ -923,8 +907,8 @@ namespace ZenneTro.Tests
         public void SatinAlmaYetkileri_GrupUserSatirinaGoreAyarlanir()
         {
             string listeci = Ad("LISTECI"), yonetici = Ad("YONETICI");
-            Ekle("GRUP_USER", "USERNAME", listeci, "SATIN_ALMA_LISTESI", "1", "SATINALMA_SONUC_YETKISI", "0", "SATINALMA_TANIMLAMA_YETKISI", "0");
-            Ekle("GRUP_USER", "USERNAME", yonetici, "SATIN_ALMA_LISTESI", "0", "SATINALMA_SONUC_YETKISI", "1", "SATINALMA_TANIMLAMA_YETKISI", "1");
+            IstatistikOrtak.Ekle("GRUP_USER", "USERNAME", listeci, "SATIN_ALMA_LISTESI", "1", "SATINALMA_SONUC_YETKISI", "0", "SATINALMA_TANIMLAMA_YETKISI", "0");
+            IstatistikOrtak.Ekle("GRUP_USER", "USERNAME", yonetici, "SATIN_ALMA_LISTESI", "0", "SATINALMA_SONUC_YETKISI", "1", "SATINALMA_TANIMLAMA_YETKISI", "1");
             string[] dugmeler = { "btnteminlistesi", "btnteminincleme", "btnhazirbilgiler", "btnidarekimlikbilgiler" };
             Ekran.Calistir(() =>
             {

@@ -38,14 +38,6 @@ namespace ZenneTro.Tests
             public readonly Dictionary<string, int> Teklif = new Dictionary<string, int>();
         }
 
-        private static int Ekle(string tablo, params object[] alanlar)
-        {
-            myDB db = new myDB();
-            for (int i = 0; i < alanlar.Length; i += 2)
-                db.Add((string)alanlar[i], alanlar[i + 1]);
-            return int.Parse(db.Insert(tablo));
-        }
-
         private static DataTable Sorgu(string sql, params object[] degerler)
         {
             return new myDB().SelectTbl(sql, degerler.Select((d, i) => new SqlParameter("@p" + i, d)).ToArray());
@@ -57,17 +49,17 @@ namespace ZenneTro.Tests
             t.Ek = Guid.NewGuid().ToString("N").Substring(0, 6);
             t.FirmaAAdi = "Aras Medikal " + t.Ek;
             t.FirmaBAdi = "Bora Tıp " + t.Ek;
-            t.FirmaA = Ekle("SFirmalar", "Adi", t.FirmaAAdi, "EPosta", "a@localhost", "Fax", "111");
-            t.FirmaB = Ekle("SFirmalar", "Adi", t.FirmaBAdi, "EPosta", "b@localhost", "Fax", "222");
-            t.Mal1 = Ekle("SMalzemeler", "Adi", "Eldiven " + t.Ek, "Kodu", "E1", "KDV", 8);
-            t.Mal2 = Ekle("SMalzemeler", "Adi", "Enjektör " + t.Ek, "Kodu", "E2", "KDV", 8);
-            t.ID = Ekle("SDogrudanTeminler", "TalepKonusu", "Eldiven alımı " + t.Ek, "TalepTarihi", DateTime.Today,
+            t.FirmaA = IstatistikOrtak.Ekle("SFirmalar", "Adi", t.FirmaAAdi, "EPosta", "a@localhost", "Fax", "111");
+            t.FirmaB = IstatistikOrtak.Ekle("SFirmalar", "Adi", t.FirmaBAdi, "EPosta", "b@localhost", "Fax", "222");
+            t.Mal1 = IstatistikOrtak.Ekle("SMalzemeler", "Adi", "Eldiven " + t.Ek, "Kodu", "E1", "KDV", 8);
+            t.Mal2 = IstatistikOrtak.Ekle("SMalzemeler", "Adi", "Enjektör " + t.Ek, "Kodu", "E2", "KDV", 8);
+            t.ID = IstatistikOrtak.Ekle("SDogrudanTeminler", "TalepKonusu", "Eldiven alımı " + t.Ek, "TalepTarihi", DateTime.Today,
                 "TalepYapanBirimID", 2, "YonetimeGonderildi", 1, "Aktif", 1);
-            t.Diger = Ekle("SDogrudanTeminler", "TalepKonusu", "Önceki alım " + t.Ek, "TalepTarihi", DateTime.Today.AddDays(-30),
+            t.Diger = IstatistikOrtak.Ekle("SDogrudanTeminler", "TalepKonusu", "Önceki alım " + t.Ek, "TalepTarihi", DateTime.Today.AddDays(-30),
                 "YonetimeGonderildi", 1, "TeminKapatildi", 1, "Aktif", 1);
             foreach (int mal in new[] { t.Mal1, t.Mal2 })
-                Ekle("SDogrudanTeminMalzemeleri", "TeminID", t.ID, "MalzemeID", mal, "Miktar", 10, "BirimID", 2);
-            Ekle("SDogrudanTeminMalzemeleri", "TeminID", t.Diger, "MalzemeID", t.Mal1, "Miktar", 5, "BirimID", 2);
+                IstatistikOrtak.Ekle("SDogrudanTeminMalzemeleri", "TeminID", t.ID, "MalzemeID", mal, "Miktar", 10, "BirimID", 2);
+            IstatistikOrtak.Ekle("SDogrudanTeminMalzemeleri", "TeminID", t.Diger, "MalzemeID", t.Mal1, "Miktar", 5, "BirimID", 2);
             TeklifEkle(t, "A1", t.ID, t.FirmaA, t.Mal1, 2m, 0);
             TeklifEkle(t, "A2", t.ID, t.FirmaA, t.Mal2, 3m, 0);
             TeklifEkle(t, "B1", t.ID, t.FirmaB, t.Mal1, 1.5m, 0);
@@ -79,7 +71,7 @@ namespace ZenneTro.Tests
 
         private static void TeklifEkle(Temin t, string ad, int teminID, int firma, int mal, decimal fiyat, int kazandi)
         {
-            t.Teklif[ad] = Ekle("SDogrudanTeminTekifler", "TeminID", teminID, "FirmaID", firma, "MalzemeID", mal,
+            t.Teklif[ad] = IstatistikOrtak.Ekle("SDogrudanTeminTekifler", "TeminID", teminID, "FirmaID", firma, "MalzemeID", mal,
                 "BirimFiyat", fiyat, "Adedi", 10, "TeklifTutar", fiyat * 10, "Kazandi", kazandi);
         }
 
@@ -376,7 +368,7 @@ namespace ZenneTro.Tests
 
         private static int TalepEkle(string konu, DateTime tarih, string kullanici = "FENROMEX_USER", int teminID = 0, int aktif = 1, int red = 0)
         {
-            return Ekle("STemintalepler", "PersonelID", 1, "Tarih", tarih, "Konu", konu, "Icerik", konu + " içeriği", "BirimID", 2,
+            return IstatistikOrtak.Ekle("STemintalepler", "PersonelID", 1, "Tarih", tarih, "Konu", konu, "Icerik", konu + " içeriği", "BirimID", 2,
                 "InsertUser", kullanici, "TeminID", teminID, "Aktif", aktif, "RedEdildi", red);
         }
 
@@ -583,8 +575,8 @@ namespace ZenneTro.Tests
         {
             Temin t = TeminKur();
             int donusen = TalepEkle("Dönüşecek " + t.Ek, DateTime.Today);
-            Ekle("STeminTalepMalzeme", "TalepID", donusen, "MalzemeID", t.Mal1, "Adedi", 7, "BirimID", 2);
-            Ekle("STeminTalepMalzeme", "TalepID", donusen, "MalzemeID", t.Mal2, "Adedi", 4, "BirimID", 1);
+            IstatistikOrtak.Ekle("STeminTalepMalzeme", "TalepID", donusen, "MalzemeID", t.Mal1, "Adedi", 7, "BirimID", 2);
+            IstatistikOrtak.Ekle("STeminTalepMalzeme", "TalepID", donusen, "MalzemeID", t.Mal2, "Adedi", 4, "BirimID", 1);
             int silinen = TalepEkle("Silinecek " + t.Ek, DateTime.Today);
             int reddedilen = TalepEkle("Reddedilecek " + t.Ek, DateTime.Today);
             string yuklenenKonu = null;
