@@ -341,15 +341,23 @@ namespace ZenneTro.Tests
             IstatistikOrtak.Ekle("LAB_ORNEKLERI_ITEM", "ORNEK_ID", 86301, "HIZMET_ID", 86301, "BULGU", "12", "ONAY_TARIHI", gun.AddHours(12));
             IstatistikOrtak.Ekle("LAB_ORNEKLERI_ITEM", "ORNEK_ID", 86301, "HIZMET_ID", 86302, "BULGU", "90", "ONAY_TARIHI", gun.AddHours(12));
             IstatistikOrtak.Ekle("LABORATUVAR_DEFTERI", "PROTOKOL_NO", "L-31", "ORNEK_ID", 86301);
+            // A visit with a single result.
+            int tekHastaID;
+            int tekFormID = GelisEkle("TEK", "71000000003", gun, "LB-T", out tekHastaID);
+            IstatistikOrtak.Ekle("LAB_ORNEKLERI", "ORNEK_ID", 86303, "HASTA_ID", tekHastaID, "FORM_ID", tekFormID, "KABUL_TARIHI", gun.AddHours(10), "ISTEYEN_DOKTOR_ID", 1, "ISTEYEN_SERVIS_ID", 2);
+            IstatistikOrtak.Ekle("LAB_ORNEKLERI_ITEM", "ORNEK_ID", 86303, "HIZMET_ID", 86301, "BULGU", "13", "ONAY_TARIHI", gun.AddHours(12));
+            IstatistikOrtak.Ekle("LABORATUVAR_DEFTERI", "PROTOKOL_NO", "L-32", "ORNEK_ID", 86303);
             Ekran.Calistir(() =>
             {
                 Form defter = Ac(Ekran.AnaPencere("ISTATISTIK"), "btnlaboratvuar");
                 List<Classlar.LabTetkikler> liste = (List<Classlar.LabTetkikler>)DefterAra(defter, gun);
-                Classlar.LabTetkikler satir = liste.Single();
-                Assert.Equal("L-31", satir.PROTOKOL_NO);
-                Assert.Equal(new[] { "Glukoz", "Hemogram" }, satir.TETKIKLER.TrimEnd(',').Split(',').OrderBy(x => x).ToArray());
+                Assert.Equal(new[] { "L-31", "L-32" }, liste.Select(x => x.PROTOKOL_NO).ToArray());
+                Assert.Equal(new[] { "Glukoz", "Hemogram" }, liste[0].TETKIKLER.TrimEnd(',').Split(',').OrderBy(x => x).ToArray());
+                // The patient cell shows the patient, for a one-result visit too (not the test's name).
+                Assert.Equal(new[] { "LAB DENEME, ALI,Merkez(" + hastaID + ")", "TEK DENEME, ALI,Merkez(" + tekHastaID + ")" },
+                    liste.Select(x => x.BILGILERI).ToArray());
                 Ekran.Tikla(defter, "btnyazdir");
-                Assert.Single((List<Classlar.LabTetkikler>)IstatistikOrtak.Onizleme<PoliklinikRaporlar.rprLaboratuvar>().m_grid.DataSource);
+                Assert.Equal(2, ((List<Classlar.LabTetkikler>)IstatistikOrtak.Onizleme<PoliklinikRaporlar.rprLaboratuvar>().m_grid.DataSource).Count);
                 IstatistikOrtak.Aktar(defter, "btnexeleaktar", ".xls");
                 IstatistikOrtak.Aktar(defter, "btnpdf", ".pdf");
             });

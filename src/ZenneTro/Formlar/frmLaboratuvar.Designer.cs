@@ -778,7 +778,6 @@ namespace ZenneTro.Formlar
                                 gonder.ORNEKISMI = OrnekIsmi;
                                 gonder.PROTOKOL_NO = ProtokolNO;
                                 gonder.TARIH = Tarih;
-                                gonder.BILGILERI = AltOrnekIsmi;
                                 gonder.TETKIKLER = AltOrnekIsmi;
                                 gonder.BASLIK = Baslik;
                                 listem.Add(gonder);
