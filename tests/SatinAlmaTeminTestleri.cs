@@ -143,16 +143,13 @@ namespace ZenneTro.Tests
             Ekran.Tikla(ana, "btnhazirbilgiler");
         }
 
-        /// <summary>Opens a definition form from Hazır Bilgiler by its button and works it; once it has closed it
-        /// is disposed (not left to Mono's finalizer thread, where its Dispose ends the program).</summary>
+        /// <summary>Opens a definition form from Hazır Bilgiler by its button and works it.</summary>
         private static void TanimFormuAc<T>(string buton, Action<T> yap) where T : Form
         {
             HazirBilgileriAc(h =>
             {
-                T tanim = null;
-                Acilinca<T>(f => yap(tanim = f));
+                Acilinca(yap);
                 Ekran.Tikla(h, buton);
-                Assert.True(tanim.IsDisposed, typeof(T).Name + " is not disposed after it closed");
             });
         }
 

@@ -40,38 +40,26 @@ namespace ZenneTro
 
         private void btnfaaliyet_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (frmFirmaFaaliyet frm = new frmFirmaFaaliyet())
-            {
-                frm.ShowDialog();
-            }
+            new frmFirmaFaaliyet().ShowDialog();
             TanimlariYukle();
         }
 
         private void btnmalzeme_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (frmYeniMalzemeTnm frm = new frmYeniMalzemeTnm())
-            {
-                frm.ShowDialog();
-            }
+            new frmYeniMalzemeTnm().ShowDialog();
             TanimlariYukle();
         }
 
         private void btnfirma_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (frmYeniFirmaTnm frm = new frmYeniFirmaTnm())
-            {
-                frm.ShowDialog();
-            }
+            new frmYeniFirmaTnm().ShowDialog();
             TanimlariYukle();
         }
 
         /// <summary>Purchasing staff are taken over from the hospital's personnel list.</summary>
         private void btnpersonel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (SatinAlma.frmPersonelListesi frm = new SatinAlma.frmPersonelListesi())
-            {
-                frm.ShowDialog();
-            }
+            new SatinAlma.frmPersonelListesi().ShowDialog();
             TanimlariYukle();
         }
 
@@ -80,11 +68,9 @@ namespace ZenneTro
         {
             DataRow dr = m_viewFaaliyetler.GetDataRow(m_viewFaaliyetler.FocusedRowHandle);
             if (dr == null) return;
-            using (frmFirmaFaaliyet frm = new frmFirmaFaaliyet())
-            {
-                frm.FaaliyetID = Convert.ToInt32(dr["FaaliyetID"]);
-                frm.ShowDialog();
-            }
+            frmFirmaFaaliyet frm = new frmFirmaFaaliyet();
+            frm.FaaliyetID = Convert.ToInt32(dr["FaaliyetID"]);
+            frm.ShowDialog();
             TanimlariYukle();
         }
 
@@ -93,11 +79,9 @@ namespace ZenneTro
         {
             DataRow dr = m_viewMalzemeler.GetDataRow(m_viewMalzemeler.FocusedRowHandle);
             if (dr == null) return;
-            using (frmYeniMalzemeTnm frm = new frmYeniMalzemeTnm())
-            {
-                frm.MalzemeID = Convert.ToInt32(dr["MalzemeID"]);
-                frm.ShowDialog();
-            }
+            frmYeniMalzemeTnm frm = new frmYeniMalzemeTnm();
+            frm.MalzemeID = Convert.ToInt32(dr["MalzemeID"]);
+            frm.ShowDialog();
             TanimlariYukle();
         }
     }

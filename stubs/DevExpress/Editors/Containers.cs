@@ -11,6 +11,14 @@ namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
+        // Mono's finalizer runs Form.Dispose(false) for a form nobody disposed, and that detaches it from its owner
+        // form and measures fonts on the finalizer thread, where GDI+ fails and ends the program. .NET's leaves the
+        // form alone, so no form runs its finalizer.
+        public XtraForm()
+        {
+            GC.SuppressFinalize(this);
+        }
+
         // A form may close itself in its Load. Mono's Show then goes on with the disposed form and
         // throws; as on .NET, the form simply stays closed.
         protected override void SetVisibleCore(bool value)
