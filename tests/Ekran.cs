@@ -58,6 +58,8 @@ namespace ZenneTro.Tests
         private static readonly List<KeyValuePair<Type, Action<Form>>> acilinca = new List<KeyValuePair<Type, Action<Form>>>();
         private static readonly HashSet<Form> yanitlanan = new HashSet<Form>();
         private static Thread arayuz;
+        // Set when the test thread gave up on the current work: Pompala then throws, so the work ends.
+        private static volatile bool birakildi;
 
         /// <summary>Message boxes shown during the current Calistir, in order.</summary>
         public static readonly List<Mesaj> Mesajlar = new List<Mesaj>();
@@ -87,6 +89,7 @@ namespace ZenneTro.Tests
                 ManualResetEventSlim bitti = new ManualResetEventSlim();
                 isler.Add(() =>
                 {
+                    birakildi = false;
                     Mesajlar.Clear();
                     lock (hatalar) hatalar.Clear();
                     try
@@ -114,8 +117,14 @@ namespace ZenneTro.Tests
                     }
                 });
                 if (!bitti.Wait(TimeSpan.FromSeconds(zamanAsimiSaniye)))
-                    throw new TimeoutException("The screen work did not end in " + zamanAsimiSaniye + " s (a dialog nobody answers?); open: "
-                        + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)));
+                {
+                    string acik = string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name));
+                    // The UI thread is left free for the tests after this one: the work is given up, and the timer
+                    // ends each window it shows, so the work runs to its end.
+                    birakildi = true;
+                    bitti.Wait(TimeSpan.FromSeconds(30));
+                    throw new TimeoutException("The screen work did not end in " + zamanAsimiSaniye + " s (a dialog nobody answers?); open: " + acik);
+                }
                 lock (hatalar)
                 {
                     // A failure on the UI thread (a dialog's handler, say) is named before what it made fail later.
@@ -166,6 +175,14 @@ namespace ZenneTro.Tests
             arayuz.Start();
         }
 
+        /// <summary>True once Mono has finished showing f and raised its Shown. Mono lists a form among the open
+        /// ones when it is activated, which can come while Show still pumps messages; a handler run then acts on a
+        /// dialog whose modal loop has not started, and its Close does not end that loop.</summary>
+        public static bool Gosterildi(Form f)
+        {
+            return f.Visible && (bool)typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        }
+
         /// <summary>Puts a blank image under the logo's name in the working folder (the test output folder).</summary>
         public static void LogoKoy()
         {
@@ -189,7 +206,22 @@ namespace ZenneTro.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!f.Visible || yanitlanan.Contains(f)) continue;
+                if (!Gosterildi(f)) continue;
+                if (birakildi)
+                {
+                    // Given-up work: a modal window leaves its loop (as on Cancel), the others close.
+                    if (f.Modal)
+                    {
+                        f.DialogResult = DialogResult.Cancel;
+                        f.Hide();
+                    }
+                    else
+                    {
+                        f.Close();
+                    }
+                    continue;
+                }
+                if (yanitlanan.Contains(f)) continue;
                 if (f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
                 {
                     yanitlanan.Add(f);
@@ -261,7 +293,7 @@ namespace ZenneTro.Tests
             zamanlayici.Tick += (s, e) =>
             {
                 Form pencere = Bul<Form>(dialog, "form");
-                if (pencere == null || !pencere.Visible) return;
+                if (pencere == null || !Gosterildi(pencere)) return;
                 zamanlayici.Dispose();
                 Bul<ComboBox>(dialog, "fileNameComboBox").Text = dosya;
                 Bul<Button>(dialog, "openSaveButton").PerformClick();
@@ -274,6 +306,8 @@ namespace ZenneTro.Tests
         {
             if (Thread.CurrentThread != arayuz)
                 throw new InvalidOperationException("Call inside Ekran.Calistir");
+            if (birakildi)
+                throw new OperationCanceledException("The screen work was given up after its time ran out");
             DateTime son = DateTime.Now.AddMilliseconds(milisaniye);
             do
             {

@@ -40,7 +40,7 @@ namespace ZenneTro.Tests
             Timer zamanlayici = new Timer { Interval = 50 };
             zamanlayici.Tick += (s, e) =>
             {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.Modal && hangisi(x));
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => Ekran.Gosterildi(x) && x.Modal && hangisi(x));
                 if (f == null) return;
                 zamanlayici.Stop();
                 zamanlayici.Dispose();
