@@ -141,6 +141,8 @@ namespace ZenneTro.Tests
         {
             if (arayuz != null) return;
             LogoKoy();
+            // As Program.Main does before its first window.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             arayuz = new Thread(() =>
             {
                 Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);

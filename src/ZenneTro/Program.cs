@@ -12,6 +12,10 @@ namespace ZenneTro
         [STAThread]
         static void Main()
         {
+            // Mono's web-service clients hand part of a call to the calling thread's synchronization context. The
+            // WinForms one runs it on the window thread, which is the thread waiting in the call, so a Kızılay call
+            // then waits out its whole timeout. The program's windows need no such context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             #region COMANDLINE PARAMETRESİ
             string[] commands=Environment.GetCommandLineArgs();
             // Element 0 is the executable path, so a length of 1 means the caller passed no
