@@ -88,7 +88,7 @@ server=127.0.0.1
 [ "$sql_port" = 1433 ] || server="127.0.0.1,$sql_port"
 calistir=(mono "$program" "$server" HASTANE FENROMEX "$sifre" "$modul")
 if [ -z "${DISPLAY:-}" ]; then
-    calistir=(xvfb-run -a "${calistir[@]}")
+    calistir=(xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" "${calistir[@]}")
 fi
 "${calistir[@]}" &
 pids+=($!)

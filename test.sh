@@ -3,10 +3,11 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build ZenneTro.slnx -nologo -v q
-# Forms need a display: without one the tests run under Xvfb.
+# Forms need a display: without one the tests run under Xvfb. -noreset: Mono's first display connection closes
+# again at once, and a server that resets then refused the next one now and then on a busy machine.
 run_tests() {
   if [ -z "${DISPLAY:-}" ]; then
-    xvfb-run -a dotnet test tests/ZenneTro.Tests.csproj --no-build -nologo "$@"
+    xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" dotnet test tests/ZenneTro.Tests.csproj --no-build -nologo "$@"
   else
     dotnet test tests/ZenneTro.Tests.csproj --no-build -nologo "$@"
   fi

@@ -97,8 +97,8 @@ namespace ZenneTro.Tests
         public void Program_ArgumansizMesajGosterirVePencereAcmadanBiter()
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZenneTro.exe");
-            // Xvfb writes its display number to fd 1 once it accepts clients.
-            using (Process xvfb = Surec("Xvfb", "-displayfd 1 -nolisten tcp", null))
+            // Xvfb writes its display number to fd 1 once it accepts clients; -noreset as in test.sh.
+            using (Process xvfb = Surec("Xvfb", "-displayfd 1 -nolisten tcp -noreset", null))
             {
                 try
                 {
