@@ -178,8 +178,8 @@ namespace ZenneTro.Tests
         }
 
         /// <summary>True once Mono has finished showing f and raised its Shown. Mono lists a form among the open
-        /// ones when it is activated, which can come while Show still pumps messages; a handler run then acts on a
-        /// dialog whose modal loop has not started, and its Close does not end that loop.</summary>
+        /// ones when it is activated, which can come while Show still pumps messages; a handler run then would act
+        /// on a dialog whose modal loop has not started yet.</summary>
         public static bool Gosterildi(Form f)
         {
             return f.Visible && (bool)typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
