@@ -182,8 +182,10 @@ namespace ZenneTro.Tests
         /// on a dialog whose modal loop has not started yet.</summary>
         public static bool Gosterildi(Form f)
         {
-            return f.Visible && (bool)typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            return f.Visible && (bool)gosterildiAlani.GetValue(f);
         }
+
+        private static readonly FieldInfo gosterildiAlani = typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance);
 
         /// <summary>Puts a blank image under the logo's name in the working folder (the test output folder).</summary>
         public static void LogoKoy()
