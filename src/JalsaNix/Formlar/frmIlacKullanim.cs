@@ -173,10 +173,10 @@ namespace JalsaNix.Formlar
                 MessageBox.Show("Lütfen bitiş tarihini seçiniz");
                 return null;
             }
-        // The lower bound is the first day at 00:59:00 and the upper bound is the last day at
-        // 23:59:00, both as yyyy-MM-dd text. Records earlier than 00:59 on the first day, or after
-        // 23:59:00 on the last day, fall outside the range.
-        sql += string.Format(" AND HF.TARIH >='{0}' AND HF.TARIH <='{1}'", string.Format("{0:yyyy-MM-dd 00:59:00}", m_date_tarih1.DateTime), string.Format("{0:yyyy-MM-dd 23:59:00}", m_date_tarih2.DateTime));
+        // The lower bound is the first day at 00:00:00 and the upper bound is the last day at
+        // 23:59:00, both as yyyy-MM-dd text. Records after
+        // 23:59:00 on the last day fall outside the range.
+        sql += string.Format(" AND HF.TARIH >='{0}' AND HF.TARIH <='{1}'", string.Format("{0:yyyy-MM-dd 00:00:00}", m_date_tarih1.DateTime), string.Format("{0:yyyy-MM-dd 23:59:00}", m_date_tarih2.DateTime));
     }
            
         // The doctor lookup's EditValue is the PERSONEL_ID from the first column of the combo
