@@ -251,9 +251,10 @@ namespace JalsaNix.RaporlarForm{
             // EditValue starts as "1" from the designer, so it is not null unless code sets it so;
             // ToString on a null EditValue would throw here.
             GuncelleDB.Add("SigaraIciyormu", m_c_sigaraicciyormu.EditValue.ToString());
-            // Radio values are "0" Evet, "1" Hayır, "2" Bırakmış. Only the fields for the chosen
-            // state are written; a field left empty is not added, so on update its stored value
-            // stays as it was.
+            // Radio values are "0" Evet, "1" Hayır, "2" Bırakmış. Every detail column is first
+            // written empty; the filled fields of the chosen state then replace it.
+            foreach (string kolon in new[] { "SigaraIciyormuYildir", "SigaraIciyormuAdetGun", "SigaraIciyormuAyYilOnce", "SigaraIciyormuAyYilIcmis", "SigaraIciyormuAdetGunIcmis" })
+                GuncelleDB.Add(kolon, string.Empty);
             if (m_c_sigaraicciyormu.EditValue.ToString() == "0")
             {
                 // Enabling here only affects the screen; the values written come from the Text of
@@ -288,9 +289,10 @@ namespace JalsaNix.RaporlarForm{
                 }
             }
 
-            // Same "0"/"1"/"2" rule as smoking: under "1" none of the detail columns are added, so
-            // old values from an earlier answer stay in the row on update.
+            // Same "0"/"1"/"2" rule as smoking, with every detail column first written empty.
             GuncelleDB.Add("AlkolAliyormu", m_c_alkkolalıyormus.EditValue.ToString());
+            foreach (string kolon in new[] { "AlkolAliyormuYildir", "AlkolAliyormuSiklikla", "AlkolAliyormuYilOnce", "AlkolAliyormuYilIcmis", "AlkolAliyormuSikliklaIcmis" })
+                GuncelleDB.Add(kolon, string.Empty);
             if (m_c_alkkolalıyormus.EditValue.ToString() == "0")
             {
 
