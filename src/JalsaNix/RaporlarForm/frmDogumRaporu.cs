@@ -113,9 +113,13 @@ namespace JalsaNix.RaporlarForm
             rapor.m_protokolno2.Text = HazirFonksiyonlar.ProtokolNoGetir(FormID);
             rapor.m_dosyano.Text = FormID.ToString();
             // This reads the saved content for this form with the same type value 10 used by save
-            // and list. It needs a saved report to exist, because it reads Rows[0] without
-            // checking the row count.
-            rapor.m_detay.Text = HazirFonksiyonlar.RaporBilgisini(FormID, 10).Rows[0]["Icerik"].ToString();
+            // and list. If no saved report exists, the user is told and nothing is printed.
+            DataTable raporTable = HazirFonksiyonlar.RaporBilgisini(FormID, 10);
+            if (raporTable == null)
+            {
+                MessageBox.Show("rapor bilgisine ulaşılamadı. lütfen önce kaydediniz"); return;
+            }
+            rapor.m_detay.Text = raporTable.Rows[0]["Icerik"].ToString();
             rapor.m_tarih.Text = System.DateTime.Now.ToShortDateString();
 
             rapor.ShowPreview();
