@@ -62,9 +62,9 @@ namespace ZenneTro.Formlar
                 // range can be left open.
                 if (!String.IsNullOrEmpty(this.m_date_tarih1.Text))
                 {
-                    // Both bounds compare against midnight, so the upper bound drops forms later
-                    // on the last day. For example, with Tarih 2 set to 2024-03-05, a form stamped
-                    // 2024-03-05 14:00 is excluded.
+                    // The lower bound compares against midnight and the upper bound covers the
+                    // whole last day. For example, with Tarih 2 set to 2024-03-05, a form stamped
+                    // 2024-03-05 14:00 is included.
                     strSira = String.Format(" AND HF.TARIH >=(CONVERT(datetime, '{0}', 101))",
                         String.Format("{0:yyyy-MM-dd}", m_date_tarih1.DateTime));
                     strSQL += strSira;
@@ -72,8 +72,8 @@ namespace ZenneTro.Formlar
 
                 if (!String.IsNullOrEmpty(this.m_date_tarih2.Text))
                 {
-                    strSira = String.Format(" AND HF.TARIH <=(CONVERT(datetime, '{0}', 101))",
-                        String.Format("{0:yyyy-MM-dd}", m_date_tarih2.DateTime));
+                    strSira = String.Format(" AND HF.TARIH <(CONVERT(datetime, '{0}', 101))",
+                        String.Format("{0:yyyy-MM-dd}", m_date_tarih2.DateTime.Date.AddDays(1)));
                     strSQL += strSira;
                 }
             }
@@ -86,14 +86,14 @@ namespace ZenneTro.Formlar
                 strSQL += strSira;
             }
 
-            // The query is run again on every search, and the result replaces the grid source only
-            // when it has rows.
+            // The query is run again on every search, and the result replaces the grid source.
             DataTable dt = new myDB().SelectTbl(strSQL);
 
             if (dt == null || dt.Rows.Count == 0)
             {
-                // On an empty result the grid keeps the previous list, so rows from an earlier
-                // search still show and can still be picked.
+                // On an empty result the grid is cleared, so no row from an earlier
+                // search can still be picked.
+                m_grid.DataSource = dt;
                 XtraMessageBox.Show("Yatan hasta bulunamamaıştır...");
             }
             else
