@@ -101,11 +101,11 @@ namespace ZenneTro.KanBankasi.Istatistik
                 // With no end date, the search ends at today's date.
                 if (!String.IsNullOrEmpty(m_date2.Text))
                 {
-                    sonSQL += String.Format(" AND LO.KABUL_TARIHI <= '{0}'", String.Format("{0:yyyy-MM-dd}", m_date2.DateTime));
+                    sonSQL += String.Format(" AND LO.KABUL_TARIHI < '{0}'", String.Format("{0:yyyy-MM-dd}", m_date2.DateTime.Date.AddDays(1)));
                 }
                 else
                 {
-                    sonSQL += String.Format(" AND LO.KABUL_TARIHI <= '{0}'", String.Format("{0:yyyy-MM-dd}", DateTime.Now));
+                    sonSQL += String.Format(" AND LO.KABUL_TARIHI < '{0}'", String.Format("{0:yyyy-MM-dd}", DateTime.Now.Date.AddDays(1)));
                 }
                 // Every non-aggregate expression in the SELECT is repeated here. A column added to
                 // the SELECT must also be added here, or the server rejects the query.
