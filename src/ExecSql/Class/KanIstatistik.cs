@@ -12,6 +12,8 @@ namespace ExecSql.Class
         public int AyicindeKanMerkeizindenTeminEdilenTDP { get; set; }
         public int AyicindeValdaVeldanTeminEdilenTamKan { get; set; }
         public int AyicindeValdaVeldanTeminEdilenES { get; set; }
+        public int AyicindeValdaVeldanTeminEdilenPLT { get; set; }
+        public int AyicindeValdaVeldanTeminEdilenTDP { get; set; }
         public int AyicindeDisardanTeminEdilenTamKan { get; set; }
         public int AyicindeDisardanTeminEdilenES { get; set; }
         public int AyicindeDisardanTeminEdilenTDP { get; set; }

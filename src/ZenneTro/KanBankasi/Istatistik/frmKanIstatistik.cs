@@ -69,8 +69,8 @@ namespace ZenneTro.KanBankasi.Istatistik
 
                 rpr.m_valdaveldan_tamkan.Text = ist.AyicindeValdaVeldanTeminEdilenTamKan.ToString();
                 rpr.m_valdaveldan_es.Text = ist.AyicindeValdaVeldanTeminEdilenES.ToString();
-                rpr.m_valdaveldan_tdp.Text = ist.AyicindeKanMerkeizindenTeminEdilenTDP.ToString();
-                rpr.m_valdaveldan_ts.Text = ist.AyicindeKanMerkeizindenTeminEdilenPLT.ToString();
+                rpr.m_valdaveldan_tdp.Text = ist.AyicindeValdaVeldanTeminEdilenTDP.ToString();
+                rpr.m_valdaveldan_ts.Text = ist.AyicindeValdaVeldanTeminEdilenPLT.ToString();
 
                 rpr.m_digermekrzden_tamkan.Text = ist.AyicindeDisardanTeminEdilenTamKan.ToString();
                 rpr.m_digermerkezden_es.Text = ist.AyicindeDisardanTeminEdilenES.ToString();
