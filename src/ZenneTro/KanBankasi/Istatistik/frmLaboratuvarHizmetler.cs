@@ -269,12 +269,12 @@ namespace ZenneTro.KanBankasi.Istatistik
                 }
                 if (!string.IsNullOrEmpty(m_date2.Text))
                 {
-                    sqlkomut += string.Format(" AND HFI.TARIH <= '{0}'", string.Format("{0:yyyy-MM-dd}", m_date2.DateTime));
+                    sqlkomut += string.Format(" AND HFI.TARIH < '{0}'", string.Format("{0:yyyy-MM-dd}", m_date2.DateTime.AddDays(1)));
                 }
                 else
                 {
                     // With no end date entered, the range ends today.
-                    sqlkomut += string.Format(" AND HFI.TARIH <= '{0}'", string.Format("{0:yyyy-MM-dd}", DateTime.Now));
+                    sqlkomut += string.Format(" AND HFI.TARIH < '{0}'", string.Format("{0:yyyy-MM-dd}", DateTime.Now.AddDays(1)));
                 }
                 // Every non-aggregated column or expression in the SELECT must appear here. This
                 // includes the CASE and TAHSILAT expressions, because SQL Server rejects the query
@@ -317,11 +317,9 @@ namespace ZenneTro.KanBankasi.Istatistik
                     toplamtahsilat = 0;
                     foreach (DataRow dr in tbl.Rows)
                     {
-                        // Convert.ToDecimal throws on DBNull. A null SUT_FIYATI or TAHSILAT
-                        // therefore ends up in the catch block, which shows the message and closes
-                        // the wait form.
-                        toplamsutfiyati += System.Convert.ToDecimal(dr["SUT_FIYATI"]);
-                        toplamtahsilat += System.Convert.ToDecimal(dr["TAHSILAT"]);
+                        // A null SUT_FIYATI or TAHSILAT adds nothing to the totals.
+                        toplamsutfiyati += dr.IsNull("SUT_FIYATI") ? 0m : System.Convert.ToDecimal(dr["SUT_FIYATI"]);
+                        toplamtahsilat += dr.IsNull("TAHSILAT") ? 0m : System.Convert.ToDecimal(dr["TAHSILAT"]);
                     }
                     // The caption shows the row count and both totals formatted with N2, using the
                     // current culture's separators.
