@@ -129,44 +129,48 @@ KendiMerkezindenTeminEdilen1	=(select count(*) from KanDonorKanlar  KDK inner jo
 TalepEdilen1					=(select count(*) from KanValdaVelTalepItem KKTI (nolock),KanIslemleri KI (nolOCK), KanValdaVelTalepFormu KKTF (nolock) where KKTI.IslemID = KI.ID and KKTF.TalepID = KKTI.TalepID and KI.SkrsKodu=1 and  KKTF.TalepTarihi>='{0} 00:00:00.000' and KKTF.TalepTarihi<='{1} 23:59:59.497'),
 ValdaveldanTeminEdilen1			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=1 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and ValdaVeldanMi='1'),
 DigerMerkezdenTeminEdilen1		=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=1 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and KurumID!=1  and ValdaVeldanMi='0' ),
-AyIcındeTuketilen1				=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=1 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='S'  and CikisTarihi is not null),
+AyIcındeTuketilen1				=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=1 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and (( CikisTarihi is not null  and CikisSekli='S') or CikisSekli='T' or CikisSekli='D')),
 Kullanilan1						=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=1 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisTarihi is not null  and CikisSekli='S' ),
 ImhaEdilen1						=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=1 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='T' ),
 BaskaMerkezeGonderilen1			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=1 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='D' ),
 AyIcındeTuketilen1BirAyOncesi	=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=1 and KDK.Aktif=1  and KDK.GirisTarihi>='{2} 00:00:00.000' and KDK.GirisTarihi<='{0} 00:00:00.497' and (( CikisTarihi is not null  and CikisSekli='S') or CikisSekli='T' or CikisSekli='D')   and KDK.CikisTarihi>='{0} 00:00:00.000' and KDK.CikisTarihi<='{1} 23:59:59.497'),
+GecenAydanDevirEden1			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=1 and KDK.Aktif=1  and KDK.GirisTarihi>='{2} 00:00:00.000' and KDK.GirisTarihi<='{0} 00:00:00.497' and (KDK.CikisTarihi is null or KDK.CikisTarihi>='{0} 00:00:00.000')),
                                                                                                                                                                                                                                     
 AyIcındeTeminEdilen4			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497'),
 KendiMerkezindenTeminEdilen4	=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and KurumID=1 ),
 TalepEdilen4					=(select count(*) from KanValdaVelTalepItem KKTI (nolock),KanIslemleri KI (nolOCK), KanValdaVelTalepFormu KKTF (nolock) where KKTI.IslemID = KI.ID and KKTF.TalepID = KKTI.TalepID and KI.SkrsKodu=4 and  KKTF.TalepTarihi>='{0} 00:00:00.000' and KKTF.TalepTarihi<='{1} 23:59:59.497'),
 ValdaveldanTeminEdilen4			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and ValdaVeldanMi='1'),
 DigerMerkezdenTeminEdilen4		=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and KurumID!=1  and ValdaVeldanMi='0' ),
-AyIcındeTuketilen4				=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='S'  and CikisTarihi is not null),
+AyIcındeTuketilen4				=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and (( CikisTarihi is not null  and CikisSekli='S') or CikisSekli='T' or CikisSekli='D')),
 Kullanilan4						=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisTarihi is not null  and CikisSekli='S' ),
 ImhaEdilen4						=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='T' ),
 BaskaMerkezeGonderilen4			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='D' ),
 AyIcındeTuketilen4BirAyOncesi	=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{2} 00:00:00.000' and KDK.GirisTarihi<='{0} 00:00:00.497' and (( CikisTarihi is not null  and CikisSekli='S') or CikisSekli='T' or CikisSekli='D')   and KDK.CikisTarihi>='{0} 00:00:00.000' and KDK.CikisTarihi<='{1} 23:59:59.497'),
+GecenAydanDevirEden4			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=4 and KDK.Aktif=1  and KDK.GirisTarihi>='{2} 00:00:00.000' and KDK.GirisTarihi<='{0} 00:00:00.497' and (KDK.CikisTarihi is null or KDK.CikisTarihi>='{0} 00:00:00.000')),
                                                                                                                                                                                                                                     
 AyIcındeTeminEdilen2			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497'),
 KendiMerkezindenTeminEdilen2	=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and KurumID=1 ),
 TalepEdilen2					=(select count(*) from KanValdaVelTalepItem KKTI (nolock),KanIslemleri KI (nolOCK), KanValdaVelTalepFormu KKTF (nolock) where KKTI.IslemID = KI.ID and KKTF.TalepID = KKTI.TalepID and KI.SkrsKodu=2 and  KKTF.TalepTarihi>='{0} 00:00:00.000' and KKTF.TalepTarihi<='{1} 23:59:59.497'),
 ValdaveldanTeminEdilen2			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and ValdaVeldanMi='1'),
 DigerMerkezdenTeminEdilen2		=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and KurumID!=1  and ValdaVeldanMi='0' ),
-AyIcındeTuketilen2				=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='S'  and CikisTarihi is not null),
+AyIcındeTuketilen2				=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and (( CikisTarihi is not null  and CikisSekli='S') or CikisSekli='T' or CikisSekli='D')),
 Kullanilan2						=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisTarihi is not null  and CikisSekli='S' ),
 ImhaEdilen2						=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='T' ),
 BaskaMerkezeGonderilen2			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='D' ),
 AyIcındeTuketilen2BirAyOncesi	=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{2} 00:00:00.000' and KDK.GirisTarihi<='{0} 00:00:00.497' and (( CikisTarihi is not null  and CikisSekli='S') or CikisSekli='T' or CikisSekli='D')   and KDK.CikisTarihi>='{0} 00:00:00.000' and KDK.CikisTarihi<='{1} 23:59:59.497'),
+GecenAydanDevirEden2			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=2 and KDK.Aktif=1  and KDK.GirisTarihi>='{2} 00:00:00.000' and KDK.GirisTarihi<='{0} 00:00:00.497' and (KDK.CikisTarihi is null or KDK.CikisTarihi>='{0} 00:00:00.000')),
                                                                                                                                                                                                                                      
 AyIcındeTeminEdilen5			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497'),
 KendiMerkezindenTeminEdilen5	=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and KurumID=1 ),
 TalepEdilen5					=(select count(*) from KanValdaVelTalepItem KKTI (nolock),KanIslemleri KI (nolOCK), KanValdaVelTalepFormu KKTF (nolock) where KKTI.IslemID = KI.ID and KKTF.TalepID = KKTI.TalepID and KI.SkrsKodu=5 and  KKTF.TalepTarihi>='{0} 00:00:00.000' and KKTF.TalepTarihi<='{1} 23:59:59.497'),
 ValdaveldanTeminEdilen5			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and ValdaVeldanMi='1'),
 DigerMerkezdenTeminEdilen5		=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and KurumID!=1  and ValdaVeldanMi='0' ),
-AyIcındeTuketilen5				=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='S'  and CikisTarihi is not null),
+AyIcındeTuketilen5				=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and (( CikisTarihi is not null  and CikisSekli='S') or CikisSekli='T' or CikisSekli='D')),
 Kullanilan5						=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisTarihi is not null  and CikisSekli='S' ),
 ImhaEdilen5						=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='T' ),
 BaskaMerkezeGonderilen5			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{0} 00:00:00.000' and KDK.GirisTarihi<='{1} 23:59:59.497' and CikisSekli='D' ),
 AyIcındeTuketilen5BirAyOncesi	=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{2} 00:00:00.000' and KDK.GirisTarihi<='{0} 00:00:00.497' and (( CikisTarihi is not null  and CikisSekli='S') or CikisSekli='T' or CikisSekli='D')   and KDK.CikisTarihi>='{0} 00:00:00.000' and KDK.CikisTarihi<='{1} 23:59:59.497'),
+GecenAydanDevirEden5			=(select count(*) from KanDonorKanlar  KDK inner join KanIslemleri KI on KDK.IslemID=KI.ID  where KI.SkrsKodu=5 and KDK.Aktif=1  and KDK.GirisTarihi>='{2} 00:00:00.000' and KDK.GirisTarihi<='{0} 00:00:00.497' and (KDK.CikisTarihi is null or KDK.CikisTarihi>='{0} 00:00:00.000')),
  
 orhPozitif						=(select count(*) from KanDonorForm KDF  WHERE  KDF.Aktif=1  and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497' and BeyanKanGrupID=4 ),
 orhNegatif						=(select count(*) from KanDonorForm KDF  WHERE  KDF.Aktif=1  and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497' and BeyanKanGrupID=5 ),
@@ -184,15 +188,15 @@ ABrhPozitif						=(select count(*) from KanDonorForm KDF  WHERE  KDF.Aktif=1  an
 ABrhNegatif						=(select count(*) from KanDonorForm KDF  WHERE  KDF.Aktif=1  and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497' and BeyanKanGrupID=8 ),
 ABrhZayifPozitif				=(select count(*) from KanDonorForm KDF  WHERE  KDF.Aktif=1  and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497' and BeyanKanGrupID=12 ),
 
-Erkek1824		                =(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='E' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -18, GETDATE())) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -25, GETDATE())) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
-Erkek2544		                =(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='E' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -25, GETDATE())) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -45, GETDATE())) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
-Erkek4565		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='E' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -45, GETDATE())) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -66, GETDATE())) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
-Erkek66ustu		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='E' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -66, GETDATE())) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
+Erkek1824		                =(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='E' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -18, KDF.InsertTime)) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -25, KDF.InsertTime)) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
+Erkek2544		                =(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='E' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -25, KDF.InsertTime)) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -45, KDF.InsertTime)) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
+Erkek4565		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='E' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -45, KDF.InsertTime)) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -66, KDF.InsertTime)) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
+Erkek66ustu		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='E' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -66, KDF.InsertTime)) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
 
-Kadin1824		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='K' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -18, GETDATE())) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -25, GETDATE())) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
-Kadin2544		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='K' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -25, GETDATE())) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -45, GETDATE())) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
-Kadin4565		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='K' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -45, GETDATE())) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -66, GETDATE())) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
-Kadin66ustu		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='K' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -66, GETDATE()))  and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
+Kadin1824		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='K' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -18, KDF.InsertTime)) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -25, KDF.InsertTime)) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
+Kadin2544		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='K' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -25, KDF.InsertTime)) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -45, KDF.InsertTime)) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
+Kadin4565		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='K' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -45, KDF.InsertTime)) and DOGUM_TARIHI>=(SELECT DATEADD(YY, -66, KDF.InsertTime)) and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
+Kadin66ustu		                	=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='K' and KDF.Aktif=1 and DOGUM_TARIHI<=(SELECT DATEADD(YY, -66, KDF.InsertTime))  and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
 
 GonulluIlkBagisKadin			=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='K' and KDF.Aktif=1 and BagisciTipiID=1 and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
 GonulluIlkBagisErkek			=(select count(*) from KanDonorForm KDF inner join HASTA  H ON H.HASTA_ID=KDF.HastaID WHERE H.CINSIYET='E' and KDF.Aktif=1 and BagisciTipiID=1 and KDF.InsertTime>='{0} 00:00:00.000' and  KDF.InsertTime<'{1} 23:59:59.497'),
@@ -230,7 +234,7 @@ from KanIslemleri", tarih1, tarih2, tarih13, tarih23);
                 // blank row. That makes 14 rows per block, so the headers fall at handles 7, 21,
                 // 35 and 49.
                 rowCreate("AY İÇİNDE TEMİN EDİLEN                                       ", Convert.ToInt32(row["AyIcındeTeminEdilen1"]), false);
-                rowCreate("Geçen Aydan Devir Eden                                       ", Convert.ToInt32(row["AyIcındeTuketilen1BirAyOncesi"]), false);
+                rowCreate("Geçen Aydan Devir Eden                                       ", Convert.ToInt32(row["GecenAydanDevirEden1"]), false);
                 rowCreate("Kendi Merkezinizden Temin Edilen                             ", Convert.ToInt32(row["KendiMerkezindenTeminEdilen1"]), false);
                 rowCreate("Drarorio Bölge Kan Merkezinden Talep Edilen                   ", Convert.ToInt32(row["TalepEdilen1"]), false);
                 rowCreate("Drarorio Bölge Kan Merkezi Temin Edilen                       ", Convert.ToInt32(row["ValdaveldanTeminEdilen1"]), false);
@@ -241,10 +245,10 @@ from KanIslemleri", tarih1, tarih2, tarih13, tarih23);
 
                 rowCreate("Başka Merkeze Gönderilen                                     ", Convert.ToInt32(row["BaskaMerkezeGonderilen1"]), false);
 
-                // Carry-over to next month = carried in + obtained − destroyed − used − sent
-                // elsewhere. For example, 10 + 50 − 2 − 40 − 3 = 15. The result is not clamped, so
-                // it can come out negative.
-                rowCreate("Gelecek Aya Devir Eden                                       ", (Convert.ToInt32(row["AyIcındeTuketilen1BirAyOncesi"]) + Convert.ToInt32(row["AyIcındeTeminEdilen1"]) -
+                // Carry-over to next month = carried in − carried-in units that left + obtained −
+                // destroyed − used − sent elsewhere. For example, 10 − 4 + 50 − 2 − 40 − 3 = 11. The
+                // result is not clamped, so it can come out negative.
+                rowCreate("Gelecek Aya Devir Eden                                       ", (Convert.ToInt32(row["GecenAydanDevirEden1"]) - Convert.ToInt32(row["AyIcındeTuketilen1BirAyOncesi"]) + Convert.ToInt32(row["AyIcındeTeminEdilen1"]) -
                                                                      Convert.ToInt32(row["ImhaEdilen1"]) - Convert.ToInt32(row["Kullanilan1"]) - Convert.ToInt32(row["BaskaMerkezeGonderilen1"])), false);
 
                 rowCreate("Diğer Drarorio Bölge Kan Merkezine Gönderilen                 ", 0, false);
@@ -253,7 +257,7 @@ from KanIslemleri", tarih1, tarih2, tarih13, tarih23);
                 rowCreate("ERİTROSİT SUSPANSİYONU (TAM KANDA)İŞLEM GÖRMEMİŞ             ", 0, true);
 
                 rowCreate("AY İÇİNDE TEMİN EDİLEN                                       ", Convert.ToInt32(row["AyIcındeTeminEdilen4"]), false);
-                rowCreate("Geçen Aydan Devir Eden                                       ", Convert.ToInt32(row["AyIcındeTuketilen4BirAyOncesi"]), false);
+                rowCreate("Geçen Aydan Devir Eden                                       ", Convert.ToInt32(row["GecenAydanDevirEden4"]), false);
                 rowCreate("Kendi Merkezinizden Temin Edilen                             ", Convert.ToInt32(row["KendiMerkezindenTeminEdilen4"]), false);
                 rowCreate("Drarorio Bölge Kan Merkezinden Talep Edilen                   ", Convert.ToInt32(row["TalepEdilen4"]), false);
                 rowCreate("Drarorio Bölge Kan Merkezi Temin Edilen                       ", Convert.ToInt32(row["ValdaveldanTeminEdilen4"]), false);
@@ -263,7 +267,7 @@ from KanIslemleri", tarih1, tarih2, tarih13, tarih23);
                 rowCreate("İmha Edilen                                                  ", Convert.ToInt32(row["ImhaEdilen4"]), false);
                 rowCreate("Başka Merkeze Gönderilen                                     ", Convert.ToInt32(row["BaskaMerkezeGonderilen4"]), false);
 
-                rowCreate("Gelecek Aya Devir Eden                                       ", (Convert.ToInt32(row["AyIcındeTuketilen4BirAyOncesi"]) +
+                rowCreate("Gelecek Aya Devir Eden                                       ", (Convert.ToInt32(row["GecenAydanDevirEden4"]) - Convert.ToInt32(row["AyIcındeTuketilen4BirAyOncesi"]) +
                                                                         Convert.ToInt32(row["AyIcındeTeminEdilen4"]) - Convert.ToInt32(row["ImhaEdilen4"]) - Convert.ToInt32(row["Kullanilan4"]) -
                                                                          Convert.ToInt32(row["BaskaMerkezeGonderilen4"])), false);
 
@@ -273,7 +277,7 @@ from KanIslemleri", tarih1, tarih2, tarih13, tarih23);
                 rowCreate("TROMBOSİT SUSPANSİYONU( TAM KANDA) İŞLEM GÖRMEMİŞ            ", 0, true);
 
                 rowCreate("AY İÇİNDE TEMİN EDİLEN                                       ", Convert.ToInt32(row["AyIcındeTeminEdilen2"]), false);
-                rowCreate("Geçen Aydan Devir Eden                                       ", Convert.ToInt32(row["AyIcındeTuketilen2BirAyOncesi"]), false);
+                rowCreate("Geçen Aydan Devir Eden                                       ", Convert.ToInt32(row["GecenAydanDevirEden2"]), false);
                 rowCreate("Kendi Merkezinizden Temin Edilen                             ", Convert.ToInt32(row["KendiMerkezindenTeminEdilen2"]), false);
                 rowCreate("Drarorio Bölge Kan Merkezinden Talep Edilen                   ", Convert.ToInt32(row["TalepEdilen2"]), false);
                 rowCreate("Drarorio Bölge Kan Merkezi Temin Edilen                       ", Convert.ToInt32(row["ValdaveldanTeminEdilen2"]), false);
@@ -283,7 +287,7 @@ from KanIslemleri", tarih1, tarih2, tarih13, tarih23);
                 rowCreate("İmha Edilen                                                  ", Convert.ToInt32(row["ImhaEdilen2"]), false);
                 rowCreate("Başka Merkeze Gönderilen                                     ", Convert.ToInt32(row["BaskaMerkezeGonderilen2"]), false);
 
-                rowCreate("Gelecek Aya Devir Eden                                       ", (Convert.ToInt32(row["AyIcındeTuketilen2BirAyOncesi"]) +
+                rowCreate("Gelecek Aya Devir Eden                                       ", (Convert.ToInt32(row["GecenAydanDevirEden2"]) - Convert.ToInt32(row["AyIcındeTuketilen2BirAyOncesi"]) +
                                                                         Convert.ToInt32(row["AyIcındeTeminEdilen2"]) - Convert.ToInt32(row["ImhaEdilen2"]) - Convert.ToInt32(row["Kullanilan2"]) -
                                                                          Convert.ToInt32(row["BaskaMerkezeGonderilen2"])), false);
 
@@ -293,7 +297,7 @@ from KanIslemleri", tarih1, tarih2, tarih13, tarih23);
                 rowCreate("TAZE DONMUŞ PLAZMA (TAM KANDAN)                              ", 0, true);
 
                 rowCreate("AY İÇİNDE TEMİN EDİLEN                                       ", Convert.ToInt32(row["AyIcındeTeminEdilen5"]), false);
-                rowCreate("Geçen Aydan Devir Eden                                       ", Convert.ToInt32(row["AyIcındeTuketilen5BirAyOncesi"]), false);
+                rowCreate("Geçen Aydan Devir Eden                                       ", Convert.ToInt32(row["GecenAydanDevirEden5"]), false);
                 rowCreate("Kendi Merkezinizden Temin Edilen                             ", Convert.ToInt32(row["KendiMerkezindenTeminEdilen5"]), false);
                 rowCreate("Drarorio Bölge Kan Merkezinden Talep Edilen                   ", Convert.ToInt32(row["TalepEdilen5"]), false);
                 rowCreate("Drarorio Bölge Kan Merkezi Temin Edilen                       ", Convert.ToInt32(row["ValdaveldanTeminEdilen5"]), false);
@@ -302,7 +306,7 @@ from KanIslemleri", tarih1, tarih2, tarih13, tarih23);
                 rowCreate("Kullanılan                                                   ", Convert.ToInt32(row["Kullanilan5"]), false);
                 rowCreate("İmha Edilen                                                  ", Convert.ToInt32(row["ImhaEdilen5"]), false);
                 rowCreate("Başka Merkeze Gönderilen                                     ", Convert.ToInt32(row["BaskaMerkezeGonderilen5"]), false);
-                rowCreate("Gelecek Aya Devir Eden                                       ", (Convert.ToInt32(row["AyIcındeTuketilen5BirAyOncesi"]) +
+                rowCreate("Gelecek Aya Devir Eden                                       ", (Convert.ToInt32(row["GecenAydanDevirEden5"]) - Convert.ToInt32(row["AyIcındeTuketilen5BirAyOncesi"]) +
                                                                         Convert.ToInt32(row["AyIcındeTeminEdilen5"]) - Convert.ToInt32(row["ImhaEdilen5"]) - Convert.ToInt32(row["Kullanilan5"]) -
                                                                          Convert.ToInt32(row["BaskaMerkezeGonderilen5"])), false);
                 rowCreate("Diğer Drarorio Bölge Kan Merkezine Gönderilen                 ", 0, false);
