@@ -624,6 +624,7 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
                         // The age warning applies only to the component named exactly "Eritrosit
                         // Süspansiyonu" and only when the requesting service is one of these three
                         // ids.
+                        if (m_combo_talepedenservis.EditValue != null) int.TryParse(m_combo_talepedenservis.EditValue.ToString(), out talepEdenServisID);
                         if (talepEdenServisID == 426 || talepEdenServisID == 476 || talepEdenServisID == 424)
                         {
                             int dlk = 0;
@@ -1017,16 +1018,16 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
 
             if (dt != null && dt.Rows.Count > 0)
             {
-                int sayac = 0;
                 foreach (DataRow dr in dt.Rows)
                 {
-                    // The report ticks item n when stored row n equals list item n of this form.
-                    // Stored ids at other positions are not ticked.
-                    if (dr["AciliyetID"].ToString() == m_list_aciller.Items[sayac].Value.ToString())
+                    // The report ticks the item whose id in this form's list equals the stored id.
+                    for (int z = 0; z < m_list_aciller.Items.Count; z++)
                     {
-                        r.m_c_aciller.Items[sayac].CheckState = CheckState.Checked;
+                        if (dr["AciliyetID"].ToString() == m_list_aciller.Items[z].Value.ToString())
+                        {
+                            r.m_c_aciller.Items[z].CheckState = CheckState.Checked;
+                        }
                     }
-                    sayac++;
                 }
             }
             try
