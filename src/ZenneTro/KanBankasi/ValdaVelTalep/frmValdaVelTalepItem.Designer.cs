@@ -112,7 +112,7 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
             // 
             // labelControl3
             // 
-            this.labelControl3.Location = new System.Drawing.Point(12, 62);
+            this.labelControl3.Location = new System.Drawing.Point(12, 113);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(97, 13);
             this.labelControl3.TabIndex = 55;
@@ -130,7 +130,7 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
             // 
             // labelControl6
             // 
-            this.labelControl6.Location = new System.Drawing.Point(12, 113);
+            this.labelControl6.Location = new System.Drawing.Point(12, 62);
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Size = new System.Drawing.Size(93, 13);
             this.labelControl6.TabIndex = 53;
