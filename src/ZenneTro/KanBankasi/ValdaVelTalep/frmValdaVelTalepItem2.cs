@@ -524,6 +524,8 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
                 }
 
 
+                try
+                {
                 string bilet = product.Bilet(ZenneTro.Classlar.GenelParametreler.KullaniciAdiKanBankasi, ZenneTro.Classlar.GenelParametreler.KullaniciSifreKanBankasi);
                 string hata = "";
                 bool kesin = product.Kan_Bileseni_Istem_Ekle(bilet,
@@ -599,8 +601,8 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
                         // for the next group's parameters.
                         db.Add("istemID", item.Istem_Id);
                         // A SkrsKodu or Kodu with no matching row makes SelectRow return no row,
-                        // and indexing ["ID"] then throws. This handler has no try/catch, so the
-                        // splash form stays open in that case.
+                        // and indexing ["ID"] then throws. The exception is reported below before
+                        // the splash form closes.
                         db.Where("IslemID", drkanislemIDSI["ID"].ToString());
                         db.Where("KanGrupID", drKanGrubu["ID"].ToString());
                         db.Where("TalepID", talepID);
@@ -613,6 +615,11 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
                 else
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Hata:" + hata);
+                }
+                }
+                catch (Exception ex)
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message.ToString());
                 }
                 SplashScreenManager.CloseForm();
             }
