@@ -445,6 +445,7 @@ namespace ZenneTro.KanBankasi
             m_combo_bagistipi.EditValue = null;
             m_donor_komplikasyonlari.EditValue = null;
             m_c_gonullu_Kan_Bagisi.EditValue = null;
+            m_c_sonuc_durum.EditValue = null;
         }
 
         private void m_combo_bagistipi_EditValueChanged(object sender, EventArgs e)
