@@ -70,14 +70,14 @@ namespace ZenneTro.KanBankasi
                         return;
                     }
 
-                    // Only the date part is sent, so both bounds fall at midnight. A unit that
-                    // arrived later on the Tarih 2 day is left out by the upper bound.
+                    // Only the date part is sent, so both bounds fall at midnight. The upper bound
+                    // is the midnight after the Tarih 2 day, so that whole day is included.
                     ek = string.Format(@" and KDK.GirisTarihi >= (CONVERT(datetime, '{0}', 101))", string.Format("{0:yyyy-MM-dd}", m_date_tarih1.DateTime));
                     sorgu += ek;
 
                     if (!string.IsNullOrEmpty(m_date_tarih2.Text))
                     {
-                        ek = string.Format(@" and KDK.GirisTarihi <=(CONVERT(datetime, '{0}', 101))", string.Format("{0:yyyy-MM-dd}", m_date_tarih2.DateTime));
+                        ek = string.Format(@" and KDK.GirisTarihi <(CONVERT(datetime, '{0}', 101))", string.Format("{0:yyyy-MM-dd}", m_date_tarih2.DateTime.Date.AddDays(1)));
                         sorgu += ek;
                     }
                 }
