@@ -377,6 +377,8 @@ namespace ZenneTro.KanBankasi
             SplashScreenManager.Default.SetWaitFormCaption("Sorgulanıyor");
             SplashScreenManager.Default.SetWaitFormDescription("Kişinin Uyumluluk Bilgisi Sorgulanıyor");
           
+            try
+            {
             ServiceDonation.DonationSoapClient _client = new ServiceDonation.DonationSoapClient();
 
             // A fresh ticket is requested with the stored credentials for every service call.
@@ -397,6 +399,12 @@ namespace ZenneTro.KanBankasi
             {
                 m_uygunmu.Text = _hata;
                 m_uygunmu.BackColor = Color.Red;
+            }
+            }
+            catch (Exception)
+            {
+                SplashScreenManager.CloseForm();
+                throw;
             }
         }
 
@@ -498,6 +506,8 @@ namespace ZenneTro.KanBankasi
             SplashScreenManager.Default.SetWaitFormCaption("Red Talebi Yapılıyor");
             SplashScreenManager.Default.SetWaitFormDescription("Belirtilen Kİşinin Red İşlemi Gerçekleştiriliyor...");
 
+            try
+            {
             string _Bilet = _client.Bilet(ZenneTro.Classlar.GenelParametreler.KullaniciAdiKanBankasi, ZenneTro.Classlar.GenelParametreler.KullaniciSifreKanBankasi);
             string _Soyad = "";
             string _hata = "";
@@ -513,7 +523,11 @@ namespace ZenneTro.KanBankasi
                 m_uygunmu.Text = _hata;
                 m_uygunmu.ForeColor = Color.Red;
             }
-            SplashScreenManager.CloseForm();
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm();
+            }
         }
 
         /// <summary>
