@@ -144,9 +144,10 @@ namespace ZenneTro.KanBankasi
         /// </summary>
         private void m_kurumbilgisi_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+             ZenneTro.Formlar.frmKurumlar.dr = null;
              new ZenneTro.Formlar.frmKurumlar().ShowDialog();
 
-             // dr is static, so a row left over from an earlier pick can still be there when this
+             // dr is static, so it is cleared before the dialog opens and stays null when this
              // dialog is closed without choosing.
              DataRow dr = ZenneTro.Formlar.frmKurumlar.dr;
              if (dr == null)
@@ -159,6 +160,7 @@ namespace ZenneTro.KanBankasi
 
         private void m_kurumbilgisi2_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+            ZenneTro.Formlar.frmKurumlar.dr = null;
             new ZenneTro.Formlar.frmKurumlar().ShowDialog();
 
             DataRow dr = ZenneTro.Formlar.frmKurumlar.dr;
