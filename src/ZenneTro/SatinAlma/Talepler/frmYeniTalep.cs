@@ -165,6 +165,8 @@ namespace ZenneTro.SatinAlma.Talepler
                     XtraMessageBox.Show("Güncellendi");
                     return;
                 }
+                XtraMessageBox.Show("Kaydedilemedi.");
+                return;
             }
 
             // InsertUser is added only on the insert path, so an update never overwrites who first
