@@ -84,9 +84,9 @@ namespace ZenneTro.SatinAlma.YonetimTalepler
                             malz.BirimFiyat = dr1["BirimFiyat"].ToString();
                             // Reads the FirmaTutar alias, which holds the same TeklifTutar column.
                             malz.TeklifTutar = dr1["FirmaTutar"].ToString();
-                            // Convert.ToBoolean accepts only "True" or "False" text in any case. A
-                            // null Kazandi gives an empty string and throws FormatException.
-                            malz.Secim = Convert.ToBoolean(dr1["Secim"].ToString());
+                            // Convert.ToBoolean accepts only "True" or "False" text in any case; a
+                            // null Kazandi counts as not chosen.
+                            malz.Secim = dr1["Secim"] != DBNull.Value && Convert.ToBoolean(dr1["Secim"].ToString());
                             malzemeler.Add(malz);
 
                         }
@@ -199,6 +199,7 @@ namespace ZenneTro.SatinAlma.YonetimTalepler
             {
                 py.Clean();
                 py.Add("Kazandi", 0);
+                py.Where("TeminID", this.teminID);
                 py.Update("SDogrudanTeminTekifler");
                 DevExpress.XtraEditors.XtraMessageBox.Show("Temin sonuçlandırılmıştır.");
                 this.Close();
