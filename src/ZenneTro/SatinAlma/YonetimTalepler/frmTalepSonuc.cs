@@ -885,7 +885,7 @@ namespace ZenneTro.SatinAlma.YonetimTalepler
                 for (int i = 0; i < m_gridMalzemeler_view.RowCount; i++)
                 {
                     DataRow rsss = m_gridMalzemeler_view.GetDataRow(i);
-                    if (Convert.ToBoolean(rsss["Secim"].ToString())) //seçili olanlar alınacak
+                    if (rsss["Secim"] != DBNull.Value && Convert.ToBoolean(rsss["Secim"].ToString())) //seçili olanlar alınacak
                     {
                         
                         // The reset runs before the accept for the same item. Doing it in the
@@ -1066,6 +1066,11 @@ namespace ZenneTro.SatinAlma.YonetimTalepler
 
         private void btnbasaal_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (JalsaNix.Classlar.HazirFonksiyonlar.TeminSonuclanmisMi(teminID))
+            {
+                XtraMessageBox.Show("Temin kapatılmış. Üzerinde oynama yapamazsınız");
+                return;
+            }
             if (XtraMessageBox.Show("Bütün firmalardan kabul edilen teklifler geri alınacak. Onaylıyor musunuz ?", "Uyarı", MessageBoxButtons.YesNo) != DialogResult.Yes)
             {
                 return;
