@@ -449,8 +449,8 @@ namespace ZenneTro.SatinAlma
         {
             try
             {
-                // Only the account number is required; empty amount fields are sent as empty
-                // strings.
+                // Only the account number is required; an empty lira field is stored as NULL and
+                // an empty kuruş field is sent as an empty string.
                 if (this.m_hesapno.Text == string.Empty)
                 {
                     MessageBox.Show("Hesap No giriniz");
@@ -460,11 +460,11 @@ namespace ZenneTro.SatinAlma
                 myDB db = new myDB();
                 db.Add("TeminID", this.TeminID);
                 db.Add("HesapNo", this.m_hesapno.Text);
-                // Amounts go to the database as the editors' display text, not as numbers; any
-                // conversion happens on the database side.
-                db.Add("BorcYTL", this.m_brocytl.Text);
+                // Lira amounts go as the numeric editors' values; kuruş fields go as typed text
+                // and are converted on the database side.
+                db.Add("BorcYTL", this.m_brocytl.EditValue);
                 db.Add("BorcYKR", this.m_borcykr.Text);
-                db.Add("AlacakYTL", this.m_alacakytl.Text);
+                db.Add("AlacakYTL", this.m_alacakytl.EditValue);
                 db.Add("AlacakYKR", this.m_alacakykr.Text);
                 db.Add("HesapAyrintiAdi", this.m_hesapayrintiadi.Text);
                 // Every row is stamped with this fixed user name, whoever is signed in.
