@@ -55,8 +55,8 @@ namespace ZenneTro.SatinAlma
                 }
 
                 // Single quotes are doubled so the name stays inside the SQL string literal. Any
-                // existing row with this name stops the save, for both insert and update.
-                string query = string.Format("select * from SFirmaFaaliyetleri (NOLOCK) where FaaliyetIsmi = '{0}'", m_faaliyetismi.Text.Replace("'", "''"));
+                // existing row with this name, other than the row being edited, stops the save, for both insert and update.
+                string query = string.Format("select * from SFirmaFaaliyetleri (NOLOCK) where FaaliyetIsmi = '{0}' and FaaliyetID <> {1}", m_faaliyetismi.Text.Replace("'", "''"), FaaliyetID);
                 if (new ExecSql.myDB().Query(query))
                 {
                     System.Windows.Forms.MessageBox.Show("Aynı isimde bir faaliyet girilmiştir lütfen başka bir isim giriniz");
