@@ -96,8 +96,8 @@ namespace ZenneTro.SatinAlma
                     m_kurumadresi.Text = dt.Rows[0]["KurumAdresi"].ToString();
                     m_postakodu.Text = dt.Rows[0]["PostaKodu"].ToString();
                     ID = Convert.ToInt32(dt.Rows[0]["ID"].ToString());
-                    m_combo_iladi.EditValue = int.Parse(dt.Rows[0]["IlID"].ToString());
-                    m_combo_ilceadi.EditValue = int.Parse(dt.Rows[0]["IlceID"].ToString());
+                    m_combo_iladi.EditValue = dt.Rows[0]["IlID"] == DBNull.Value ? (object)null : int.Parse(dt.Rows[0]["IlID"].ToString());
+                    m_combo_ilceadi.EditValue = dt.Rows[0]["IlceID"] == DBNull.Value ? (object)null : int.Parse(dt.Rows[0]["IlceID"].ToString());
                     m_telno.Text = dt.Rows[0]["TelNo"].ToString();
                     m_fax.Text = dt.Rows[0]["Fax"].ToString();
                     m_internetadresi.Text = dt.Rows[0]["InternetAdresi"].ToString();
