@@ -58,7 +58,7 @@ namespace ZenneTro.SatinAlma
             // Convert.ToInt32 throws on DBNull; UNVAN_ID comes from the employee table, not the
             // left-joined title table, so it can be null for an employee with no title.
             PersonelID = Convert.ToInt32(dr["PERSONEL_ID"]);
-            UnvanID = Convert.ToInt32(dr["UNVAN_ID"]);
+            UnvanID = dr.IsNull("UNVAN_ID") ? 0 : Convert.ToInt32(dr["UNVAN_ID"]);
 
             //Sadece en fazla bir hastanın kaydırılabilmesi durumu
             string Sql = string.Format("select * FROM SPersoneller where PersonelID = {0}", PersonelID);
