@@ -313,8 +313,8 @@ namespace ZenneTro.Tests
             Ekran.Calistir(() =>
             {
                 frmSatinAlmaListesi liste = ListeyiAc();
-                // Arama Temizle sets the active/passive choice to -1, which lists nothing.
-                Ekran.Tikla(liste, "btntemizle");
+                // A start date after today lists nothing.
+                Ekran.DegerVer(liste, "m_date_tarih1", DateTime.Today.AddDays(1));
                 Assert.Equal(0, Ekran.Bul<GridView>(liste, "m_grid_ihalelerview").RowCount);
                 Ekran.Tikla(liste, "btndetaygoster");
                 Ekran.Tikla(liste, "btnyazdir");

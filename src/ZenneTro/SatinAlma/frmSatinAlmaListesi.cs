@@ -82,15 +82,16 @@ namespace ZenneTro.SatinAlma
                 if (!string.IsNullOrEmpty(m_date_tarih1.Text.ToString()))
                 {
                     // Seconds are forced to 00, so a start of 10:15:42 becomes '2024-01-01
-                    // 10:15:00' and takes in the whole minute; the end bound is truncated the same
-                    // way and drops records later in its last minute.
+                    // 10:15:00' and takes in the whole minute; the end bound runs up to the start of
+                    // the following minute, or the following day for a date-only value.
                     strWHERE += string.Format(" AND SD.InsertTime >='{0}'", string.Format("{0:yyyy-MM-dd HH:mm:00}", m_date_tarih1.DateTime));
                 }
                 if (!string.IsNullOrEmpty(m_date_tarih2.Text.ToString()))
                 {
 
 
-                    strWHERE += string.Format(" AND SD.InsertTime <='{0}'", string.Format("{0:yyyy-MM-dd HH:mm:00}", m_date_tarih2.DateTime));
+                    DateTime bitis = m_date_tarih2.DateTime.TimeOfDay == TimeSpan.Zero ? m_date_tarih2.DateTime.Date.AddDays(1) : m_date_tarih2.DateTime.AddMinutes(1);
+                    strWHERE += string.Format(" AND SD.InsertTime <'{0}'", string.Format("{0:yyyy-MM-dd HH:mm:00}", bitis));
 
                 }
                 // The Aktif condition is already part of the base query, so when a value is set it
@@ -204,10 +205,10 @@ namespace ZenneTro.SatinAlma
            
             m_date_tarih1.EditValue =null;
             m_date_tarih2.EditValue =null;
-            // -1 matches neither item of the active/passive group (1 and 0). The outcome group is
+            // 1 selects the active item of the active/passive group (1 and 0). The outcome group is
             // not reset here. Each value assignment can raise its own change event, and each of
             // those reloads the list.
-            m_c_group_aktifpasif.EditValue = -1;
+            m_c_group_aktifpasif.EditValue = 1;
         }
 
         private void m_c_group_aktifpasif_SelectedIndexChanged(object sender, EventArgs e)
