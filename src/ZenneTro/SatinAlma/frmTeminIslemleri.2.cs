@@ -458,7 +458,9 @@ namespace ZenneTro.SatinAlma
             this.barButtonItem42,
             this.btnsnc,
             this.barButtonItem43,
-            this.barButtonItem44});
+            this.barButtonItem44,
+            this.barButtonItem9,
+            this.barButtonItem10});
             this.ribbonControl1.Location = new Point(-20, 0);
             this.ribbonControl1.MaxItemId = 52;
             this.ribbonControl1.Name = "ribbonControl1";
