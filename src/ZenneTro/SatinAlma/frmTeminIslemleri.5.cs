@@ -307,6 +307,7 @@ namespace ZenneTro.SatinAlma
                 }
                 if (sonTeklifID > 0)
                 {
+                    md.Where("ID", sonTeklifID);
                     if (md.Update("SSonTeklifMektubu"))
                     {
                         MessageBox.Show("Güncellendi");
