@@ -22,12 +22,13 @@ namespace ZenneTro.SatinAlma
                 if (this.gorevlendirmeID > 0)
                 {
                     clsdb.Where("ID", this.gorevlendirmeID);
-                    if (clsdb.Update("SDogrudanSDogrudanTeminGorelendirme") == true)
+                    if (clsdb.Update("SDogrudanTeminGorelendirme") == true)
                     {
                         MessageBox.Show("Güncelleme sağlandı");
                         return;
                     }
                     MessageBox.Show("Güncelleme başarısız olmuştur. tekrar deneyiniz");
+                    return;
                 }
 
                 // The new ID is kept in the field because personnel assignments insert it as
@@ -104,8 +105,9 @@ namespace ZenneTro.SatinAlma
             if (dr == null) return;
 
             LookUpEdit edt = sender as LookUpEdit;
-            // EditValue must hold an integer brand ID. A null or non-numeric value throws here,
-            // and this handler has no try block.
+            // EditValue must hold an integer brand ID. A cleared (null) value is ignored; a
+            // non-numeric value throws here, and this handler has no try block.
+            if (edt == null || edt.EditValue == null) return;
             int markaID = int.Parse(edt.EditValue.ToString());
 
             myDB clsDb = new myDB();
@@ -506,11 +508,15 @@ namespace ZenneTro.SatinAlma
                 ExecSql.myDB clsDb = new myDB();
                 clsDb.Add("GorevlendirmeID", this.gorevlendirmeID);
                 clsDb.Add("PersonelID", Convert.ToInt32(this.m_combo_gorevlisec.EditValue.ToString()));
-                clsDb.Insert("SDogrudanTeminGorevlendirmePersoneller");
+                if (this.gorevlendirmeID <= 0 || Convert.ToInt32(clsDb.Insert("SDogrudanTeminGorevlendirmePersoneller")) <= 0)
+                {
+                    MessageBox.Show("Kayıt işlemi başarısız olmuştur. tekrar deneyiniz");
+                    return;
+                }
 
 
                 // Reloads the assignment details and the personnel list so the new person shows
-                // up. The insert's result is not checked before this.
+                // up.
                 YukleGorevlendirmeBilgilerivePersonelleri();
 
                 MessageBox.Show("Kaydedildi");
