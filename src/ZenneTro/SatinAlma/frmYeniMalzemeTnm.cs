@@ -61,6 +61,7 @@ namespace ZenneTro.SatinAlma
                         m_malzemeadi.Text = dt.Rows[0]["Adi"].ToString();
                         // This read-only box shows the record ID, not the editable Kodu.
                         m_malzemekodu.Text = dt.Rows[0]["MalzemeID"].ToString();
+                        m_kodu.Text = dt.Rows[0]["Kodu"].ToString();
                         m_ozelligi.Text = dt.Rows[0]["Ozelligi"].ToString();
                     }
                 }
