@@ -147,6 +147,10 @@ namespace JalsaNix.RaporlarForm
             // The printed body is the stored Icerik of the type-7 report for this visit, not the
             // template, so it shows the week values saved with it.
             dt = JalsaNix.Classlar.HazirFonksiyonlar.RaporBilgisini(FormID, 7);
+            if (dt == null)
+            {
+                MessageBox.Show("rapor bilgisine ulaşılamadı. lütfen önce kaydediniz"); return;
+            }
             rp.m_detay.Text = dt.Rows[0]["Icerik"].ToString();
             rp.m_detay2.Text = rp.m_detay.Text;
 

@@ -128,9 +128,13 @@ namespace JalsaNix.RaporlarForm
 
             DT = HazirFonksiyonlar.HastaninKimlikBilgileriniOku(HastaiD);
 
-            // The active report row is looked up by form and report type 5. Rows[0] expects such a row to
-            // exist.
+            // The active report row is looked up by form and report type 5. Without one the user is
+            // told and nothing is printed.
             DT = HazirFonksiyonlar.RaporBilgisini(FormID, 5);
+            if (DT == null)
+            {
+                MessageBox.Show("rapor bilgisine ulaşılamadı. lütfen önce kaydediniz"); return;
+            }
             rpr_Report.m_rapornoo.Text = "Rapor No :" + DT.Rows[0]["RaporID"].ToString();
             rpr_Report.m_kayittarihivekayitno.Text = DT.Rows[0]["InsertTime"].ToString();
 

@@ -149,8 +149,12 @@ namespace JalsaNix.RaporlarForm
             rpr.m_adisoyadi.Text = dt.Rows[0]["ADI"].ToString() + " " + dt.Rows[0]["SOYADI"].ToString();
             rpr.m_protokolno.Text = HazirFonksiyonlar.ProtokolNoGetir(FormID);
             rpr.m_dosyano.Text = FormID.ToString();
-            // This reads the active report that RaporBilgisini returns for this visit and type 6, so a
-            // report must already exist for the visit.
+            // This reads the active report that RaporBilgisini returns for this visit and type 6.
+            // Without one the user is told and nothing is printed.
+            if (HazirFonksiyonlar.RaporBilgisini(FormID, 6) == null)
+            {
+                MessageBox.Show("rapor bilgisine ulaşılamadı. lütfen önce kaydediniz"); return;
+            }
             rpr.m_raporno.Text = HazirFonksiyonlar.RaporBilgisini(FormID, 6).Rows[0]["RaporID"].ToString();//rapor no
             rpr.m_detay.Text = HazirFonksiyonlar.RaporBilgisini(FormID, 6).Rows[0]["Icerik"].ToString();
             rpr.m_tarih.Text = HazirFonksiyonlar.FormTarihiGonder(FormID);
