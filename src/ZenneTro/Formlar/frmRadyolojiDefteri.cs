@@ -111,8 +111,8 @@ namespace ZenneTro.Formlar
                         return null;
                     }
                     // Both bounds are written as text in yyyy-MM-dd HH:mm:ss form. The start keeps
-                    // its date with time 00:59:00 and the end gets 23:59:00.
-                    string strTariharalik = string.Format(" AND HTI.TARIH >='{0}' AND HTI.TARIH <='{1}'", string.Format("{0:yyyy-MM-dd 00:59:00}", m_date_tarih1.DateTime), string.Format("{0:yyyy-MM-dd 23:59:00}", m_date_tarih2.DateTime));
+                    // its date with time 00:00:00 and the end gets 23:59:00.
+                    string strTariharalik = string.Format(" AND HTI.TARIH >='{0}' AND HTI.TARIH <='{1}'", string.Format("{0:yyyy-MM-dd 00:00:00}", m_date_tarih1.DateTime), string.Format("{0:yyyy-MM-dd 23:59:00}", m_date_tarih2.DateTime));
                     strSQL += strTariharalik;
                 }
 
