@@ -136,17 +136,16 @@ namespace ZenneTro.KanBankasi.Istatistik
 
                 if (dt != null)
                 {
-                    // Totals are summed on the client from the returned rows. Convert.ToDecimal
-                    // throws on a DBNull price, and the catch block below then reports it. For
-                    // example, rows with SUT_FIYATI 10 and 5.5 give "15.50" with N2 in a culture
+                    // Totals are summed on the client from the returned rows; a null price adds
+                    // nothing. For example, rows with SUT_FIYATI 10 and 5.5 give "15.50" with N2 in a culture
                     // that uses a dot.
                     Decimal topsut = new Decimal(0);
                     Decimal toptahsilat = new Decimal(0);
                     int x = 0;
                     foreach (DataRow dr in dt.Rows)
                     {
-                        topsut += Convert.ToDecimal(dr["SUT_FIYATI"]);
-                        toptahsilat += Convert.ToDecimal(dr["TAHSILAT"]);
+                        topsut += dr.IsNull("SUT_FIYATI") ? 0m : Convert.ToDecimal(dr["SUT_FIYATI"]);
+                        toptahsilat += dr.IsNull("TAHSILAT") ? 0m : Convert.ToDecimal(dr["TAHSILAT"]);
                         // x ends equal to dt.Rows.Count and is the number of grouped rows, not the
                         // sum of SAYI.
                         x++;
