@@ -89,8 +89,8 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
                 string extent = string.Empty;
                 if (!string.IsNullOrEmpty(m_date_tarih1.Text))
                 {
-                    // Dates are sent as yyyy-MM-dd text with no time part. If TalepTarihi holds a
-                    // time, the upper bound below stops at midnight at the start of the end date.
+                    // Dates are sent as yyyy-MM-dd text with no time part. The upper bound below is
+                    // the midnight after the end date, so that whole day is included.
                     extent = string.Format(" and K.TalepTarihi >='{0}'", string.Format("{0:yyyy-MM-dd}", m_date_tarih1.DateTime));
                     sql_str += extent;
                 }
@@ -104,7 +104,7 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
 
                 if (!string.IsNullOrEmpty(m_date_tarih2.Text))
                 {
-                    extent = string.Format(" and K.TalepTarihi <='{0}'", string.Format("{0:yyyy-MM-dd}", m_date_tarih2.DateTime));
+                    extent = string.Format(" and K.TalepTarihi <'{0}'", string.Format("{0:yyyy-MM-dd}", m_date_tarih2.DateTime.Date.AddDays(1)));
                     sql_str += extent;
                 }
 
