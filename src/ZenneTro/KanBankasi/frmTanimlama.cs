@@ -178,6 +178,7 @@ namespace ZenneTro.KanBankasi
         /// </summary>
         private void m_doktorbilgisi_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+            ZenneTro.Formlar.frmPersonelListesi.dr = null;
             new ZenneTro.Formlar.frmPersonelListesi().ShowDialog();
             DataRow dr = ZenneTro.Formlar.frmPersonelListesi.dr;
             if (dr == null)

@@ -496,6 +496,7 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
 
         private void TalepEdilenHastaFormuAc()
         {
+            ZenneTro.Formlar.frmYatanlarListesi.dr = null;
             using (ZenneTro.Formlar.frmYatanlarListesi p = new ZenneTro.Formlar.frmYatanlarListesi())
             {
                 p.ShowDialog();
@@ -973,6 +974,7 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
         {
             ZenneTro.Formlar.frmPersonelListesi f = new ZenneTro.Formlar.frmPersonelListesi();
             f.kriter = "Doktor";
+            ZenneTro.Formlar.frmPersonelListesi.dr = null;
             f.ShowDialog();
             if (ZenneTro.Formlar.frmPersonelListesi.dr == null) return;
             m_doktor.Text = string.Format("{0} {1}", ZenneTro.Formlar.frmPersonelListesi.dr["ADI"], ZenneTro.Formlar.frmPersonelListesi.dr["SOYADI"]);
@@ -983,6 +985,7 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
         {
             ZenneTro.Formlar.frmPersonelListesi f = new ZenneTro.Formlar.frmPersonelListesi();
             f.kriter = "";
+            ZenneTro.Formlar.frmPersonelListesi.dr = null;
             f.ShowDialog();
             if (ZenneTro.Formlar.frmPersonelListesi.dr == null) return;
             m_personel.Text = string.Format("{0} {1}", ZenneTro.Formlar.frmPersonelListesi.dr["ADI"], ZenneTro.Formlar.frmPersonelListesi.dr["SOYADI"]);
@@ -1437,6 +1440,7 @@ Hastada otoantikor olduğundan dikkatli (Yavaş ve gözlem altında )Transfüzyo
         {
             ZenneTro.Formlar.frmPersonelListesi f = new ZenneTro.Formlar.frmPersonelListesi();
             f.kriter = "";
+            ZenneTro.Formlar.frmPersonelListesi.dr = null;
             f.ShowDialog();
             if (ZenneTro.Formlar.frmPersonelListesi.dr == null) return;
             m_crossyapan.Text = string.Format("{0} {1}", ZenneTro.Formlar.frmPersonelListesi.dr["ADI"], ZenneTro.Formlar.frmPersonelListesi.dr["SOYADI"]);
