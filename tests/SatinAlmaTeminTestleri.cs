@@ -196,6 +196,11 @@ namespace ZenneTro.Tests
                 Ekran.DegerVer(liste, "m_c_group_aktifpasif", 1);
                 Ekran.DegerVer(liste, "m_date_tarih1", DateTime.Today.AddDays(1));
                 Assert.Empty(benimkiler());
+                // Arama Temizle lists the active records again; an end date of today takes in today's records.
+                Ekran.Tikla(liste, "btntemizle");
+                Assert.Equal(new[] { bekleyen, sunulan }, benimkiler());
+                Ekran.DegerVer(liste, "m_date_tarih2", DateTime.Today);
+                Assert.Equal(new[] { bekleyen, sunulan }, benimkiler());
             });
         }
 
@@ -765,9 +770,15 @@ namespace ZenneTro.Tests
                     });
                     typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(Ekran.Bul<GridControl>(h, "m_gridFaaliyetler"), new object[] { EventArgs.Empty });
+                    // Opened again and saved without renaming: its own name is no duplicate.
+                    SatiraGit(Ekran.Bul<GridView>(h, "m_viewFaaliyetler"), "FaaliyetIsmi", yeniAd);
+                    Acilinca<frmFirmaFaaliyet>(f => Ekran.Tikla(f, "btnkaydet"));
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(Ekran.Bul<GridControl>(h, "m_gridFaaliyetler"), new object[] { EventArgs.Empty });
                 });
                 Assert.True(Mesaj("Kaydedildi"));
                 Assert.True(Mesaj("Güncelleme işlemi yapılmıştır."));
+                Assert.Equal(new[] { "Kaydedildi", "Güncelleme işlemi yapılmıştır.", "Güncelleme işlemi yapılmıştır." }, Ekran.Mesajlar.Select(m => m.Metin));
             });
             Assert.Equal(0, Tablo("select FaaliyetID from SFirmaFaaliyetleri where FaaliyetIsmi = @p0", ad).Rows.Count);
             Assert.Equal("Sarf", Tablo("select Aciklama from SFirmaFaaliyetleri where FaaliyetIsmi = @p0", yeniAd).Rows[0][0]);
@@ -790,8 +801,22 @@ namespace ZenneTro.Tests
                     Ekran.Tikla(f, "btnkaydet");
                 });
                 Assert.True(Mesaj("kaydedildi"));
+                // Opened again from the list and saved without retyping the code.
+                HazirBilgileriAc(h =>
+                {
+                    SatiraGit(Ekran.Bul<GridView>(h, "m_viewMalzemeler"), "Adi", ad);
+                    Acilinca<frmYeniMalzemeTnm>(f =>
+                    {
+                        Ekran.DegerVer(f, "m_ozelligi", "Steril, pudrasız");
+                        Ekran.Tikla(f, "btnkaydet");
+                    });
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(Ekran.Bul<GridControl>(h, "m_gridMalzemeler"), new object[] { EventArgs.Empty });
+                });
+                Assert.Equal(new[] { "kaydedildi", "Güncellendi" }, Ekran.Mesajlar.Select(m => m.Metin));
             });
             DataRow kayit = Tablo("select * from SMalzemeler where Adi = @p0", ad).Rows[0];
+            Assert.Equal("Steril, pudrasız", kayit["Ozelligi"]);
             Assert.Equal(18, Convert.ToInt32(kayit["KDV"]));
             Assert.Equal(1, Convert.ToInt32(kayit["GrupID"]));
             Assert.Equal("CE-1", kayit["Kodu"]);
@@ -827,20 +852,25 @@ namespace ZenneTro.Tests
             int personel = new Random().Next(100000, 900000);
             string soyadi = Ad("Satınalmacı");
             IstatistikOrtak.Ekle("PERSONEL", "PERSONEL_ID", personel, "ADI", "Can", "SOYADI", soyadi, "UNVAN_ID", 1, "AKTIF", "E");
-            Ekran.Calistir(() =>
-            {
-                TanimFormuAc<SatinAlma.frmPersonelListesi>("btnpersonel", f =>
+            // An employee with no title is taken over too.
+            int unvansiz = personel + 1;
+            IstatistikOrtak.Ekle("PERSONEL", "PERSONEL_ID", unvansiz, "ADI", "Ece", "SOYADI", soyadi, "AKTIF", "E");
+            foreach (int secilen in new[] { personel, unvansiz })
+                Ekran.Calistir(() =>
                 {
-                    SatiraGit(Ekran.Bul<GridView>(f, "m_grid_Personeller"), "PERSONEL_ID", personel);
-                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(Ekran.Bul<GridControl>(f, "m_grid"), new object[] { EventArgs.Empty });
+                    TanimFormuAc<SatinAlma.frmPersonelListesi>("btnpersonel", f =>
+                    {
+                        SatiraGit(Ekran.Bul<GridView>(f, "m_grid_Personeller"), "PERSONEL_ID", secilen);
+                        typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(Ekran.Bul<GridControl>(f, "m_grid"), new object[] { EventArgs.Empty });
+                    });
+                    Assert.True(Mesaj("Kaydedildi"));
                 });
-                Assert.True(Mesaj("Kaydedildi"));
-            });
             DataRow kayit = Tablo("select * from SPersoneller where PersonelID = @p0", personel).Rows[0];
             Assert.Equal("Can", kayit["Adi"]);
             Assert.Equal(soyadi, kayit["Soyadi"]);
             Assert.Equal("Uzm. Dr.", kayit["UnvanAdi"]);
+            Assert.Equal("", Tablo("select UnvanAdi from SPersoneller where PersonelID = @p0", unvansiz).Rows[0][0]);
         }
 
         [Fact]

@@ -262,6 +262,11 @@ namespace ZenneTro.Tests
         {
             Temin t = TeminKur();
             Kazandir(t, "A1");
+            // B's offer for item 2 has no accepted state (Kazandi NULL): it counts as not ticked.
+            myDB db = new myDB();
+            db.Add("Kazandi", null);
+            db.Where("TeklifID", t.Teklif["B2"]);
+            db.Update("SDogrudanTeminTekifler");
             string firmadaKabul = null, redde = null, kalemdeKabul = null;
             Ekran.Calistir(() =>
             {
@@ -315,6 +320,7 @@ namespace ZenneTro.Tests
                     SatiraTikla(f, "m_gridFirmalar", "m_grid_FirmalarView", "FIRMA_ID", t.FirmaB);
                     Ekran.Tikla(f, "btnpopuptminfirmasonuclandir");
                     Ekran.Tikla(f, "btnsonuconayla");
+                    Ekran.Tikla(f, "btnbasaal");
                     Ekran.Tikla(f, "btnteminsonuckkaldir");
                 });
                 TalepSonucAc(t.ID, f => Ekran.Tikla(f, "btnteminsonuckkaldir"));
@@ -322,6 +328,7 @@ namespace ZenneTro.Tests
                 {
                     "Herhangi bir firma ile teklif sonuçlandırılmamıştır. Lütfen bir firma seçiniz ve teklifi sonuçlandırınız",
                     "Temin sonuçlandırılmıştır.",
+                    "Temin kapatılmış. Üzerinde oynama yapamazsınız",
                     "Temin kapatılmış. Üzerinde oynama yapamazsınız",
                     "Temin kapatılmış. Üzerinde oynama yapamazsınız",
                     "Temin sonuçlandırılmıştır.",
