@@ -149,6 +149,9 @@ namespace ZenneTro.Tests
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 1, "KanGrupID", 1, "KurumID", 1, "ValdaVeldanMi", false, "GirisTarihi", ay.AddDays(4), "CikisTarihi", ay.AddDays(5), "CikisSekli", "S", "Aktif", true);
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 1, "KanGrupID", 1, "KurumID", 1, "ValdaVeldanMi", false, "GirisTarihi", ay.AddDays(4), "CikisTarihi", ay.AddDays(6), "CikisSekli", "T", "Aktif", true);
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 2, "KanGrupID", 2, "KurumID", 5, "ValdaVeldanMi", true, "GirisTarihi", ay.AddDays(4), "CikisTarihi", ay.AddDays(24), "CikisSekli", "T", "Aktif", true);
+            // A plasma and a platelet unit from the Kızılay, in stock.
+            IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 4, "KanGrupID", 2, "KurumID", 5, "ValdaVeldanMi", true, "GirisTarihi", ay.AddDays(4), "Aktif", true);
+            IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 3, "KanGrupID", 2, "KurumID", 5, "ValdaVeldanMi", true, "GirisTarihi", ay.AddDays(4), "Aktif", true);
             IstatistikOrtak.Ekle("KanDonorForm", "HastaID", 1, "BagisciTipiID", 4, "InsertTime", ay.AddDays(1));
             Ekran.Calistir(() =>
             {
@@ -183,6 +186,8 @@ namespace ZenneTro.Tests
             Assert.Equal("2", rpr.m_kanmerkeznden_es.Text);
             Assert.Equal("1", rpr.m_kan_Aarti.Text);
             Assert.Equal("1", rpr.m_valdaveldan_tamkan.Text);
+            Assert.Equal("1", rpr.m_valdaveldan_tdp.Text);
+            Assert.Equal("1", rpr.m_valdaveldan_ts.Text);
             Assert.Equal("1", rpr.m_imhaedilen_tamkan.Text);
             Assert.Equal("1", rpr.m_donor_toplam.Text);
             Assert.Equal("1", rpr.m_donor_bagis.Text);
@@ -221,11 +226,17 @@ namespace ZenneTro.Tests
 
                 Ekran.DegerVer(ekran, "m_combo_hizmet", 1);
                 Assert.Empty(Ara(ekran, gun, gun).Rows);
+
+                // A second item of the visit with no institution price adds nothing to that total.
+                IstatistikOrtak.Ekle("HASTA_FORM_ITEM", "FORM_ID", form, "TARIH", gun, "HIZMET_ID", 86001, "MIKTAR", 1, "TUTAR", 20m, "HASTA_TUTAR", 20m);
+                Ekran.DegerVer(ekran, "m_combo_hizmet", null);
+                Assert.Equal(2, Ara(ekran, gun, gun).Rows.Count);
+                Assert.Equal("Toplam Kayıt Sayısı :2 | Toplam Sut Fiyatı : 40.00 | Toplam Tahsil Edilen : 65.00", Durum(ekran).Replace(',', '.'));
             });
         }
 
-        /// <summary>Pathology services of the fixed code list in the range (S06), printed (S07) and exported (S08);
-        /// a service outside the list is not counted.</summary>
+        /// <summary>Pathology services of the fixed code list in the range (S06, the whole end day), printed (S07)
+        /// and exported (S08); a service outside the list is not counted.</summary>
         [Fact]
         public void S06_S07_S08_PatolojiIstatistik()
         {
@@ -250,6 +261,11 @@ namespace ZenneTro.Tests
                 Assert.Equal(1, ((DataTable)IstatistikOrtak.Onizleme<rprDisLabIstatistik>().m_grid.DataSource).Rows.Count);
                 IstatistikOrtak.Aktar(ekran, "btnexeleaktar", ".xls");
                 IstatistikOrtak.Aktar(ekran, "btnpdfaktar", ".pdf");
+
+                // One more at 10:00 of the end day, with no institution price: listed, and it adds nothing to that total.
+                IstatistikOrtak.Ekle("HASTA_FORM_ITEM", "FORM_ID", form, "TARIH", gun.AddHours(10), "HIZMET_ID", 86101, "MIKTAR", 1, "TUTAR", 30m, "HASTA_TUTAR", 0m, "ISTEYEN_DOKTOR_ID", 1, "ISTEYEN_SERVIS_ID", 2);
+                Assert.Equal(2, Ara(ekran, gun, gun).Rows.Count);
+                Assert.Equal("Toplam Kayıt Sayısı :2 | Toplam Sut Fiyatı : 30.00 | Toplam Tahsil Edilen : 60.00", Durum(ekran).Replace(',', '.'));
             });
         }
 
@@ -274,12 +290,17 @@ namespace ZenneTro.Tests
         }
 
         /// <summary>S10, S11: the TSİM table counts the month's units of each component (a whole-blood unit
-        /// received and destroyed) and is exported; without a date it asks for one.</summary>
+        /// received and destroyed, one carried over from last month) and donors by age at donation, and is
+        /// exported; without a date it asks for one.</summary>
         [Fact]
         public void S10_S11_TsimIstatistik()
         {
             DateTime gun = new DateTime(2037, 2, 14);
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 2, "KanGrupID", 1, "KurumID", 1, "ValdaVeldanMi", false, "GirisTarihi", gun.AddHours(8), "CikisTarihi", gun.AddHours(20), "CikisSekli", "T", "Aktif", true);
+            // A whole-blood unit received last month, still in stock; a woman of 30 giving blood that day.
+            IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 2, "KanGrupID", 1, "KurumID", 1, "ValdaVeldanMi", false, "GirisTarihi", gun.AddDays(-20), "Aktif", true);
+            int donor = IstatistikOrtak.Ekle("HASTA", "ADI", "TSIM", "SOYADI", "ISTATISTIK", "CINSIYET", "K", "DOGUM_TARIHI", gun.AddYears(-30));
+            IstatistikOrtak.Ekle("KanDonorForm", "HastaID", donor, "BagisciTipiID", 1, "InsertTime", gun.AddHours(9), "Aktif", true);
             Ekran.Calistir(() =>
             {
                 frmTsimIstatistik ekran = Ac<frmTsimIstatistik>("barButtonItem9");
@@ -289,6 +310,10 @@ namespace ZenneTro.Tests
                 Assert.Equal("1", deger("Kendi Merkezinizden Temin Edilen", 0));
                 Assert.Equal("1", deger("İmha Edilen", 0));
                 Assert.Equal("0", deger("İmha Edilen", 1));
+                Assert.Equal("1", deger("AY İÇİNDE TÜKETİLEN", 0));
+                Assert.Equal("1", deger("Geçen Aydan Devir Eden", 0));
+                Assert.Equal("1", deger("Gelecek Aya Devir Eden", 0));
+                Assert.Equal("1", deger("25-44 Yaş Grubu", 1));
                 IstatistikOrtak.Aktar(ekran, "btnexcell", ".xls");
                 IstatistikOrtak.Aktar(ekran, "btnpdf", ".pdf");
 

@@ -89,7 +89,8 @@ namespace ZenneTro.Tests
         /// <summary>For each report screen: issue (R02, R07, R12, R17, R22, R27, R39: pick the visit, fill the
         /// screen's fields, save, answer "Yazdırmak İstermisiniz" Yes: the report previews with the patient),
         /// list (R01 ...: the screen opened again, or "Yenile", lists it), print the listed report (R03 ...), export the list
-        /// (R05 ...) and cancel it (R04 ...: Aktif 0); a report issued again for the visit prints as itself.</summary>
+        /// (R05 ...) and cancel it (R04 ...: Aktif 0); a report issued again for the visit prints as itself. The birth
+        /// report printed before it is saved tells the user; a later pick cancelled leaves the pre-birth screen empty.</summary>
         [Theory]
         [MemberData(nameof(RaporEkranlari))]
         public void RaporEkrani_VerirListelerYazdirirAktarirSiler(string dugme, int turID, string yeniHasta, string kaydet, string yazdir,
@@ -105,6 +106,12 @@ namespace ZenneTro.Tests
                 HastaSec(ekran, yeniHasta, tcNo);
                 Assert.Equal(formID, frmHastaFormlari.FormID);
                 Assert.Equal(tcNo, Ekran.Bul<Control>(ekran, "m_tcNo").Text);
+                if (turID == 10)
+                {
+                    // Printing the picked visit before its report is saved tells the user.
+                    Ekran.Tikla(ekran, yazdir);
+                    Assert.Equal("rapor bilgisine ulaşılamadı. lütfen önce kaydediniz", Ekran.Mesajlar.Last().Metin);
+                }
                 if (eksikMesaji != null)
                 {
                     Ekran.Tikla(ekran, kaydet);
@@ -146,6 +153,17 @@ namespace ZenneTro.Tests
                     Assert.Contains(yeniden, m => m == yeni["RaporID"].ToString() || m == "Rapor No :" + yeni["RaporID"]);
                 if (alanlar.Length > 0)
                     Assert.Contains(yeni["Icerik"].ToString(), yeniden);
+
+                if (turID == 7)
+                {
+                    // A later "new report" whose patient list is closed without a pick leaves the fields
+                    // empty and saves nothing, not the earlier patient.
+                    Ekran.FormAcilinca<frmHastaListesi>(liste => liste.Close());
+                    Ekran.Tikla(ekran, yeniHasta);
+                    Assert.Equal("", Ekran.Bul<Control>(ekran, "m_tcNo").Text);
+                    Ekran.Tikla(ekran, kaydet);
+                    Assert.Equal("Lütfen hasta ve gelişini seçiniz", Ekran.Mesajlar.Last().Metin);
+                }
             });
         }
 
@@ -194,8 +212,8 @@ namespace ZenneTro.Tests
 
         /// <summary>Heavy-work report: issue (R32) and list (R31); printing before the worker's data is saved
         /// is refused; a row's double-click opens frmAgirIslerParametre, whose save records the occupational
-        /// history (R36) and prints it (R33); "Diğer Bilgileri Gir" records the exam findings (R37); export
-        /// (R35) and cancel (R34).</summary>
+        /// history (R36) and prints it (R33); "Diğer Bilgileri Gir" records the exam findings (R37; a habit
+        /// answered "Hayır" keeps no details); export (R35) and cancel (R34).</summary>
         [Fact]
         public void AgirIsler_VerirParametreleriKaydederYazdirirAktarirSiler()
         {
@@ -233,6 +251,15 @@ namespace ZenneTro.Tests
                     IstatistikOrtak.ModalAcilinca(f => f is JalsaNix.RaporlarForm.frmAgirIslerParametreDiger, diger =>
                     {
                         Ekran.DegerVer(diger, "m_kilo", "82");
+                        Ekran.DegerVer(diger, "m_c_alkkolalıyormus", "0");
+                        Ekran.DegerVer(diger, "m_alkolevetyildir", "5");
+                        Ekran.DegerVer(diger, "m_c_sigaraicciyormu", "0");
+                        Ekran.DegerVer(diger, "m_sigara_yildir", "10");
+                        Ekran.Tikla(diger, "btnKaydet");
+                        IstatistikOrtak.Onizleme<JalsaNix.Raporlar.rprAgirIslerdeCalsRaporu>();
+                        // Answered "Hayır" afterwards: the years given under "Evet" are not kept.
+                        Ekran.DegerVer(diger, "m_c_alkkolalıyormus", "1");
+                        Ekran.DegerVer(diger, "m_c_sigaraicciyormu", "1");
                         Ekran.Tikla(diger, "btnKaydet");
                         IstatistikOrtak.Onizleme<JalsaNix.Raporlar.rprAgirIslerdeCalsRaporu>();
                         diger.Close();
@@ -245,6 +272,7 @@ namespace ZenneTro.Tests
                 DataRow kayit = new myDB().SelectRow(string.Format("select * from SerbestRaporParametreler where FormID = {0} and TurID = 9", formID));
                 Assert.Equal("SCL-42", kayit["IsyerSicilNO"]);
                 Assert.Equal("82", kayit["Kilo"]);
+                Assert.Equal(new object[] { "1", "", "1", "" }, new[] { kayit["AlkolAliyormu"], kayit["AlkolAliyormuYildir"], kayit["SigaraIciyormu"], kayit["SigaraIciyormuYildir"] });
                 Assert.Contains("Kaydedildi. Yazdırmak isermisiniz ", Ekran.Mesajlar.Select(m => m.Metin));
                 object seker = null;
                 Ekran.FormAcilinca<JalsaNix.RaporlarForm.frmAgirIslerParametre>(parametre => { seker = Ekran.Bul<RadioGroup>(parametre, "m_c_sekerhastaligi").EditValue; parametre.Close(); });
@@ -305,13 +333,13 @@ namespace ZenneTro.Tests
         }
 
         /// <summary>R44-R46: the medical-report register lists the range's medication-use reports by register
-        /// number, prints them in rprRaporDefteri and exports.</summary>
+        /// number (a visit just after midnight of the first day too), prints them in rprRaporDefteri and exports.</summary>
         [Fact]
         public void R44_R45_R46_RaporDokumleri()
         {
             int hastaID;
             DateTime gun = new DateTime(2031, 7, 11);
-            int formID = GelisEkle("ILAC", "81000000001", gun.AddHours(10), "IK-P", out hastaID);
+            int formID = GelisEkle("ILAC", "81000000001", gun.AddMinutes(30), "IK-P", out hastaID);
             IstatistikOrtak.Ekle("RAPOR_BILGISI", "FORM_ID", formID, "RAPOR_TARIHI", gun, "RAPORDEFTERNO", "IK-1", "RAPOR_TURU", 10, "IPTAL_FLG", "H");
             Ekran.Calistir(() =>
             {
