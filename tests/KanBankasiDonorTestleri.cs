@@ -235,6 +235,11 @@ namespace ZenneTro.Tests
                 Ekran.Tikla(liste, "btnaramatemzile");
                 Ekran.Tikla(liste, "btnara");
                 Assert.NotNull(Ekran.Odakla(view, "DonorFormID", dun));
+
+                Ekran.DegerVer(liste, "m_c_sonuc_durum", "G");
+                Ekran.Tikla(liste, "btnaramatemzile");
+                Ekran.Tikla(liste, "btnara");
+                Assert.NotNull(Ekran.Odakla(view, "DonorFormID", bugun));
             });
         }
 
@@ -289,6 +294,16 @@ namespace ZenneTro.Tests
                     Assert.Equal(tc, Ekran.Bul<Control>(d, "m_tc_kimlikno").Text);
                     Acilinca<frmYatanlarListesi>(y =>
                     {
+                        // A search that finds nothing empties the list; one with both dates today lists today's form.
+                        Ekran.Tikla(y, "btnCollapse");
+                        Ekran.DegerVer(y, "m_c_tarihaktif", true);
+                        Ekran.DegerVer(y, "m_date_tarih1", DateTime.Today.AddYears(-2));
+                        Ekran.DegerVer(y, "m_date_tarih2", DateTime.Today.AddYears(-2));
+                        Ekran.Tikla(y, "btnsorgula");
+                        Assert.Null(Ekran.Odakla(Ekran.Bul<GridView>(y, "m_view"), "HASTA_ID", yatanID));
+                        Ekran.DegerVer(y, "m_date_tarih1", DateTime.Today);
+                        Ekran.DegerVer(y, "m_date_tarih2", DateTime.Today);
+                        Ekran.Tikla(y, "btnsorgula");
                         Assert.NotNull(Ekran.Odakla(Ekran.Bul<GridView>(y, "m_view"), "HASTA_ID", yatanID));
                         Ekran.Tikla(y, "btnHastaSec");
                     });
@@ -417,6 +432,9 @@ namespace ZenneTro.Tests
             new myDB().Query(string.Format("insert into KanDonorFormSoru (DonorFormID, SoruID, Secim) values ({0}, 9001, 1), ({0}, 9002, 0)", donorFormID));
             Ekran.Calistir(() =>
             {
+                // Saving the answers without opening their tab keeps the stored answers.
+                DonorDosyasi(donorFormID, d => Ekran.Tikla(d, "btnkaydet"));
+                Assert.Equal(2, new myDB().SelectTbl("select * from KanDonorFormSoru where DonorFormID = " + donorFormID).Rows.Count);
                 DonorDosyasi(donorFormID, d =>
                 {
                     Sekme(d, "m_tbGenel", "bcDonorsorular");

@@ -150,6 +150,14 @@ namespace ZenneTro.Tests
                 Assert.True(r.m_list_aciller.GetItemChecked(1));
                 Assert.Equal("Uzm. Dr. Kan Merkezi Sorumlu Hekimi", r.m_doktorimza.Text);
             });
+
+            int cerrahi = Talep(YatanHasta(), 1, 1, 1);
+            IstatistikOrtak.Ekle("KanTalepAciller", "TalepID", cerrahi, "AciliyetID", 3);
+            TalepAc(cerrahi, f =>
+            {
+                Ekran.Tikla(f, "btnyazdir");
+                Assert.Equal(CheckState.Checked, Onizleme<ZenneTro.KanBankasi.KanCiktilar.rprTalepFormu>().m_c_aciller.Items[2].CheckState);
+            });
         }
 
         [Fact]
@@ -357,6 +365,12 @@ namespace ZenneTro.Tests
                     Ekran.Odakla(v, "KanID", bGrubu);
                     Ekran.Tikla(k, "barButtonItem2");
                     bListede = bListede && Ekran.Odakla(v, "KanID", bGrubu) == null;
+                    Ekran.Tikla(k, "btnCollapse");
+                    Ekran.DegerVer(k, "m_c_tarihaktif", true);
+                    Ekran.DegerVer(k, "m_date_tarih1", DateTime.Today);
+                    Ekran.DegerVer(k, "m_date_tarih2", DateTime.Today);
+                    Ekran.Tikla(k, "btnara");
+                    Assert.NotNull(Ekran.Odakla(v, "KanID", aGrubu));
                 }));
                 Dugme(f, "m_kansecimi");
             });
@@ -571,14 +585,24 @@ namespace ZenneTro.Tests
 
             DataRow p = Satir("select VALDAVEL_SIFRE from KanParametreler");
             Guncelle("KanParametreler", new object[] { "1", "1" }, "VALDAVEL_SIFRE", "yanlis");
+            int gonderilecek = Siparis(1, 1);
+            string gonderme = null;
             try
             {
+                SiparisAc(gonderilecek, f =>
+                {
+                    Ekran.Tikla(f, "barbtnValdavelaGonder");
+                    Assert.Null(Ekran.AcikForm<frmYukleniyor>());
+                });
+                gonderme = Ekran.Mesajlar.Single().Metin;
                 SiparisAc(talep, f => Ekran.Tikla(f, "barBtnValdaveldanSil"));
             }
             finally
             {
                 Guncelle("KanParametreler", new object[] { "1", "1" }, "VALDAVEL_SIFRE", p[0].ToString());
             }
+            Assert.Equal("Kullanıcı adı veya şifre hatalı.", gonderme);
+            Assert.Equal(0, Satir("select istemID from KanValdaVelTalepItem where TalepID = " + gonderilecek)[0]);
             Assert.Equal("Kullanıcı adı veya şifre hatalı.", Ekran.Mesajlar.Single().Metin);
             Assert.Equal(987654, Satir("select istemID from KanValdaVelTalepItem where TalepID = " + talep)[0]);
         }
@@ -642,11 +666,16 @@ namespace ZenneTro.Tests
                 {
                     Ekran.Tikla(t, "btnkydat");
                     Ekran.FormAcilinca<frmKurumlar>(k => { Ekran.Odakla(Ekran.Bul<GridView>(k, "m_view"), "KURUM_ID", 1); Ekran.Tikla(k, "btnsec"); });
+                    Dugme(t, "m_kurumbilgisi");
+                    Ekran.FormAcilinca<frmKurumlar>(k => Ekran.Tikla(k, "btnkapat"));
+                    Dugme(t, "m_kurumbilgisi2");
+                    Ekran.Tikla(t, "btnkydat");
+                    Ekran.FormAcilinca<frmKurumlar>(k => { Ekran.Odakla(Ekran.Bul<GridView>(k, "m_view"), "KURUM_ID", 1); Ekran.Tikla(k, "btnsec"); });
                     Dugme(t, "m_kurumbilgisi2");
                     Ekran.DegerVer(t, "m_combo_servis", 2);
                     Ekran.Tikla(t, "btnkydat");
                 });
-                Assert.Equal(new[] { "Kurum 2 seçiniz", "Kayıt işlemi başarılı olmuştur" }, Ekran.Mesajlar.Select(m => m.Metin));
+                Assert.Equal(new[] { "Kurum 2 seçiniz", "Kurum 2 seçiniz", "Kayıt işlemi başarılı olmuştur" }, Ekran.Mesajlar.Select(m => m.Metin));
                 DataRow p = Satir("select * from KanParametreler");
                 Assert.Equal(1, p["DefaultKurum2ID"]);
                 Assert.Equal(2, p["DefaultServisID"]);
@@ -654,7 +683,7 @@ namespace ZenneTro.Tests
             finally
             {
                 myDB geri = new myDB();
-                foreach (string alan in new[] { "DefaultKurum2ID", "DefaultServisID" })
+                foreach (string alan in new[] { "DefaultKurumID", "DefaultKurum2ID", "DefaultServisID" })
                     geri.Add(alan, once.Rows[0][alan]);
                 geri.Where("1", "1");
                 geri.Update("KanParametreler");
