@@ -85,6 +85,10 @@ namespace ZenneTro.Tests
             lock (kilit)
             {
                 Baslat();
+                // Mono's GDI+ is not safe for a finalizer (a form's Font, say) running while the UI thread creates
+                // fonts and images: the earlier tests' garbage is finalized now, while the UI thread waits for work.
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
                 Exception hata = null;
                 ManualResetEventSlim bitti = new ManualResetEventSlim();
                 isler.Add(() =>
