@@ -279,7 +279,7 @@ namespace ZenneTro.Tests
             Param.UserName = "FENROMEX_USER";
             Param.PersonelUserName = kullanici;
             Param.Password = myDB.Password;
-            Param.SATINALMA = modul;
+            Param.Modul = modul;
             frmMain.SATINALMA = modul == "SATINALMA";
             frmMain.KANBANKASI = modul == "KANBANKASI";
             frmMain.ISTATISTIK = modul == "ISTATISTIK";

@@ -12,6 +12,6 @@ namespace ZenneTro
         public static string UserName;
         public static string PersonelUserName;
         public static string Password;
-        public static string SATINALMA;
+        public static string Modul;
     }
 }

@@ -37,22 +37,22 @@ namespace ZenneTro
                     Param.PersonelUserName = commands.GetValue(3).ToString();
 
                     Param.Password = commands.GetValue(4).ToString();
-                    Param.SATINALMA = commands.GetValue(5).ToString();
+                    Param.Modul = commands.GetValue(5).ToString();
                     // The module word turns exactly one of the three flags on. Any other value
                     // sets none of them here.
-                    if (Param.SATINALMA == "SATINALMA")
+                    if (Param.Modul == "SATINALMA")
                     {
                         frmMain.SATINALMA = true;
                         frmMain.KANBANKASI = false;
                         frmMain.ISTATISTIK = false;
                     }
-                    else if (Param.SATINALMA == "KANBANKASI")
+                    else if (Param.Modul == "KANBANKASI")
                     {
                         frmMain.KANBANKASI = true;
                         frmMain.SATINALMA = false;
                         frmMain.ISTATISTIK = false;
                     }
-                    else if (Param.SATINALMA == "ISTATISTIK")
+                    else if (Param.Modul == "ISTATISTIK")
                     {
                         frmMain.KANBANKASI = false;
                         frmMain.SATINALMA = false;
