@@ -175,11 +175,11 @@ namespace JalsaNix.Classlar
             return tbl[0].ToString();
         }
 
-        public static string IcerikGetir(int p)
+        public static string IcerikGetir(int turID)
         {
 
 
-            string sql = string.Format("select Icerik From SerbestRaporTurleri where TurID = {0}", p);
+            string sql = string.Format("select Icerik From SerbestRaporTurleri where TurID = {0}", turID);
             DataTable tbl = new myDB().SelectTbl(sql);
 
             // The first row for the report type supplies the template content. An unknown TurID
@@ -416,11 +416,11 @@ namespace JalsaNix.Classlar
             }
         }
 
-        internal static string GramlariGetirBebegin(int FormID, int p, int TurID)
+        internal static string GramlariGetirBebegin(int FormID, int bebekNo, int TurID)
         {
             string sql = "";
-            // A p of 1 reads Agirlik1. Every other value, not only 2, reads Agirlik2.
-            if (p == 1)
+            // A bebekNo of 1 reads Agirlik1. Every other value, not only 2, reads Agirlik2.
+            if (bebekNo == 1)
             {
                 sql = string.Format(@"select     Agirlik1
                                             FROM SerbestRaporFormlar where FormID = {0} and TurID = {1}", FormID, TurID);
@@ -450,7 +450,7 @@ namespace JalsaNix.Classlar
             return tbl;
         }
 
-        internal static string FormunDoktorunuGonder(int FormID,string p)
+        internal static string FormunDoktorunuGonder(int FormID,string secenek)
         {
             // The doctor's title is put before the name. The join also needs a matching
             // PERSONEL_UNVAN row.
@@ -626,9 +626,9 @@ namespace JalsaNix.Classlar
             return row;
         }
 
-        internal static int OnaylananMiktariGetir(int talepID, int p)
+        internal static int OnaylananMiktariGetir(int talepID, int islemID)
         {
-            string query = string.Format("select OnaylananMiktar from KanTalepleriItem(NOLOCK) where TalepID = {0} and IslemID = {1}", talepID, p);
+            string query = string.Format("select OnaylananMiktar from KanTalepleriItem(NOLOCK) where TalepID = {0} and IslemID = {1}", talepID, islemID);
             DataTable dtTablo = new myDB().SelectTbl(query);
             if (dtTablo == null || dtTablo.Rows.Count == 0)
                 return 0;
@@ -639,7 +639,7 @@ namespace JalsaNix.Classlar
 
         }
 
-        internal static HastaFormItemSonuc HastaKartinaHizmetEkle(int FormID, int hizmetID, string p)
+        internal static HastaFormItemSonuc HastaKartinaHizmetEkle(int FormID, int hizmetID, string kullaniciAdi)
         {
             HastaFormItemSonuc Sonuc = new HastaFormItemSonuc();
 
@@ -650,7 +650,7 @@ namespace JalsaNix.Classlar
                                             };
             pr[0].Value = FormID;
             pr[1].Value = hizmetID;
-            pr[2].Value = p;
+            pr[2].Value = kullaniciAdi;
             SqlCommand sqlComm = new SqlCommand("SP_INSERT_HASTA_FORM_ITEM", myDB.connection);
             sqlComm.CommandType = CommandType.StoredProcedure;
             if (pr != null)
@@ -736,13 +736,13 @@ namespace JalsaNix.Classlar
             return Miktar;
         }
 
-        internal static int IstenenHizmetSayisigetir(int talepID, int p)
+        internal static int IstenenHizmetSayisigetir(int talepID, int islemID)
         {
             int sonuc = 0;
 
             try
             {
-                string query = string.Format("select Miktar from KanTalepleriItem(NOLOCK) where TalepID = {0} and IslemID = {1}", talepID, p);
+                string query = string.Format("select Miktar from KanTalepleriItem(NOLOCK) where TalepID = {0} and IslemID = {1}", talepID, islemID);
                 DataTable dtTablo = new myDB().SelectTbl(query);
                 if (dtTablo == null || dtTablo.Rows.Count == 0)
                 {
@@ -764,7 +764,7 @@ namespace JalsaNix.Classlar
             return sonuc;
         }
 
-        internal static string UniteNoGonder(string p)
+        internal static string UniteNoGonder(string islemIDMetni)
         {
             string unite = "";
             try
@@ -772,7 +772,7 @@ namespace JalsaNix.Classlar
                 long id;
                 // A value that is not a number returns "0" without querying. A valid ID with no
                 // row returns an empty string.
-                if (!long.TryParse(p, out id))
+                if (!long.TryParse(islemIDMetni, out id))
                 {
                     return "0";
                 }
@@ -790,7 +790,7 @@ namespace JalsaNix.Classlar
             return unite;
         }
 
-        public static string DonorAdSoyadGonder(int p)
+        public static string DonorAdSoyadGonder(int donorFormID)
         {
             // The default is a single space, so a missing donor or an error gives " " rather than
             // an empty string.
@@ -801,7 +801,7 @@ namespace JalsaNix.Classlar
                 string query = string.Format(@"select
 		                                                HASTA = HA.ADI+' '+HA.SOYADI
                                                 FROM KanDonorForm KDD,HASTA HA
-	                                                WHERE KDD.HastaID = HA.HASTA_ID AND KDD.DonorFormID = {0}", p);
+	                                                WHERE KDD.HastaID = HA.HASTA_ID AND KDD.DonorFormID = {0}", donorFormID);
                 DataRow dtTablo = new myDB().SelectRow(query);
                 if (dtTablo != null)
                 {
@@ -824,14 +824,14 @@ namespace JalsaNix.Classlar
             return row[0].ToString();
         }
 
-        internal static string DonorFenromexFormGetir(int p)
+        internal static string DonorFenromexFormGetir(int donorFormID)
         {
             string Deger = "0";
 
             try
             {
                 // "0" means both "no row" and "query failed"; callers cannot tell the two apart.
-                string query = string.Format(@"select HastaFormID from KanDonorForm (nolock) where DonorFormID = {0}",p);
+                string query = string.Format(@"select HastaFormID from KanDonorForm (nolock) where DonorFormID = {0}",donorFormID);
                 DataRow dtTablo = new myDB().SelectRow(query);
                 if (dtTablo == null)
                 {
@@ -948,13 +948,13 @@ namespace JalsaNix.Classlar
             return tbl;
         }
 
-        internal static string satinAlmaFirmaIsmiDonder(string p)
+        internal static string satinAlmaFirmaIsmiDonder(string firmaIDMetni)
         {
             string Deger = "Belirtilmemiş";
             long firmaID;
             // An ID that does not parse falls back to "Belirtilmemiş", the same text used when the
             // firm has no row.
-            if (!long.TryParse(p, out firmaID))
+            if (!long.TryParse(firmaIDMetni, out firmaID))
             {
                 return Deger;
             }
@@ -968,13 +968,13 @@ namespace JalsaNix.Classlar
             return Deger;
         }
 
-        internal static string FirmaninMailiniGonder(string p)
+        internal static string FirmaninMailiniGonder(string firmaIDMetni)
         {
             string Deger = "";
             long firmaID;
             // An ID that does not parse, or a firm with no row, yields an empty string. MailGonder
             // relies on this empty value to stop before sending.
-            if (!long.TryParse(p, out firmaID))
+            if (!long.TryParse(firmaIDMetni, out firmaID))
             {
                 return Deger;
             }
@@ -988,13 +988,13 @@ namespace JalsaNix.Classlar
             return Deger;
         }
 
-        internal static string FirmaFaxGonder(string p)
+        internal static string FirmaFaxGonder(string firmaIDMetni)
         {
             string Deger = "";
             long firmaID;
             // As with the e-mail lookup, an ID that does not parse or a missing firm yields an
             // empty string.
-            if (!long.TryParse(p, out firmaID))
+            if (!long.TryParse(firmaIDMetni, out firmaID))
             {
                 return Deger;
             }

@@ -35,10 +35,10 @@ namespace ZenneTro.KanBankasi.Istatistik
             Yazdir(1);
         }
         /// <summary>
-        /// Fills every report cell from one statistics row for the chosen month. A p of 0 opens the
+        /// Fills every report cell from one statistics row for the chosen month. A mod of 0 opens the
         /// preview and any other value opens the designer.
         /// </summary>
-        void Yazdir(int p)
+        void Yazdir(int mod)
         {
             try
             {
@@ -130,7 +130,7 @@ namespace ZenneTro.KanBankasi.Istatistik
                 rpr.m_kan0Eksi.Text = ist.AyIcindeTuketilen0ksi.ToString();
                 rpr.m_donor_toplam.Text = ist.ToplamBagisSayisi.ToString();
                 rpr.m_donor_bagis.Text = ist.ToplamHastaYakiniBagis.ToString();
-                if (p == 0)
+                if (mod == 0)
                     rpr.ShowPreview();
                 else
                     rpr.ShowDesigner();
