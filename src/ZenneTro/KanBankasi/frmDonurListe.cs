@@ -98,8 +98,8 @@ namespace ZenneTro.KanBankasi
         /// </summary>
         private void YeniDonurKaydi()
         {
-            JalsaNix.Formlar.frmHastaListesi frmyeniDonurnewIlsam = new JalsaNix.Formlar.frmHastaListesi(0);
-            frmyeniDonurnewIlsam.ShowDialog();
+            JalsaNix.Formlar.frmHastaListesi hastaListesi = new JalsaNix.Formlar.frmHastaListesi(0);
+            hastaListesi.ShowDialog();
             // The list is reloaded after the patient dialog closes so a newly added donor shows
             // up.
             DonorListesiniGetir();

@@ -160,12 +160,12 @@ namespace ZenneTro.SatinAlma
                 return;
             }
 
-            frmTeminIslemleriYeni frmDonem = new frmTeminIslemleriYeni();
+            frmTeminIslemleriYeni teminFormu = new frmTeminIslemleriYeni();
             // TeminID is read from the row even though its column is hidden; the detail form is
             // opened modally and the list is not reloaded afterwards.
-            frmDonem.ihaleID = Convert.ToInt32(dr["TeminID"].ToString());
+            teminFormu.ihaleID = Convert.ToInt32(dr["TeminID"].ToString());
 
-            frmDonem.ShowDialog();
+            teminFormu.ShowDialog();
 
         }
         private void frmSatinAlmaListesi_Load(object sender, EventArgs e)
@@ -278,14 +278,14 @@ namespace ZenneTro.SatinAlma
                 XtraMessageBox.Show("Lütfen bir satır seçiniz");
                 return;
             }
-            Raporlar.rprTalepFormu _frm = new Raporlar.rprTalepFormu();
+            Raporlar.rprTalepFormu rapor = new Raporlar.rprTalepFormu();
 
-            _frm.lblHastane.Text = HazirFonksiyonlar.HastaneIsminiGetir();
-            _frm.lblTalepTarihi.Text = string.Format("{0:dd-MM-yyyy}", System.DateTime.Now);
-            _frm.lblTalepEden.Text = dr["SERVIS_ADI"].ToString();
+            rapor.lblHastane.Text = HazirFonksiyonlar.HastaneIsminiGetir();
+            rapor.lblTalepTarihi.Text = string.Format("{0:dd-MM-yyyy}", System.DateTime.Now);
+            rapor.lblTalepEden.Text = dr["SERVIS_ADI"].ToString();
             // The logo is read from a fixed local path; if the file is missing, Image.FromFile
             // throws and no preview opens.
-            _frm.imageLogo1.Image = Image.FromFile(@"C:\HASTANE\ZALRARA\TEMP\LOGO.emf");
+            rapor.imageLogo1.Image = Image.FromFile(@"C:\HASTANE\ZALRARA\TEMP\LOGO.emf");
 
             DataTable dt = SecilenIhaleninMalzemeleriniGetir(int.Parse(dr["TeminID"].ToString()));
             // An empty material list only warns; the preview still opens with an empty grid.
@@ -293,8 +293,8 @@ namespace ZenneTro.SatinAlma
             {
                 MessageBox.Show("Malzeme kaydettikten sonra yazdırınız lütfen");
             }
-            _frm.m_grid.DataSource = dt;
-            _frm.ShowPreview();
+            rapor.m_grid.DataSource = dt;
+            rapor.ShowPreview();
 
 
         }

@@ -885,9 +885,9 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
             // This reads the approved count and the requested count for this request and component
             // type. Example: 2 requested and 2 already approved blocks the issue, while 2
             // requested and 1 approved lets it go on and stores 2.
-            int tekiniGetir = HazirFonksiyonlar.OnaylananMiktariGetir(this.talepID, int.Parse(m_kanno.Text));
+            int onaylananMiktar = HazirFonksiyonlar.OnaylananMiktariGetir(this.talepID, int.Parse(m_kanno.Text));
             int ihtiyacOlanMiktar = HazirFonksiyonlar.IstenenHizmetSayisigetir(this.talepID, int.Parse(m_kanno.Text));
-            if (tekiniGetir >= ihtiyacOlanMiktar)
+            if (onaylananMiktar >= ihtiyacOlanMiktar)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Onaylanan Miktar istenen Miktardan Fazla olamaz");
                 return;
@@ -898,7 +898,7 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
             myDB entity1 = new myDB();
             // The new approved count is the value read above plus one, not a running total kept on
             // the form.
-            entity1.Add("OnaylananMiktar", tekiniGetir + 1);
+            entity1.Add("OnaylananMiktar", onaylananMiktar + 1);
             entity1.Where("IslemID", m_kanno.Text);
             entity1.Where("TalepID", this.talepID);
 
@@ -1877,15 +1877,15 @@ Hastada otoantikor olduğundan dikkatli (Yavaş ve gözlem altında )Transfüzyo
                     XtraMessageBox.Show("Datay Okunamadı. Lütfen tekrar deneyiniz");
                     return;
                 }
-                rprHastaEtiket rprCrossMatch = new rprHastaEtiket();
+                rprHastaEtiket hastaEtiketi = new rprHastaEtiket();
 
-                rprCrossMatch.m_adisoyadi.Text = dtismm.Rows[0]["Hasta"].ToString();
-                rprCrossMatch.m_kangrubu.Text = dtismm.Rows[0]["KanGrubu"].ToString();
-                rprCrossMatch.m_isbtno.Text = dtismm.Rows[0]["BilesenNo"].ToString();
-                rprCrossMatch.m_kanislemi.Text = dtismm.Rows[0]["KanIslemi"].ToString();
+                hastaEtiketi.m_adisoyadi.Text = dtismm.Rows[0]["Hasta"].ToString();
+                hastaEtiketi.m_kangrubu.Text = dtismm.Rows[0]["KanGrubu"].ToString();
+                hastaEtiketi.m_isbtno.Text = dtismm.Rows[0]["BilesenNo"].ToString();
+                hastaEtiketi.m_kanislemi.Text = dtismm.Rows[0]["KanIslemi"].ToString();
                 // Tarih is the server's GETDATE at query time, not the issue date.
-                rprCrossMatch.m_tarih.Text = Convert.ToDateTime(dtismm.Rows[0]["Tarih"].ToString()).ToString();
-                rprCrossMatch.ShowPreview();
+                hastaEtiketi.m_tarih.Text = Convert.ToDateTime(dtismm.Rows[0]["Tarih"].ToString()).ToString();
+                hastaEtiketi.ShowPreview();
             }
             catch (Exception exc)
             {

@@ -435,12 +435,12 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
                     {
                         dr1["islemler"] = "ISLEMSIZ,";
                     }
-                    string[] business = dr1["islemler"].ToString().Split(',');
+                    string[] islemAdlari = dr1["islemler"].ToString().Split(',');
                     // The array has one slot per split entry, including empty ones. An entry that
                     // matches no case keeps the enum's default value in its slot, because c still
                     // advances.
-                    ISTEM_ISLEMLER[] isl = new ISTEM_ISLEMLER[business.Length];
-                    foreach (string s in business)
+                    ISTEM_ISLEMLER[] isl = new ISTEM_ISLEMLER[islemAdlari.Length];
+                    foreach (string s in islemAdlari)
                     {
                         string senin = s.ToString();
                         switch (senin)
