@@ -223,10 +223,10 @@ namespace ZenneTro.SatinAlma
                                 // For example, item 5 under TeklifID 11 and 12 both resolve to
                                 // firm 3, so the second one is skipped. The check compares
                                 // MalzemeID and FirmaID only.
-                                foreach (Classlar.MalzemeyeGoreEnIyiFiyat mmm in mlist)
+                                foreach (Classlar.MalzemeyeGoreEnIyiFiyat eklenen in mlist)
                                 {
 
-                                    if (mmm.MalzemeID == mm.MalzemeID && mmm.FirmaID == mm.FirmaID)
+                                    if (eklenen.MalzemeID == mm.MalzemeID && eklenen.FirmaID == mm.FirmaID)
                                     {
                                         varmi = true;
                                     }

@@ -590,17 +590,17 @@ namespace ZenneTro.SatinAlma
         /// </summary>
         bool TeminSOnuclandirilmismi()
         {
-            bool truegelecek = false;
+            bool sonuclandi = false;
             string sorgu = string.Format(string.Format(@"select * from SDogrudanTeminler where TeminID = {0}",this.ihaleID));
             DataTable Dt = new myDB().SelectTbl(sorgu);
             if (Dt != null && Dt.Rows.Count>0)
             {
                 if (!string.IsNullOrEmpty(Dt.Rows[0]["SonuclanmaTarihi"].ToString()))
                 {
-                    truegelecek = true;
+                    sonuclandi = true;
                 }
             }
-            return truegelecek;
+            return sonuclandi;
         }
 
         /// <summary>

@@ -217,15 +217,15 @@ namespace ZenneTro.SatinAlma.YonetimTalepler
                 DevExpress.XtraEditors.XtraMessageBox.Show("Temin sonuçlandırılmamış. Lütfen kontrol ediniz");
                 return;
             }
-            ZenneTro.SatinAlma.Ciktilar.rprTalepSonuc yzz = new Ciktilar.rprTalepSonuc();
+            ZenneTro.SatinAlma.Ciktilar.rprTalepSonuc rapor = new Ciktilar.rprTalepSonuc();
             // The loop below casts this source to DataTable, so this call must return a DataTable.
-            yzz.m_onaygrid.DataSource =HazirFonksiyonlar.TeminSonucListesiniDonder(teminID);
+            rapor.m_onaygrid.DataSource =HazirFonksiyonlar.TeminSonucListesiniDonder(teminID);
             string sql = string.Format("select * from SDogrudanTeminler (nolock) where TeminID ={0}", teminID);
             DataRow dr = new ExecSql.myDB().SelectRow(sql);
             if(dr != null)
             {
-                yzz.m_talepkonusu.Text = dr["TalepKonusu"].ToString();
-                yzz.m_taleptarihi.Text = dr["TalepTarihi"].ToString();
+                rapor.m_talepkonusu.Text = dr["TalepKonusu"].ToString();
+                rapor.m_taleptarihi.Text = dr["TalepTarihi"].ToString();
             }
 
             // Any offer row with no SonuclananFirmaID is treated as several suppliers winning. In
@@ -233,18 +233,18 @@ namespace ZenneTro.SatinAlma.YonetimTalepler
             // summed total.
             if(new ExecSql.myDB().Query(string.Format("select * from SDogrudanTeminTekifler (nolock) where TeminID = {0} and SonuclananFirmaID is  null", teminID)))
             {
-                yzz.m_talepFirma.Text = "Birden Çok Firmanın Teklifi Kabul Edilmiştir";
+                rapor.m_talepFirma.Text = "Birden Çok Firmanın Teklifi Kabul Edilmiştir";
                 double dp = 0;
-                foreach (DataRow dr1 in (yzz.m_onaygrid.DataSource as DataTable).Rows)
+                foreach (DataRow dr1 in (rapor.m_onaygrid.DataSource as DataTable).Rows)
                 {
                     // TeklifTutarFormatsiz is parsed with the current culture. The label is
                     // rewritten on every row and ends at the running total. For example, rows of
                     // 100 and 250.5 leave "350.5".
                     dp += Convert.ToDouble(dr1["TeklifTutarFormatsiz"].ToString());
-                    yzz.m_talepFirmaTutar.Text = dp.ToString();
+                    rapor.m_talepFirmaTutar.Text = dp.ToString();
                 }
             }
-            yzz.ShowPreview();
+            rapor.ShowPreview();
         }
     }
 }

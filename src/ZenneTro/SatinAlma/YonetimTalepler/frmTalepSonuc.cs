@@ -501,7 +501,7 @@ namespace ZenneTro.SatinAlma.YonetimTalepler
                     // price and firm columns.
                     for (int i = 0; i < m_gridMalzemeler_view.DataRowCount; i++)
                     {
-                        DataRow rrr = m_gridMalzemeler_view.GetDataRow(i);
+                        DataRow teklifSatiri = m_gridMalzemeler_view.GetDataRow(i);
                         string sorgu2 = string.Format(@"select 
                                                             EnSonAlimFiyati=SD.BirimFiyat,
                                                             EnSonAlimFirmaAdi=SF.FIRMA_ADI,
@@ -522,7 +522,7 @@ namespace ZenneTro.SatinAlma.YonetimTalepler
                                                             and SD.MalzemeID={0}
                                                             AND SB.BIRIM_ID={1} 
                                                             AND SD.TeklifID!={2}
-                                                            order by SD.InsertTime DESC", r["MalzemeID"].ToString(), rrr["BirimID"].ToString(), rrr["TeklifID"].ToString());
+                                                            order by SD.InsertTime DESC", r["MalzemeID"].ToString(), teklifSatiri["BirimID"].ToString(), teklifSatiri["TeklifID"].ToString());
 
                         DataTable tbl2 = new myDB().SelectTbl(sorgu2);
                         // When no earlier accepted purchase exists, the query defaults remain: a
@@ -531,8 +531,8 @@ namespace ZenneTro.SatinAlma.YonetimTalepler
                         {
                             // The values are written into the bound DataRow only for display and
                             // are never saved.
-                            rrr["EnSonAlimFiyati"] = tbl2.Rows[0][0];
-                            rrr["EnSonAlimFirmaAdi"] = tbl2.Rows[0][1].ToString();
+                            teklifSatiri["EnSonAlimFiyati"] = tbl2.Rows[0][0];
+                            teklifSatiri["EnSonAlimFirmaAdi"] = tbl2.Rows[0][1].ToString();
                         }
                     }
                         
@@ -1131,7 +1131,7 @@ string sorgu = string.Format(@"select     SiraNo = 0,
         private void btnsonucyazdir_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             //talepmuzakeresi
-            string deneme = string.Format(@"select 
+            string kazananTekliflerSorgusu = string.Format(@"select 
 
 		                                                Adedi = SM.Miktar,
 		                                                SDTT.BirimFiyat,
@@ -1150,7 +1150,7 @@ string sorgu = string.Format(@"select     SiraNo = 0,
 				                                                   and SDTT.TeminID = {0}				                                                  
 				                                                   and SDTT.Kazandi = 1 AND SDTT.FirmaID = SF.FIRMA_ID
 				                                                ",teminID);
-            DataTable tbl44 = new myDB().SelectTbl(deneme);
+            DataTable kazananTeklifler = new myDB().SelectTbl(kazananTekliflerSorgusu);
             
             // Every firm that made any offer on this request is listed once because of the
             // DISTINCT. The accepted-only filter is applied per firm inside
@@ -1177,23 +1177,23 @@ string sorgu = string.Format(@"select     SiraNo = 0,
                 xtrp.m_personel_adi.Text = JalsaNix.Classlar.HazirFonksiyonlar.SatınalmaPersonelAdiGetir();
                 xtrp.m_personel_unvan.Text = JalsaNix.Classlar.HazirFonksiyonlar.SatınalmaPersonelUnvanGetir();
                 
-                double toplamxx = 0;
+                double toplamTutar = 0;
                 // This sum covers the accepted offers of this firm only, because it uses the table
                 // returned by FirmaninTeklifleriniGetir.
                 foreach (DataRow rr in tbl.Rows)
                 {
-                    toplamxx += Convert.ToDouble(rr["TeklifTutar"].ToString());
+                    toplamTutar += Convert.ToDouble(rr["TeklifTutar"].ToString());
                 }
                 // VAT is a fixed 8 percent. For a total of 1000, the VAT line shows 80 and the
                 // grand total shows 1080. Both are printed with the default double ToString, so no
                 // currency format is applied.
                 double kdv = 8;
-                xtrp.m_toplamfiyat.Text = toplamxx.ToString();
+                xtrp.m_toplamfiyat.Text = toplamTutar.ToString();
                 // This is the VAT amount alone. It equals total * rate / 100.
-                xtrp.m_kdv.Text = ((toplamxx*kdv)/100).ToString() ;
+                xtrp.m_kdv.Text = ((toplamTutar*kdv)/100).ToString() ;
                 // This is the total with VAT added. It equals total * (100 + rate) / 100, so 1000
                 // gives 1080.
-                xtrp.m_geneltoplam.Text = ((toplamxx*(100+kdv))/100).ToString() ;
+                xtrp.m_geneltoplam.Text = ((toplamTutar*(100+kdv))/100).ToString() ;
                 
                 // A report is previewed only for a firm that has at least one accepted row and a
                 // positive FirmaID. Firms that offered but won nothing get no report.
