@@ -628,7 +628,7 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
                         if (m_combo_talepedenservis.EditValue != null) int.TryParse(m_combo_talepedenservis.EditValue.ToString(), out talepEdenServisID);
                         if (talepEdenServisID == 426 || talepEdenServisID == 476 || talepEdenServisID == 424)
                         {
-                            int dlk = 0;
+                            int kanYasiGun = 0;
                             if (dr["KaninAlimTarihi"] != DBNull.Value)
                             {
                                 // This is the unit's age in whole days from KaninAlimTarihi to
@@ -636,12 +636,12 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
                                 DateTime dt1 = Convert.ToDateTime(dr["KaninAlimTarihi"]);
                                 DateTime dt2 = DateTime.Now;
                                 TimeSpan ts = dt2 - dt1;
-                                dlk = ts.Days;
+                                kanYasiGun = ts.Days;
                             }
                             // Example: a unit collected 15 days ago gives 15, which asks for
                             // confirmation; 14 days does not. Answering No returns before m_kanno
                             // and m_kansecimi are filled.
-                            if (dlk > 14)
+                            if (kanYasiGun > 14)
                             {
                                 if (MessageBox.Show("KVC Hastasına 14 günden büyük kan vermek üzerisiniz kaydedilsinmi?", "@FENROMEX", MessageBoxButtons.YesNo, MessageBoxIcon.Information)
                                     == DialogResult.No)
@@ -1510,9 +1510,9 @@ Hastada otoantikor olduğundan dikkatli (Yavaş ve gözlem altında )Transfüzyo
                         entity.Add("ONAY_TARIH", myDB.SendToMeServerTime());
                         entity.Where("ITEM_ID", hfisonuc.HastaFormItemID);
 
-                        bool otu = entity.UpdateCommit("HASTA_FORM_ITEM");
+                        bool guncellendi = entity.UpdateCommit("HASTA_FORM_ITEM");
 
-                        if (otu)
+                        if (guncellendi)
                         {
                             entity.Clean();
                             entity.Where("KanID", int.Parse(dr["KanID"].ToString()));

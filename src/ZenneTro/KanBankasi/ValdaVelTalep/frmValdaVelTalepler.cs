@@ -312,70 +312,70 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
                 // one.
                 DataRow dr = mdb.SelectRow(sql_str);
 
-                ZenneTro.KanBankasi.KanValdaVelCiktilar.rprValdaVelTalep h = new ZenneTro.KanBankasi.KanValdaVelCiktilar.rprValdaVelTalep();
-                h.m_teslimyapankurum.Text = JalsaNix.Classlar.HazirFonksiyonlar.HastaneIsminiGetir();
+                ZenneTro.KanBankasi.KanValdaVelCiktilar.rprValdaVelTalep rapor = new ZenneTro.KanBankasi.KanValdaVelCiktilar.rprValdaVelTalep();
+                rapor.m_teslimyapankurum.Text = JalsaNix.Classlar.HazirFonksiyonlar.HastaneIsminiGetir();
                 // The form is stamped with today's date when printed, not with the request date.
-                h.m_tarih.Text = DateTime.Now.ToShortDateString();
+                rapor.m_tarih.Text = DateTime.Now.ToShortDateString();
                 
                 // A zero count leaves the report cell untouched, so it prints as designed rather
                 // than showing "0". The comparison is on the string form of the count.
                 if ((dr["PozitifES_A"].ToString() != "0"))
-                    h.m_pozitif_Es_A.Text = dr["PozitifES_A"].ToString();
+                    rapor.m_pozitif_Es_A.Text = dr["PozitifES_A"].ToString();
                 if ((dr["PozitifES_B"].ToString() != "0"))
-                    h.m_pozitif_ES_B.Text = dr["PozitifES_B"].ToString();
+                    rapor.m_pozitif_ES_B.Text = dr["PozitifES_B"].ToString();
                 if ((dr["PozitifES_AB"].ToString() != "0"))
-                    h.m_pozitif_ES_AB.Text = dr["PozitifES_AB"].ToString();
+                    rapor.m_pozitif_ES_AB.Text = dr["PozitifES_AB"].ToString();
                 if ((dr["PozitifES_O"].ToString() != "0"))
-                    h.m_pozitif_ES_O.Text = dr["PozitifES_O"].ToString();
+                    rapor.m_pozitif_ES_O.Text = dr["PozitifES_O"].ToString();
                 if ((dr["PozitifTDP_A"].ToString() != "0"))
-                    h.m_pozitif_TDP_A.Text = dr["PozitifTDP_A"].ToString();
+                    rapor.m_pozitif_TDP_A.Text = dr["PozitifTDP_A"].ToString();
                 if ((dr["PozitifTDP_B"].ToString() != "0"))
-                    h.m_pozitif_TDP_B.Text = dr["PozitifTDP_B"].ToString();
+                    rapor.m_pozitif_TDP_B.Text = dr["PozitifTDP_B"].ToString();
                 if ((dr["PozitifTDP_AB"].ToString() != "0"))
-                    h.m_pozitif_TDP_AB.Text = dr["PozitifTDP_AB"].ToString();
+                    rapor.m_pozitif_TDP_AB.Text = dr["PozitifTDP_AB"].ToString();
                 if ((dr["PozitifTDP_O"].ToString() != "0"))
-                    h.m_pozitif_TDP_O.Text = dr["PozitifTDP_O"].ToString();
+                    rapor.m_pozitif_TDP_O.Text = dr["PozitifTDP_O"].ToString();
                 // The TS counts go into controls named m_pozitif_TDP_TS_*; the control names stand
                 // as the report defines them.
                 if ((dr["PozitifTS_A"].ToString() != "0"))
-                    h.m_pozitif_TDP_TS_A.Text = dr["PozitifTS_A"].ToString();
+                    rapor.m_pozitif_TDP_TS_A.Text = dr["PozitifTS_A"].ToString();
                 if ((dr["PozitifTS_B"].ToString() != "0"))
-                    h.m_pozitif_TDP_TS_B.Text = dr["PozitifTS_B"].ToString();
+                    rapor.m_pozitif_TDP_TS_B.Text = dr["PozitifTS_B"].ToString();
                 if ((dr["PozitifTS_AB"].ToString() != "0"))
-                    h.m_pozitif_TDP_TS_AB.Text = dr["PozitifTS_AB"].ToString();
+                    rapor.m_pozitif_TDP_TS_AB.Text = dr["PozitifTS_AB"].ToString();
                 if ((dr["PozitifTS_O"].ToString() != "0"))
-                    h.m_pozitif_TDP_TS_O.Text = dr["PozitifTS_O"].ToString();
+                    rapor.m_pozitif_TDP_TS_O.Text = dr["PozitifTS_O"].ToString();
 
 
                 // The negative block mirrors the positive one, with its own KanGrupID values taken
                 // from the query aliases.
                 if ((dr["NegatifES_A"].ToString() != "0"))
-                    h.m_negatif_Es_A.Text = dr["NegatifES_A"].ToString();
+                    rapor.m_negatif_Es_A.Text = dr["NegatifES_A"].ToString();
                 if ((dr["NegatifES_B"].ToString() != "0"))
-                    h.m_negatif_Es_B.Text = dr["NegatifES_B"].ToString();
+                    rapor.m_negatif_Es_B.Text = dr["NegatifES_B"].ToString();
                 if ((dr["NegatifES_AB"].ToString() != "0"))
-                    h.m_negatif_Es_AB.Text = dr["NegatifES_AB"].ToString();
+                    rapor.m_negatif_Es_AB.Text = dr["NegatifES_AB"].ToString();
                 if ((dr["NegatifES_O"].ToString() != "0"))
-                    h.m_negatif_Es_O.Text = dr["NegatifES_O"].ToString();
+                    rapor.m_negatif_Es_O.Text = dr["NegatifES_O"].ToString();
                 if ((dr["NegatifTDP_A"].ToString() != "0"))
-                    h.m_negatif_TDP_A.Text = dr["NegatifTDP_A"].ToString();
+                    rapor.m_negatif_TDP_A.Text = dr["NegatifTDP_A"].ToString();
                 if ((dr["NegatifTDP_B"].ToString() != "0"))
-                    h.m_negatif_TDP_B.Text = dr["NegatifTDP_B"].ToString();
+                    rapor.m_negatif_TDP_B.Text = dr["NegatifTDP_B"].ToString();
                 if ((dr["NegatifTDP_AB"].ToString() != "0"))
-                    h.m_negatif_TDP_AB.Text = dr["NegatifTDP_AB"].ToString();
+                    rapor.m_negatif_TDP_AB.Text = dr["NegatifTDP_AB"].ToString();
                 if ((dr["NegatifTDP_O"].ToString() != "0"))
-                    h.m_negatif_TDP_O.Text = dr["NegatifTDP_O"].ToString();
+                    rapor.m_negatif_TDP_O.Text = dr["NegatifTDP_O"].ToString();
                 if ((dr["NegatifTS_A"].ToString() != "0"))
-                    h.m_negatif_TDP_TS_A.Text = dr["NegatifTS_A"].ToString();
+                    rapor.m_negatif_TDP_TS_A.Text = dr["NegatifTS_A"].ToString();
                 if ((dr["NegatifTS_B"].ToString() != "0"))
-                    h.m_negatif_TDP_TS_B.Text = dr["NegatifTS_B"].ToString();
+                    rapor.m_negatif_TDP_TS_B.Text = dr["NegatifTS_B"].ToString();
                 if ((dr["NegatifTS_AB"].ToString() != "0"))
-                    h.m_negatif_TDP_TS_AB.Text = dr["NegatifTS_AB"].ToString();
+                    rapor.m_negatif_TDP_TS_AB.Text = dr["NegatifTS_AB"].ToString();
                 if ((dr["NegatifTS_O"].ToString() != "0"))
-                    h.m_negatif_TDP_TS_O.Text = dr["NegatifTS_O"].ToString();
+                    rapor.m_negatif_TDP_TS_O.Text = dr["NegatifTS_O"].ToString();
 
                 // The report opens in preview; printing is left to the user from there.
-                h.ShowPreview();
+                rapor.ShowPreview();
             }
             catch (Exception hata)
             {
