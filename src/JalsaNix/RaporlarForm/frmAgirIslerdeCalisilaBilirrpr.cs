@@ -508,10 +508,10 @@ namespace JalsaNix.RaporlarForm
             string sqlformtableaktifkontrol = string.Format("select * from SerbestRaporFormlar where FormID = {0} and Aktif = 1 and  TurID = {1}", JalsaNix.Formlar.frmHastaFormlari.FormID, 9);
 
 
-            myDB scltbaktfkntrol = new myDB();
+            myDB aktifRaporKontrol = new myDB();
             // A true result from Query is taken as "an active report already exists", and the
             // insert is skipped.
-            if (scltbaktfkntrol.Query(sqlformtableaktifkontrol))
+            if (aktifRaporKontrol.Query(sqlformtableaktifkontrol))
             {
                 MessageBox.Show("Aynı forma zaten rapor vermişsiniz lütfen inceleyiniz");
             }

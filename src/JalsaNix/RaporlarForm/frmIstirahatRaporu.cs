@@ -178,8 +178,8 @@ namespace JalsaNix.RaporlarForm
             // not block a new report.
             string Kontol = string.Format("select * from SerbestRaporFormlar where FormID = {0} and Aktif = 1 and  TurID = {1}",
                    Formlar.frmHastaFormlari.FormID, 4);
-            ExecSql.myDB ttr = new ExecSql.myDB();
-            bool C_GunSayisi = ttr.Query(Kontol);
+            ExecSql.myDB kontrolDb = new ExecSql.myDB();
+            bool C_GunSayisi = kontrolDb.Query(Kontol);
             if (C_GunSayisi)
             {
                 MessageBox.Show("Aynı forma zaten rapor vermişsiniz lütfen inceleyiniz");
