@@ -229,14 +229,12 @@ namespace ZenneTro.SatinAlma
                     // Quantity is parsed as a whole number, so a fractional quantity throws a
                     // format exception. For example, Adedi 3 and BirimFiyat 12.5 give FirmaTutar
                     // 37.5.
-                    double num = (double)Convert.ToInt32(dataRow["Adedi"].ToString()) * (double)Convert.ToDouble(dataRow["BirimFiyat"].ToString());
-                    dataRow["FirmaTutar"] = num;
+                    dataRow["FirmaTutar"] = Convert.ToInt32(dataRow["Adedi"].ToString()) * Convert.ToDouble(dataRow["BirimFiyat"].ToString());
                 }
                 else
                 {
                     // An empty unit price counts as zero, so the total becomes 0.
-                    double num2 = (double)Convert.ToInt32(dataRow["Adedi"].ToString()) * (double)Convert.ToDouble("0");
-                    dataRow["FirmaTutar"] = num2;
+                    dataRow["FirmaTutar"] = Convert.ToInt32(dataRow["Adedi"].ToString()) * Convert.ToDouble("0");
                 }
             }
         }

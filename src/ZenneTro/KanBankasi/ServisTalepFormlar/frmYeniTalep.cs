@@ -1105,7 +1105,7 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
 
             // The logo is read from a fixed local file. A missing file throws, because this call
             // is not wrapped the way the issue list is.
-            r.m_logo.Image = (Image)(Image.FromFile("C:\\HASTANE\\ILSAM\\TEMP\\LOGO.emf"));
+            r.m_logo.Image = Image.FromFile("C:\\HASTANE\\ILSAM\\TEMP\\LOGO.emf");
 
 
             r.m_doktorimza.Text = HazirFonksiyonlar.PersonelIsminiDonder(doktorID);
@@ -1250,7 +1250,7 @@ namespace ZenneTro.KanBankasi.ServisTalepFormlar
                 try
                 {
                     // A missing logo only shows a message, and the issue list still opens.
-                    rprCikisKanlar.m_image.Image = (Image)(Image.FromFile("C:\\HASTANE\\ILSAM\\TEMP\\LOGO.EMF"));
+                    rprCikisKanlar.m_image.Image = Image.FromFile("C:\\HASTANE\\ILSAM\\TEMP\\LOGO.EMF");
                 }
                 catch (Exception)
                 {

@@ -442,8 +442,7 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
                     ISTEM_ISLEMLER[] isl = new ISTEM_ISLEMLER[islemAdlari.Length];
                     foreach (string s in islemAdlari)
                     {
-                        string senin = s.ToString();
-                        switch (senin)
+                        switch (s)
                         {
                             case "BUFFY_COAT_UZAKLASTIRMA":
                                 isl[c] = ISTEM_ISLEMLER.BUFFY_COAT_UZAKLASTIRMA;
