@@ -591,7 +591,7 @@ namespace ZenneTro.SatinAlma
         bool TeminSOnuclandirilmismi()
         {
             bool sonuclandi = false;
-            string sorgu = string.Format(string.Format(@"select * from SDogrudanTeminler where TeminID = {0}",this.ihaleID));
+            string sorgu = string.Format(@"select * from SDogrudanTeminler where TeminID = {0}",this.ihaleID);
             DataTable Dt = new myDB().SelectTbl(sorgu);
             if (Dt != null && Dt.Rows.Count>0)
             {

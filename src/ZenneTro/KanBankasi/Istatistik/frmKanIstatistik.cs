@@ -45,7 +45,7 @@ namespace ZenneTro.KanBankasi.Istatistik
                 // Builds text like "2012-07-01" from the "yyyy" and "MM" masked editors, so the
                 // date is always the first of the chosen month. Empty or unparseable text throws
                 // here, and the handler at the end reports it.
-                DateTime tarih = Convert.ToDateTime(string.Format(m_yil.Text + "-" + m_ay.Text + "-01"));
+                DateTime tarih = Convert.ToDateTime(m_yil.Text + "-" + m_ay.Text + "-01");
                 myDB db = new myDB();
                 // Only the first row of the result is read. An empty list makes the next line
                 // throw ArgumentOutOfRangeException, which is shown as a message and no report
