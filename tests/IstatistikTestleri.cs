@@ -143,7 +143,7 @@ namespace ZenneTro.Tests
         /// <summary>S01, S02: the month's counts come from KanIstatistikGonder into rprKanIstatistik; the design
         /// button opens the same report (the designer stand-in previews it). An empty month text is shown as an error.</summary>
         [Fact]
-        public void S01_S02_AylikKanIstatistikFormu()
+        public void AylikKanIstatistikFormu()
         {
             DateTime ay = new DateTime(2039, 3, 1);
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 1, "KanGrupID", 1, "KurumID", 1, "ValdaVeldanMi", false, "GirisTarihi", ay.AddDays(4), "CikisTarihi", ay.AddDays(5), "CikisSekli", "S", "Aktif", true);
@@ -197,7 +197,7 @@ namespace ZenneTro.Tests
         /// <summary>External-lab samples (tube 217) of the range with their price-list-2 service (S03), printed
         /// in rprDisLabIstatistik (S04) and exported (S05); a service filter with no samples lists none.</summary>
         [Fact]
-        public void S03_S04_S05_DisLaboratuvarIstatistik()
+        public void DisLaboratuvarIstatistik()
         {
             DateTime gun = new DateTime(2038, 5, 10);
             int hasta = Hasta("DISLAB");
@@ -238,7 +238,7 @@ namespace ZenneTro.Tests
         /// <summary>Pathology services of the fixed code list in the range (S06, the whole end day), printed (S07)
         /// and exported (S08); a service outside the list is not counted.</summary>
         [Fact]
-        public void S06_S07_S08_PatolojiIstatistik()
+        public void PatolojiIstatistik()
         {
             DateTime gun = new DateTime(2038, 6, 11);
             int hasta = Hasta("PATOLOJI");
@@ -272,7 +272,7 @@ namespace ZenneTro.Tests
         /// <summary>S09: Kızılay orders of the range by centre, component and group: asked, met (a unit number
         /// entered), waiting; the centre filter narrows the list.</summary>
         [Fact]
-        public void S09_KizilayTalepIstatistik()
+        public void KizilayTalepIstatistik()
         {
             DateTime gun = new DateTime(2038, 7, 12);
             int talep = IstatistikOrtak.Ekle("KanValdaVelTalepFormu", "TalepTarihi", gun.AddHours(9), "TalepEdenKurumID", 1, "TalepEdilenKurumID", 1, "Aktif", true);
@@ -293,7 +293,7 @@ namespace ZenneTro.Tests
         /// received and destroyed, one carried over from last month) and donors by age at donation, and is
         /// exported; without a date it asks for one.</summary>
         [Fact]
-        public void S10_S11_TsimIstatistik()
+        public void TsimIstatistik()
         {
             DateTime gun = new DateTime(2037, 2, 14);
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 2, "KanGrupID", 1, "KurumID", 1, "ValdaVeldanMi", false, "GirisTarihi", gun.AddHours(8), "CikisTarihi", gun.AddHours(20), "CikisSekli", "T", "Aktif", true);
@@ -326,7 +326,7 @@ namespace ZenneTro.Tests
         /// <summary>S12: every service entered in the range with its patient; cancelled items are left out and the
         /// service lookup narrows the list; the rows print.</summary>
         [Fact]
-        public void S12_GenelHizmetSorgulama()
+        public void GenelHizmetSorgulama()
         {
             DateTime gun = new DateTime(2038, 8, 13);
             int form = IstatistikOrtak.Ekle("HASTA_FORM", "HASTA_ID", Hasta("GENEL"), "TARIH", gun);
@@ -349,7 +349,7 @@ namespace ZenneTro.Tests
         /// <summary>S13 and S15: the Robson and e-prescription screens open from their buttons as titled forms (no
         /// table of the program holds their records).</summary>
         [Fact]
-        public void S13_S15_RobsonVeEReceteEkranlari()
+        public void RobsonVeEReceteEkranlari()
         {
             Ekran.Calistir(() =>
             {
@@ -362,7 +362,7 @@ namespace ZenneTro.Tests
         /// <summary>S14: diagnoses of the range's forms, how many forms and patients; cancelled forms are left out;
         /// without a date it asks for one.</summary>
         [Fact]
-        public void S14_HastaTaniIstatistik()
+        public void HastaTaniIstatistik()
         {
             DateTime gun = new DateTime(2038, 9, 14);
             IstatistikOrtak.Ekle("TESHISLER", "TESHIS_ID", 86401, "TESHIS_ADI", "Anemi (test)");
@@ -387,7 +387,7 @@ namespace ZenneTro.Tests
 
         /// <summary>S16: services per user in the range; the user lookup narrows the list; the rows export.</summary>
         [Fact]
-        public void S16_KullaniciHizmetSorgulama()
+        public void KullaniciHizmetSorgulama()
         {
             DateTime gun = new DateTime(2038, 10, 15);
             int form = IstatistikOrtak.Ekle("HASTA_FORM", "HASTA_ID", Hasta("KULLANICI"), "TARIH", gun);
@@ -408,7 +408,7 @@ namespace ZenneTro.Tests
         /// <summary>S17 counts the range's pre-birth (type 7) and birth reports (type 10, by sex); S18 lists them;
         /// cancelled reports are left out.</summary>
         [Fact]
-        public void S17_S18_AnaCocukSagligi()
+        public void AnaCocukSagligi()
         {
             DateTime gun = new DateTime(2038, 11, 16);
             int hasta = Hasta("ANNE");

@@ -29,7 +29,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void A01_ModulKelimesiYalnizcaOModulunSayfalariniVeDefterleriGosterir()
+        public void ModulKelimesiYalnizcaOModulunSayfalariniVeDefterleriGosterir()
         {
             Ekran.Calistir(() =>
             {
@@ -44,7 +44,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void A01_GrupUserSatiriOlmayanSatinAlmaKullanicisiUyarilirVePencereKapanir()
+        public void GrupUserSatiriOlmayanSatinAlmaKullanicisiUyarilirVePencereKapanir()
         {
             Ekran.Calistir(() =>
             {
@@ -55,7 +55,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void A02_AcilistaLogoEkraniAnaPencereninIcindeAcilir()
+        public void AcilistaLogoEkraniAnaPencereninIcindeAcilir()
         {
             Ekran.Calistir(() =>
             {
@@ -67,7 +67,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void A03_EscapeVeCikisSorar_HayirdaProgramAcikKalir_KapatSormadanKapatir()
+        public void EscapeVeCikisSorar_HayirdaProgramAcikKalir_KapatSormadanKapatir()
         {
             Ekran.Calistir(() =>
             {

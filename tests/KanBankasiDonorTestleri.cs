@@ -203,7 +203,7 @@ namespace ZenneTro.Tests
 
         #region 3.1 Dönör listesi
         [Fact]
-        public void B01_DonorListesi_BugunkuDonorleriListeler_FiltrelerUygulanir()
+        public void DonorListesi_BugunkuDonorleriListeler_FiltrelerUygulanir()
         {
             int bugun = DonorEkle(HastaEkle("Bugün", "E"), DateTime.Now);
             int dun = DonorEkle(HastaEkle("Dün", "K"), DateTime.Now.AddDays(-1));
@@ -244,7 +244,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B02_DonorListesi_ExceleVePdfeAktarilir()
+        public void DonorListesi_ExceleVePdfeAktarilir()
         {
             DonorEkle(HastaEkle("Aktarılan", "E"), DateTime.Now);
             string xls = Path.Combine(Path.GetTempPath(), "donorler-" + Guid.NewGuid().ToString("N") + ".xls");
@@ -271,7 +271,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B03_YeniDonorKaydi_HastaListesindenSecilenHastaIcinDonorFormuKaydedilir()
+        public void YeniDonorKaydi_HastaListesindenSecilenHastaIcinDonorFormuKaydedilir()
         {
             string tc = TcNo();
             int hastaID = HastaEkle("Yeni", "E", tc);
@@ -330,7 +330,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B04_DetayGoster_KayitliDonorDosyasiniAcar()
+        public void DetayGoster_KayitliDonorDosyasiniAcar()
         {
             int yatanID = YatanHastaEkle("Yatan" + sayac);
             int donorFormID = DonorEkle(HastaEkle("Kayıtlı", "K"), DateTime.Now, yatanID);
@@ -352,7 +352,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B06_MikrobiyolojiCiktisi_DonorMektubunuOnizler()
+        public void MikrobiyolojiCiktisi_DonorMektubunuOnizler()
         {
             int donorFormID = DonorEkle(HastaEkle("Mektup", "E"), DateTime.Now);
             Ekran.Calistir(() =>
@@ -372,7 +372,7 @@ namespace ZenneTro.Tests
 
         #region 3.2 Dönör dosyası
         [Fact]
-        public void B07_GenelBilgiler_F2IleGuncellenir_HastaKaydiDuzeltilir()
+        public void GenelBilgiler_F2IleGuncellenir_HastaKaydiDuzeltilir()
         {
             int hastaID = HastaEkle("Düzeltilecek", "E");
             int donorFormID = DonorEkle(hastaID, DateTime.Now, YatanHastaEkle("Alıcı"));
@@ -397,7 +397,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B08_FizikiMuayene_KaydedilirOnaylayanPersonelIle()
+        public void FizikiMuayene_KaydedilirOnaylayanPersonelIle()
         {
             int donorFormID = DonorEkle(HastaEkle("Muayene", "E"), DateTime.Now);
             Ekran.Calistir(() =>
@@ -425,7 +425,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B09_DonorSorulari_CevaplarKaydedilir()
+        public void DonorSorulari_CevaplarKaydedilir()
         {
             int donorFormID = DonorEkle(HastaEkle("Sorular", "K"), DateTime.Now);
             SorulariEkle();
@@ -455,7 +455,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B10_SonucDegerlendirme_GeciciRedKaydedilirVeGeriYuklenir()
+        public void SonucDegerlendirme_GeciciRedKaydedilirVeGeriYuklenir()
         {
             int donorFormID = DonorEkle(HastaEkle("Değerlendirme", "E"), DateTime.Now);
             DateTime bitis = DateTime.Today.AddMonths(3);
@@ -495,7 +495,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B11_HastaFormuAc_VarsayilanHizmetlerVeParametrelerIle()
+        public void HastaFormuAc_VarsayilanHizmetlerVeParametrelerIle()
         {
             int hastaID = HastaEkle("Formlu", "E");
             int donorFormID = DonorEkle(hastaID, DateTime.Now);
@@ -524,7 +524,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B12_DonorunKanlariTahlilleriVeHizmetleriGosterilir()
+        public void DonorunKanlariTahlilleriVeHizmetleriGosterilir()
         {
             int hastaID = HastaEkle("Sekmeler", "E");
             int donorFormID = DonorEkle(hastaID, DateTime.Now);
@@ -568,7 +568,7 @@ namespace ZenneTro.Tests
 
         #region 3.3 Kan stoğu
         [Fact]
-        public void B13_DepoGirisi_StoktakiKanImhaEdilirVeGeriAlinir()
+        public void DepoGirisi_StoktakiKanImhaEdilirVeGeriAlinir()
         {
             int kanID = KanEkle(false);
             Ekran.Calistir(() =>
@@ -588,7 +588,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B14_B16_Kizilay_UygunlukGeciciRedVeRedKaldirma()
+        public void Kizilay_UygunlukGeciciRedVeRedKaldirma()
         {
             Ekran.Calistir(() =>
             {
@@ -615,7 +615,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B17_DigerKurumdanGelenKan_KaydedilirAyniIsbtReddedilir()
+        public void DigerKurumdanGelenKan_KaydedilirAyniIsbtReddedilir()
         {
             string isbt = "7" + (++sayac).ToString("D12");
             // "Yeni Kayıt" is hidden: the second entry of the same unit is made in a new Yeni Kan Girişi.
@@ -645,7 +645,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B18_KizilaydanGelenKan_BirimFiyatiIleKaydedilir_ListeYenilenir()
+        public void KizilaydanGelenKan_BirimFiyatiIleKaydedilir_ListeYenilenir()
         {
             string isbt = "6" + (++sayac).ToString("D12");
             Ekran.Calistir(() =>
@@ -672,7 +672,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B19_StoktakiKanSilinir_CikmisKanSilinmez()
+        public void StoktakiKanSilinir_CikmisKanSilinmez()
         {
             int kizilay = KanEkle(true);
             int diger = KanEkle(false);
@@ -706,7 +706,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B20_KaninDonorFormuAcilir()
+        public void KaninDonorFormuAcilir()
         {
             int donorFormID = DonorEkle(HastaEkle("Kanın Dönörü", "E"), DateTime.Now);
             int kanID = KanEkle(false, donorFormID);
@@ -730,7 +730,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B21_SiparisFormundanGiris_BekleyenKalemeKanAlinir()
+        public void SiparisFormundanGiris_BekleyenKalemeKanAlinir()
         {
             myDB v = new myDB();
             v.Add("TalepTarihi", DateTime.Now);

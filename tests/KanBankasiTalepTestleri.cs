@@ -30,7 +30,7 @@ namespace ZenneTro.Tests
         // ----- ward blood requests -----
 
         [Fact]
-        public void B23_TalepFormlari_TalebiHastasiylaListelerVeAcar()
+        public void TalepFormlari_TalebiHastasiylaListelerVeAcar()
         {
             int[] hasta = YatanHasta();
             int talep = Talep(hasta, 1, 1, 2);
@@ -48,7 +48,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B24_YeniTalep_HastaDoktorPersonelVeAciliyetleKaydedilir()
+        public void YeniTalep_HastaDoktorPersonelVeAciliyetleKaydedilir()
         {
             int[] hasta = YatanHasta();
             int talep = 0;
@@ -84,7 +84,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B25_IstenenBilesen_EklenirVeVeritabanindanSilinir()
+        public void IstenenBilesen_EklenirVeVeritabanindanSilinir()
         {
             int talep = Talep(YatanHasta(), 1, 1, 2);
             TalepAc(talep, f =>
@@ -100,7 +100,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B26_Talep_OnaylanirVeOnayiKaldirilir()
+        public void Talep_OnaylanirVeOnayiKaldirilir()
         {
             int talep = Talep(YatanHasta(), 1, 1, 1);
             bool kaydetKapali = false;
@@ -120,7 +120,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B27_TalepSil_CikisYapilanKanlariSerbestBirakirVeTalebiPasifYapar()
+        public void TalepSil_CikisYapilanKanlariSerbestBirakirVeTalebiPasifYapar()
         {
             int talep = Talep(YatanHasta(), 1, 1, 1);
             int kan = Kan(1, 1, talep);
@@ -132,7 +132,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B28_TalepFormuYazdir_RaporHastaServisBilesenVeAciliyetleDolar()
+        public void TalepFormuYazdir_RaporHastaServisBilesenVeAciliyetleDolar()
         {
             int talep = Talep(YatanHasta(), 1, 2, 1);
             IstatistikOrtak.Ekle("KanTalepAciller", "TalepID", talep, "AciliyetID", 1);
@@ -161,7 +161,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B29_CrossMatchSonrasiKanTalebeCikilir()
+        public void CrossMatchSonrasiKanTalebeCikilir()
         {
             int talep = Talep(YatanHasta(), 1, 1, 2);
             int kan = Kan(1, 1, null);
@@ -185,7 +185,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B29_CikisKurallari_KanGrubuBilesenMiktarVeCrossYapan()
+        public void CikisKurallari_KanGrubuBilesenMiktarVeCrossYapan()
         {
             int talep = Talep(YatanHasta(), 1, 1, 1);
             int bGrubu = Kan(1, 2, null), trombosit = Kan(3, 1, null), uygun = Kan(1, 1, null), fazla = Kan(1, 1, null);
@@ -218,7 +218,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B30_CikisGeriAlinir_HizmetIptalVeKizilayKarantina()
+        public void CikisGeriAlinir_HizmetIptalVeKizilayKarantina()
         {
             int[] hasta = YatanHasta();
             int talep = Talep(hasta, 1, 1, 1);
@@ -252,7 +252,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B31_CikisIsaretlenince_HastaKartinaHizmetEklenirKaldirilincaIptalEdilir()
+        public void CikisIsaretlenince_HastaKartinaHizmetEklenirKaldirilincaIptalEdilir()
         {
             int[] hasta = YatanHasta();
             int talep = Talep(hasta, 1, 1, 1);
@@ -277,7 +277,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B32_TalepSonucuKaydedilir()
+        public void TalepSonucuKaydedilir()
         {
             int talep = Talep(YatanHasta(), 1, 1, 1);
             string etiket = null;
@@ -296,7 +296,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B33_CikisYapilanKanlarYazdirilir_OnaysizTalepReddedilir()
+        public void CikisYapilanKanlarYazdirilir_OnaysizTalepReddedilir()
         {
             int onaysiz = Talep(YatanHasta(), 1, 1, 1);
             Kan(1, 1, onaysiz);
@@ -321,7 +321,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B35_HastaEtiketi_CikanKaninBilgileriyleAcilir()
+        public void HastaEtiketi_CikanKaninBilgileriyleAcilir()
         {
             int talep = Talep(YatanHasta(), 1, 1, 1);
             int kan = Kan(1, 1, talep);
@@ -340,7 +340,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B36_B37_KanListesi_GrubaGoreSuzulurVeKanSilinir()
+        public void KanListesi_GrubaGoreSuzulurVeKanSilinir()
         {
             int talep = Talep(YatanHasta(), 1, 1, 1);
             int aGrubu = Kan(1, 1, null), bGrubu = Kan(1, 2, null);
@@ -380,7 +380,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B24_B25_BosAlanlarVeOnayliTalepKurallari()
+        public void BosAlanlarVeOnayliTalepKurallari()
         {
             Ekran.Calistir(() =>
             {
@@ -427,7 +427,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B29_B31_IsbtVeHastaFormuKurallari()
+        public void IsbtVeHastaFormuKurallari()
         {
             int[] hasta = YatanHasta();
             int talep = Talep(hasta, 1, 1, 1);
@@ -451,7 +451,7 @@ namespace ZenneTro.Tests
         // ----- orders to Kızılay -----
 
         [Fact]
-        public void B38_KizilayTalepleri_BilesenFiltresiyleListelenir()
+        public void KizilayTalepleri_BilesenFiltresiyleListelenir()
         {
             int es = Siparis(1, 1, 1, 1);
             int tdp = Siparis(4, 1);
@@ -469,7 +469,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B39_KizilayTalepFormu_BilesenVeGrupSayilariylaYazdirilir()
+        public void KizilayTalepFormu_BilesenVeGrupSayilariylaYazdirilir()
         {
             int talep = Siparis(1, 1, 1, 1, 3, 5);
             Ekran.Calistir(() =>
@@ -486,7 +486,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B40_YeniKizilayTalebi_AcilVeKimliksizKaydedilir()
+        public void YeniKizilayTalebi_AcilVeKimliksizKaydedilir()
         {
             int talep = 0;
             Ekran.Calistir(() =>
@@ -514,7 +514,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B41_KizilayTalebine_MalzemeEklenirVeSilinir()
+        public void KizilayTalebine_MalzemeEklenirVeSilinir()
         {
             int talep = Siparis();
             SiparisAc(talep, f =>
@@ -538,7 +538,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B42_KizilayTalebi_Sonlandirilir()
+        public void KizilayTalebi_Sonlandirilir()
         {
             int talep = Siparis(1, 1);
             SiparisAc(talep, f => Ekran.Tikla(f, "barButtonItem3"));
@@ -547,7 +547,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B43_KizilayTalebi_MalzemesizIkenSilinir()
+        public void KizilayTalebi_MalzemesizIkenSilinir()
         {
             int talep = Siparis();
             SiparisAc(talep, f => Ekran.Tikla(f, "barButtonItem6"));
@@ -556,7 +556,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B44_B45_KizilayaGonderilirVeGeriCekilir()
+        public void KizilayaGonderilirVeGeriCekilir()
         {
             int talep = Siparis(1, 1, 1, 1, 4, 5);
             string gonderilen = null;
@@ -576,7 +576,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B45_KizilayHatalari_YanlisSifreVeBilinmeyenIstemMetniGosterilir()
+        public void KizilayHatalari_YanlisSifreVeBilinmeyenIstemMetniGosterilir()
         {
             int talep = Siparis(1, 1);
             Guncelle("KanValdaVelTalepItem", "TalepID", talep, "istemID", 987654);
@@ -608,7 +608,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B40_B43_KizilayTalebiBosAlanVeDurumKurallari()
+        public void KizilayTalebiBosAlanVeDurumKurallari()
         {
             Ekran.Calistir(() =>
             {
@@ -657,7 +657,7 @@ namespace ZenneTro.Tests
         // ----- parameters -----
 
         [Fact]
-        public void B46_GenelParametreler_Kurum2SecilipKaydedilir()
+        public void GenelParametreler_Kurum2SecilipKaydedilir()
         {
             DataTable once = Tablo("select * from KanParametreler");
             try
@@ -691,7 +691,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B47_OtomatikHizmet_EklenirTekrariReddedilirKaldirilir()
+        public void OtomatikHizmet_EklenirTekrariReddedilirKaldirilir()
         {
             int kod = 9000 + (int)(DateTime.Now.Ticks % 900);
             IstatistikOrtak.Ekle("HIZMETLER", "KOD_ID", kod, "ADI", "Kan grubu tayini " + kod, "TUR_ID", 1, "IPTAL_FLG", "H");
@@ -716,7 +716,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void B48_KanIslemi_EklenirAyniIsimReddedilirPasifYapilir()
+        public void KanIslemi_EklenirAyniIsimReddedilirPasifYapilir()
         {
             string ad = "Test Bileşeni " + Guid.NewGuid().ToString("N").Substring(0, 6);
             Tanimlama(t =>

@@ -291,7 +291,7 @@ namespace ZenneTro.Tests
         /// <summary>R43: the policlinic register lists the day's visits in protocol order (the doctor filter
         /// narrows it), prints them in rprPoliklinikDefteri and exports; without an end date it asks for one.</summary>
         [Fact]
-        public void R43_PoliklinikDefteri()
+        public void PoliklinikDefteri()
         {
             int hastaID;
             DateTime gun = new DateTime(2031, 6, 10);
@@ -335,7 +335,7 @@ namespace ZenneTro.Tests
         /// <summary>R44-R46: the medical-report register lists the range's medication-use reports by register
         /// number (a visit just after midnight of the first day too), prints them in rprRaporDefteri and exports.</summary>
         [Fact]
-        public void R44_R45_R46_RaporDokumleri()
+        public void RaporDokumleri()
         {
             int hastaID;
             DateTime gun = new DateTime(2031, 7, 11);
@@ -358,7 +358,7 @@ namespace ZenneTro.Tests
         /// <summary>R47-R49: the laboratory register groups the range's approved samples per visit with their
         /// register number, prints them in rprLaboratuvar and exports.</summary>
         [Fact]
-        public void R47_R48_R49_LaboratuvarDokumleri()
+        public void LaboratuvarDokumleri()
         {
             int hastaID;
             DateTime gun = new DateTime(2031, 8, 12);
@@ -394,7 +394,7 @@ namespace ZenneTro.Tests
         /// <summary>R50-R52: the radiology register lists the range's radiology services with their register
         /// number (a second search does not repeat rows), prints them in rprRadyolojiDefteri and exports.</summary>
         [Fact]
-        public void R50_R51_R52_RadyolojiDokumleri()
+        public void RadyolojiDokumleri()
         {
             int hastaID;
             DateTime gun = new DateTime(2031, 9, 13);

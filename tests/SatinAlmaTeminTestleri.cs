@@ -163,7 +163,7 @@ namespace ZenneTro.Tests
         #region 2.1 Temin Listesi
 
         [Fact]
-        public void P01_TeminListesi_AktifPasifVeSonucaGoreSuzer()
+        public void TeminListesi_AktifPasifVeSonucaGoreSuzer()
         {
             string konu = Ad("Liste");
             int bekleyen = TeminEkle(konu);
@@ -205,7 +205,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P02_TeminListesi_ExceleVePdfeAktarir()
+        public void TeminListesi_ExceleVePdfeAktarir()
         {
             string konu = Ad("Aktarım");
             TeminEkle(konu);
@@ -244,7 +244,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P03_TeminListesi_TalepFormunuYazdirir()
+        public void TeminListesi_TalepFormunuYazdirir()
         {
             int firma;
             int temin = TeklifliTeminEkle(Ad("Talep formu"), Ad("Firma"), 2.5m, false, out firma);
@@ -264,7 +264,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P04_TeminListesi_YeniTalepKaydeder()
+        public void TeminListesi_YeniTalepKaydeder()
         {
             string konu = Ad("Yeni temin");
             int yeniID = 0;
@@ -295,7 +295,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P05_TeminListesi_DetayiGosterir()
+        public void TeminListesi_DetayiGosterir()
         {
             string konu = Ad("Detay");
             int temin = TeminEkle(konu);
@@ -333,7 +333,7 @@ namespace ZenneTro.Tests
         #region 2.2 Temin detayı
 
         [Fact]
-        public void P06_TeminDetayi_BasligiGunceller()
+        public void TeminDetayi_BasligiGunceller()
         {
             int temin = TeminEkle(Ad("Eski konu"));
             string konu = Ad("Yeni konu");
@@ -355,7 +355,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P07_TeminDetayi_MalzemesizTeminiSiler_MalzemeliyiSilmez()
+        public void TeminDetayi_MalzemesizTeminiSiler_MalzemeliyiSilmez()
         {
             int bos = TeminEkle(Ad("Silinecek"));
             int firma;
@@ -376,7 +376,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P08_TeminDetayi_MalzemeEklerVeSiler()
+        public void TeminDetayi_MalzemeEklerVeSiler()
         {
             int temin = TeminEkle(Ad("Malzemeler"));
             string secilen = Ad("Enjektör"), serbest = Ad("Maske");
@@ -410,7 +410,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P09_TeminDetayi_GorevliAtarYazdirirVeSiler()
+        public void TeminDetayi_GorevliAtarYazdirirVeSiler()
         {
             int temin = TeminEkle(Ad("Görevlendirme"));
             int personel = new Random().Next(100000, 900000);
@@ -437,7 +437,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P10_TeminDetayi_FirmaEklerTeklifiniAcarVeKaldirir()
+        public void TeminDetayi_FirmaEklerTeklifiniAcarVeKaldirir()
         {
             int temin = TeminEkle(Ad("Firmalar"));
             int malzeme = MalzemeEkle(Ad("Gazlı bez"));
@@ -469,7 +469,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P11_FirmaTeklifi_BirimFiyattanTutariHesaplarVeKaydeder()
+        public void FirmaTeklifi_BirimFiyattanTutariHesaplarVeKaydeder()
         {
             int firma;
             int temin = TeklifliTeminEkle(Ad("Fiyat"), Ad("Firma"), 0m, false, out firma);
@@ -498,7 +498,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P12_TeminDetayi_TalepVeTeklifFormunuYazdirir()
+        public void TeminDetayi_TalepVeTeklifFormunuYazdirir()
         {
             string firmaAdi = Ad("Firma");
             int firma;
@@ -527,7 +527,7 @@ namespace ZenneTro.Tests
         /// <summary>P13, P14, P16: each mail button builds its report and stops at the institution's mail account,
         /// here without a password, as the seed leaves it (no SMTP send: the mail stand-in needs the fixed port 587).</summary>
         [Fact]
-        public void P13_P14_P16_MailDugmeleri_MailHesabiTanimsizkenUyarir()
+        public void MailDugmeleri_MailHesabiTanimsizkenUyarir()
         {
             int firma;
             int temin = TeklifliTeminEkle(Ad("Mail"), Ad("Firma"), 3m, true, out firma);
@@ -564,7 +564,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P15_TeklifDegerlendirme_HerFirmayaBirKolonAcar()
+        public void TeklifDegerlendirme_HerFirmayaBirKolonAcar()
         {
             string birinci = Ad("A Firma"), ikinci = Ad("B Firma");
             int firma1;
@@ -593,7 +593,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P17_TeminDetayi_SonucuKdvIleYazdirir()
+        public void TeminDetayi_SonucuKdvIleYazdirir()
         {
             string firmaAdi = Ad("Kazanan");
             int firma;
@@ -618,7 +618,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P18_TeminDetayi_TeklifliTeminiYonetimeSunar()
+        public void TeminDetayi_TeklifliTeminiYonetimeSunar()
         {
             int firma;
             int teklifli = TeklifliTeminEkle(Ad("Yönetime"), Ad("Firma"), 3m, false, out firma);
@@ -685,7 +685,7 @@ namespace ZenneTro.Tests
         #region 2.3 Sabit Bilgiler
 
         [Fact]
-        public void P19_IdareKimlikBilgileri_IlIlceVeTelefonuGunceller()
+        public void IdareKimlikBilgileri_IlIlceVeTelefonuGunceller()
         {
             int ilce = new Random().Next(100000, 900000);
             IstatistikOrtak.Ekle("ILCELER", "ILCE_ID", ilce, "ADI", Ad("Merkez"), "IL_ID", 81);
@@ -727,7 +727,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P20_HazirBilgiler_TanimlariListeler()
+        public void HazirBilgiler_TanimlariListeler()
         {
             string faaliyet = Ad("Faaliyet"), malzeme = Ad("Malzeme"), firma = Ad("Firma");
             IstatistikOrtak.Ekle("SFirmaFaaliyetleri", "FaaliyetIsmi", faaliyet);
@@ -747,7 +747,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P21_FirmaFaaliyeti_TanimlarVeCiftTiklamaylaGunceller()
+        public void FirmaFaaliyeti_TanimlarVeCiftTiklamaylaGunceller()
         {
             string ad = Ad("Faaliyet"), yeniAd = Ad("Faaliyet düzeltildi");
             Ekran.Calistir(() =>
@@ -785,7 +785,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P22_Malzeme_Tanimlar()
+        public void Malzeme_Tanimlar()
         {
             string ad = Ad("Cerrahi eldiven");
             Ekran.Calistir(() =>
@@ -824,7 +824,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P23_Firma_Tanimlar()
+        public void Firma_Tanimlar()
         {
             string ad = Ad("Tedarik A.Ş.");
             Ekran.Calistir(() =>
@@ -847,7 +847,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P24_Personel_HastanePersonelindenAktarir()
+        public void Personel_HastanePersonelindenAktarir()
         {
             int personel = new Random().Next(100000, 900000);
             string soyadi = Ad("Satınalmacı");

@@ -178,7 +178,7 @@ namespace ZenneTro.Tests
         // ----- Management review -----
 
         [Fact]
-        public void P25_P26_TeminInceleme_KararBekleyenleriListeler_TeklifleriFirmaVeKalemBazliGosterir()
+        public void TeminInceleme_KararBekleyenleriListeler_TeklifleriFirmaVeKalemBazliGosterir()
         {
             Temin t = TeminKur();
             List<int> bekleyen = null, sonuclanan = null;
@@ -226,7 +226,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P27_P29_TeminiFirmayaSonuclandir_SadeceBuTeminiEtkiler_BasaAlGeriAlir()
+        public void TeminiFirmayaSonuclandir_SadeceBuTeminiEtkiler_BasaAlGeriAlir()
         {
             Temin t = TeminKur();
             string sonuclaninca = null;
@@ -258,7 +258,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P28_MalzemeTeklifiKabulRedVeBirimFiyatDuzeltme()
+        public void MalzemeTeklifiKabulRedVeBirimFiyatDuzeltme()
         {
             Temin t = TeminKur();
             Kazandir(t, "A1");
@@ -302,7 +302,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P30_P31_SonucOnaylaVeKaldir_KapaliTemindeDegisiklikYok()
+        public void SonucOnaylaVeKaldir_KapaliTemindeDegisiklikYok()
         {
             Temin t = TeminKur();
             DataRow onayli = null;
@@ -345,7 +345,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P32_SonucYazdir_KazananHerFirmayaKdvliMektup()
+        public void SonucYazdir_KazananHerFirmayaKdvliMektup()
         {
             Temin t = TeminKur();
             Kazandir(t, "A1", "B2");
@@ -411,7 +411,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P35_P36_TalepListesi_DurumVeTarihFiltreleri_ExcelVePdf()
+        public void TalepListesi_DurumVeTarihFiltreleri_ExcelVePdf()
         {
             string ek = Guid.NewGuid().ToString("N").Substring(0, 6);
             DateTime gun = new DateTime(2031, 3, 10);
@@ -465,7 +465,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P35_DonusumYetkisiYoksa_SadeceKendiTalepleriListelenir_DonusturKapali()
+        public void DonusumYetkisiYoksa_SadeceKendiTalepleriListelenir_DonusturKapali()
         {
             string ek = Guid.NewGuid().ToString("N").Substring(0, 6);
             string kullanici = "TALEPCI_" + ek;
@@ -497,7 +497,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P37_P38_P39_YeniTalep_KaydetMalzemeEkleSilYazdir()
+        public void YeniTalep_KaydetMalzemeEkleSilYazdir()
         {
             Temin t = TeminKur();
             string konu = "Ameliyathane eldiveni " + t.Ek;
@@ -578,7 +578,7 @@ namespace ZenneTro.Tests
         }
 
         [Fact]
-        public void P40_P41_P42_TalepTemineDonusur_SilinirVeRedEdilir()
+        public void TalepTemineDonusur_SilinirVeRedEdilir()
         {
             Temin t = TeminKur();
             int donusen = TalepEkle("Dönüşecek " + t.Ek, DateTime.Today);
