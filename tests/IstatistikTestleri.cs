@@ -1,4 +1,4 @@
-// One test a statistics job (S01-S18, page "İstatistikler", module word ISTATISTIK): frmMain
+// One test a statistics job (page "İstatistikler", module word ISTATISTIK): frmMain
 // is started as Program.Main starts it for that word, the ribbon button opens the screen, the screen's
 // buttons search, print and export; rows are the test's own, on dates no other test uses.
 using System;
@@ -140,7 +140,7 @@ namespace ZenneTro.Tests
             return IstatistikOrtak.Ekle("HASTA", "ADI", adi, "SOYADI", "ISTATISTIK", "TC_NO", (10000000000L + Math.Abs(Guid.NewGuid().GetHashCode())).ToString(), "CINSIYET", "K");
         }
 
-        /// <summary>S01, S02: the month's counts come from KanIstatistikGonder into rprKanIstatistik; the design
+        /// <summary>The month's counts come from KanIstatistikGonder into rprKanIstatistik; the design
         /// button opens the same report (the designer stand-in previews it). An empty month text is shown as an error.</summary>
         [Fact]
         public void AylikKanIstatistikFormu()
@@ -194,8 +194,8 @@ namespace ZenneTro.Tests
             Assert.StartsWith("KURUMU :", rpr.m_hastaneismi.Text);
         }
 
-        /// <summary>External-lab samples (tube 217) of the range with their price-list-2 service (S03), printed
-        /// in rprDisLabIstatistik (S04) and exported (S05); a service filter with no samples lists none.</summary>
+        /// <summary>External-lab samples (tube 217) of the range with their price-list-2 service, printed
+        /// in rprDisLabIstatistik and exported; a service filter with no samples lists none.</summary>
         [Fact]
         public void DisLaboratuvarIstatistik()
         {
@@ -235,8 +235,8 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>Pathology services of the fixed code list in the range (S06, the whole end day), printed (S07)
-        /// and exported (S08); a service outside the list is not counted.</summary>
+        /// <summary>Pathology services of the fixed code list in the range (the whole end day included), printed
+        /// and exported; a service outside the list is not counted.</summary>
         [Fact]
         public void PatolojiIstatistik()
         {
@@ -269,7 +269,7 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>S09: Kızılay orders of the range by centre, component and group: asked, met (a unit number
+        /// <summary>Kızılay orders of the range by centre, component and group: asked, met (a unit number
         /// entered), waiting; the centre filter narrows the list.</summary>
         [Fact]
         public void KizilayTalepIstatistik()
@@ -289,7 +289,7 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>S10, S11: the TSİM table counts the month's units of each component (a whole-blood unit
+        /// <summary>The TSİM table counts the month's units of each component (a whole-blood unit
         /// received and destroyed, one carried over from last month) and donors by age at donation, and is
         /// exported; without a date it asks for one.</summary>
         [Fact]
@@ -323,7 +323,7 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>S12: every service entered in the range with its patient; cancelled items are left out and the
+        /// <summary>Every service entered in the range with its patient; cancelled items are left out and the
         /// service lookup narrows the list; the rows print.</summary>
         [Fact]
         public void GenelHizmetSorgulama()
@@ -346,7 +346,7 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>S13 and S15: the Robson and e-prescription screens open from their buttons as titled forms (no
+        /// <summary>The Robson and e-prescription screens open from their buttons as titled forms (no
         /// table of the program holds their records).</summary>
         [Fact]
         public void RobsonVeEReceteEkranlari()
@@ -359,7 +359,7 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>S14: diagnoses of the range's forms, how many forms and patients; cancelled forms are left out;
+        /// <summary>Diagnoses of the range's forms, how many forms and patients; cancelled forms are left out;
         /// without a date it asks for one.</summary>
         [Fact]
         public void HastaTaniIstatistik()
@@ -385,7 +385,7 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>S16: services per user in the range; the user lookup narrows the list; the rows export.</summary>
+        /// <summary>Services per user in the range; the user lookup narrows the list; the rows export.</summary>
         [Fact]
         public void KullaniciHizmetSorgulama()
         {
@@ -405,8 +405,8 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>S17 counts the range's pre-birth (type 7) and birth reports (type 10, by sex); S18 lists them;
-        /// cancelled reports are left out.</summary>
+        /// <summary>One screen counts the range's pre-birth (type 7) and birth reports (type 10, by sex), another
+        /// lists them; cancelled reports are left out.</summary>
         [Fact]
         public void AnaCocukSagligi()
         {

@@ -1,4 +1,4 @@
-// Tests of the application shell (jobs A01-A05): Program.Main's arguments, the pages each module word shows,
+// Tests of the application shell: Program.Main's arguments, the pages each module word shows,
 // the logo screen, and leaving the program.
 using System;
 using System.Diagnostics;

@@ -1,4 +1,4 @@
-// Blood bank jobs B01-B21 (B05 has no test: its button is disabled in the form's designer):
+// Blood bank jobs ("Donoru Kızıl Ay'a Bildir" has no test: its button is disabled in the form's designer):
 // donor list, donor file, blood stock (Depo Girişi) with the Kızılay buttons, driven from frmMain with the
 // KANBANKASI module flag; plus the KanParametreler gate and the empty-field messages of these forms.
 using System;

@@ -1,4 +1,4 @@
-// Blood bank jobs B23-B48 (ward blood requests, orders to Kızılay, parameters),
+// Blood bank jobs (ward blood requests, orders to Kızılay, parameters),
 // driven from frmMain with the KANBANKASI module flag, against the SQL Server and Kızılay stand-ins.
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// One test a policlinic job (R01-R52): the report screens of the "Hzlı Rapor Çıktıları" group
+// One test a policlinic job: the report screens of the "Hzlı Rapor Çıktıları" group
 // and the ledgers of page "Defterler", each opened from its frmMain button (steps shared with the statistics
 // tests: IstatistikOrtak in IstatistikTestleri.cs); the patient and visit are picked
 // in frmHastaListesi / frmHastaFormlari as a user picks them; rows are the test's own.
@@ -86,10 +86,10 @@ namespace ZenneTro.Tests
             yield return new object[] { "btndogumraporu", 10, "btnYeniHastaKaydi", "btnkaydet", "btnyazdird", "btnexeleaktar", "btnpdfeaktar", "rprDogumRaporu", "Bebeğin ağırlık bilgisini giriniz", new[] { "m_gram1", "m_gram2", "m_cinsiyet" } };
         }
 
-        /// <summary>For each report screen: issue (R02, R07, R12, R17, R22, R27, R39: pick the visit, fill the
+        /// <summary>For each report screen: issue (pick the visit, fill the
         /// screen's fields, save, answer "Yazdırmak İstermisiniz" Yes: the report previews with the patient),
-        /// list (R01 ...: the screen opened again, or "Yenile", lists it), print the listed report (R03 ...), export the list
-        /// (R05 ...) and cancel it (R04 ...: Aktif 0); a report issued again for the visit prints as itself. The birth
+        /// list (the screen opened again, or "Yenile", lists it), print the listed report, export the list
+        /// and cancel it (Aktif 0); a report issued again for the visit prints as itself. The birth
         /// report printed before it is saved tells the user; a later pick cancelled leaves the pre-birth screen empty.</summary>
         [Theory]
         [MemberData(nameof(RaporEkranlari))]
@@ -210,10 +210,10 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>Heavy-work report: issue (R32) and list (R31); printing before the worker's data is saved
+        /// <summary>Heavy-work report: issue and list; printing before the worker's data is saved
         /// is refused; a row's double-click opens frmAgirIslerParametre, whose save records the occupational
-        /// history (R36) and prints it (R33); "Diğer Bilgileri Gir" records the exam findings (R37; a habit
-        /// answered "Hayır" keeps no details); export (R35) and cancel (R34).</summary>
+        /// history and prints it; "Diğer Bilgileri Gir" records the exam findings (a habit
+        /// answered "Hayır" keeps no details); export and cancel.</summary>
         [Fact]
         public void AgirIsler_VerirParametreleriKaydederYazdirirAktarirSiler()
         {
@@ -288,7 +288,7 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>R43: the policlinic register lists the day's visits in protocol order (the doctor filter
+        /// <summary>The policlinic register lists the day's visits in protocol order (the doctor filter
         /// narrows it), prints them in rprPoliklinikDefteri and exports; without an end date it asks for one.</summary>
         [Fact]
         public void PoliklinikDefteri()
@@ -332,7 +332,7 @@ namespace ZenneTro.Tests
             return Ekran.Bul<GridControl>(defter, "m_grid").DataSource;
         }
 
-        /// <summary>R44-R46: the medical-report register lists the range's medication-use reports by register
+        /// <summary>The medical-report register lists the range's medication-use reports by register
         /// number (a visit just after midnight of the first day too), prints them in rprRaporDefteri and exports.</summary>
         [Fact]
         public void RaporDokumleri()
@@ -355,7 +355,7 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>R47-R49: the laboratory register groups the range's approved samples per visit with their
+        /// <summary>The laboratory register groups the range's approved samples per visit with their
         /// register number, prints them in rprLaboratuvar and exports.</summary>
         [Fact]
         public void LaboratuvarDokumleri()
@@ -391,7 +391,7 @@ namespace ZenneTro.Tests
             });
         }
 
-        /// <summary>R50-R52: the radiology register lists the range's radiology services with their register
+        /// <summary>The radiology register lists the range's radiology services with their register
         /// number (a second search does not repeat rows), prints them in rprRadyolojiDefteri and exports.</summary>
         [Fact]
         public void RadyolojiDokumleri()

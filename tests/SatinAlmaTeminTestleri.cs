@@ -524,7 +524,7 @@ namespace ZenneTro.Tests
             Assert.Equal(1, teklifSatiri);
         }
 
-        /// <summary>P13, P14, P16: each mail button builds its report and stops at the institution's mail account,
+        /// <summary>Each mail button builds its report and stops at the institution's mail account,
         /// here without a password, as the seed leaves it (no SMTP send: the mail stand-in needs the fixed port 587).</summary>
         [Fact]
         public void MailDugmeleri_MailHesabiTanimsizkenUyarir()
