@@ -250,7 +250,7 @@ namespace ZenneTro.Tests
             int temin = TeklifliTeminEkle(Ad("Talep formu"), Ad("Firma"), 2.5m, false, out firma);
             Ekran.Calistir(() =>
             {
-                // This screen loads the logo under its own name (see PLAN.md: a blank placeholder under that name).
+                // This screen loads the logo from the ZALRARA folder: a blank placeholder is put there under that name.
                 File.Copy(Ekran.LogoDosyasi, @"C:\HASTANE\ZALRARA\TEMP\LOGO.emf", true);
                 frmSatinAlmaListesi liste = ListeyiAc();
                 SatiraGit(Ekran.Bul<GridView>(liste, "m_grid_ihalelerview"), "TeminID", temin);
