@@ -11,7 +11,8 @@ namespace JalsaNix.Formlar
     /// <summary>
     /// Hasta arama listesi. 0 ile açılınca (Kan Bankası) seçilen hasta için yeni dönör kaydı
     /// açılır; 1 ile açılınca (rapor ekranları) hastanın gelişleri frmHastaFormlari ile seçilir
-    /// ve seçim frmHastaFormlari.FormID / HastaID üzerinden döner.
+    /// ve seçim frmHastaFormlari.FormID / HastaID üzerinden döner (FormID açılışta sıfırlanır, seçim
+    /// yapılmadan kapanırsa 0 kalır).
     /// </summary>
     public partial class frmHastaListesi : DevExpress.XtraEditors.XtraForm
     {
@@ -28,6 +29,8 @@ namespace JalsaNix.Formlar
         {
             InitializeComponent();
             Tip = tip;
+            if (Tip == 1)
+                frmHastaFormlari.FormID = 0;
         }
 
         private void frmHastaListesi_Load(object sender, EventArgs e)

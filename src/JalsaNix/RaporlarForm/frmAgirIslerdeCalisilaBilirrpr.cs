@@ -46,12 +46,11 @@ namespace JalsaNix.RaporlarForm
             // The report type has to be set on the shared static before the dialog is shown so
             // that the patient list opens in the context of type 9.
             JalsaNix.Formlar.frmHastaFormlari.RaporTurID = 9;
-            JalsaNix.Formlar.frmHastaFormlari.FormID = 0;
             frmhastaliste.ShowDialog();
 
 
 
-            // A FormID above zero counts as a pick; it is reset before the list opens, so
+            // A FormID above zero counts as a pick; the list resets it when it opens, so
             // cancelling the list leaves the fields empty.
             if (JalsaNix.Formlar.frmHastaFormlari.FormID > 0)
             {

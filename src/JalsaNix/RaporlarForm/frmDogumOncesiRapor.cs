@@ -41,9 +41,8 @@ namespace JalsaNix.RaporlarForm
             m_tcNo.Text = "";
             Formlar.frmHastaListesi Ara = new Formlar.frmHastaListesi(1);
             // frmHastaFormlari's static RaporTurID, FormID and HastaID carry the choice out of the
-            // dialog. RaporTurID and FormID are reset to 0 before the dialog is shown.
+            // dialog. RaporTurID is reset to 0 before the dialog is shown.
             Formlar.frmHastaFormlari.RaporTurID = 0;
-            Formlar.frmHastaFormlari.FormID = 0;
             Ara.ShowDialog();
             // A FormID above 0 means a visit was picked. Otherwise the fields stay empty.
             if (JalsaNix.Formlar.frmHastaFormlari.FormID > 0)

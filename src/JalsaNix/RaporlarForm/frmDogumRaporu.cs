@@ -235,7 +235,6 @@ namespace JalsaNix.RaporlarForm
             // The report type on the shared patient-forms state is reset before the picker opens,
             // so the dialog starts without a previous type.
             JalsaNix.Formlar.frmHastaFormlari.RaporTurID = 0;
-            JalsaNix.Formlar.frmHastaFormlari.FormID = 0;
             frm.ShowDialog();
 
             // A FormID of zero or less after the dialog closes means no visit was chosen. The

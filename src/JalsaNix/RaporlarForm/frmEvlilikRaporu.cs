@@ -41,7 +41,6 @@ namespace JalsaNix.RaporlarForm
             Formlar.frmHastaListesi frmHastaListesi = new JalsaNix.Formlar.frmHastaListesi(1);
             // The report type is reset to 0 before the patient list opens.
             JalsaNix.Formlar.frmHastaFormlari.RaporTurID = 0;
-            JalsaNix.Formlar.frmHastaFormlari.FormID = 0;
             frmHastaListesi.ShowDialog();
 
             // A positive FormID means a visit was chosen. Otherwise the boxes cleared above stay

@@ -34,7 +34,6 @@ namespace JalsaNix.RaporlarForm
             // Reset before the dialog opens so the picker does not carry over a report type from
             // an earlier use.
             Formlar.frmHastaFormlari.RaporTurID = 0;
-            Formlar.frmHastaFormlari.FormID = 0;
             frm.ShowDialog();
             // The picker dialog returns its choice through static FormID and HastaID on
             // frmHastaFormlari. A FormID above zero means a visit was chosen; anything else leaves

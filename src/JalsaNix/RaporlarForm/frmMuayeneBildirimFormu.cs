@@ -44,7 +44,6 @@ namespace JalsaNix.RaporlarForm
             // RaporTurID is reset before the dialog opens so that the patient list sees no report
             // type left over from an earlier selection.
             frmHastaFormlari.RaporTurID = 0;
-            frmHastaFormlari.FormID = 0;
             hlForm.ShowDialog();
 
             // The patient list dialog reports its choice through the static FormID and HastaID on

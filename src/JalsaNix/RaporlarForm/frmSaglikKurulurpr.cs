@@ -32,7 +32,6 @@ namespace JalsaNix.RaporlarForm
             frmHastaListesi frm = new frmHastaListesi(1);
             // RaporTurID is reset to 0 before the patient list opens.
             frmHastaFormlari.RaporTurID = 0;
-            frmHastaFormlari.FormID = 0;
             frm.ShowDialog();
 
             // A FormID of 0 or less means no visit was chosen, and the panel stays empty.

@@ -177,7 +177,6 @@ namespace JalsaNix.RaporlarForm
             Formlar.frmHastaListesi frmHastaListesi = new Formlar.frmHastaListesi(1);
             // RaporTurID is reset before the patient list dialog opens.
             Formlar.frmHastaFormlari.RaporTurID = 0;
-            Formlar.frmHastaFormlari.FormID = 0;
             frmHastaListesi.ShowDialog();
             // If the dialog closes without a visit being chosen, the fields cleared above stay
             // empty.
