@@ -151,12 +151,13 @@ namespace JalsaNix.RaporlarForm
             rpr.m_dosyano.Text = FormID.ToString();
             // This reads the active report that RaporBilgisini returns for this visit and type 6.
             // Without one the user is told and nothing is printed.
-            if (HazirFonksiyonlar.RaporBilgisini(FormID, 6) == null)
+            DataTable raporBilgisi = HazirFonksiyonlar.RaporBilgisini(FormID, 6);
+            if (raporBilgisi == null)
             {
                 MessageBox.Show("rapor bilgisine ulaşılamadı. lütfen önce kaydediniz"); return;
             }
-            rpr.m_raporno.Text = HazirFonksiyonlar.RaporBilgisini(FormID, 6).Rows[0]["RaporID"].ToString();//rapor no
-            rpr.m_detay.Text = HazirFonksiyonlar.RaporBilgisini(FormID, 6).Rows[0]["Icerik"].ToString();
+            rpr.m_raporno.Text = raporBilgisi.Rows[0]["RaporID"].ToString();//rapor no
+            rpr.m_detay.Text = raporBilgisi.Rows[0]["Icerik"].ToString();
             rpr.m_tarih.Text = HazirFonksiyonlar.FormTarihiGonder(FormID);
             rpr.ShowPreview();
         }
