@@ -601,6 +601,10 @@ namespace ZenneTro.Tests
 
                     Ekran.DegerVer(s, "m_c_red", true);
                     Ekran.DegerVer(s, "m_dateredbaslangic", DateTime.Today);
+                    // A duration past the int range is not sent, and the user is told why.
+                    Ekran.DegerVer(s, "m_redsuresi", "99999999999");
+                    Ekran.Tikla(s, "barButtonItem3");
+                    Assert.True(Mesaj(Assert.Throws<OverflowException>(() => int.Parse("99999999999")).Message));
                     Ekran.DegerVer(s, "m_redsuresi", "30");
                     Ekran.Tikla(s, "barButtonItem3");
                     Assert.Equal("FATMA DEMİRRed İşlemi Gerçekleşmiştir", sonuc.Text);

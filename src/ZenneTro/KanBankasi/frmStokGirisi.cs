@@ -473,11 +473,11 @@ namespace ZenneTro.KanBankasi
                     m_uygunmu.ForeColor = Color.Red;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any exception during the call only closes the splash screen, with no message
-                // shown.
+                // Any exception during the call closes the splash screen and is shown.
                 SplashScreenManager.CloseForm();
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message.ToString());
             }
 
            
