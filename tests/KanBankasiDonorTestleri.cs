@@ -275,6 +275,8 @@ namespace ZenneTro.Tests
         {
             string tc = TcNo();
             int hastaID = HastaEkle("Yeni", "E", tc);
+            // The patient record has no birth date: the form opens with the date empty.
+            new myDB().Query("update HASTA set DOGUM_TARIHI = null where HASTA_ID = " + hastaID);
             int yatanID = YatanHastaEkle("Alıcı" + sayac);
             SorulariEkle();
             int soruSayisi = new myDB().SelectTbl("select SoruID from KanDonorSorular where Aktif = 1").Rows.Count;
@@ -292,6 +294,7 @@ namespace ZenneTro.Tests
                 {
                     Assert.Equal("Yeni", Ekran.Bul<Control>(d, "m_adi").Text);
                     Assert.Equal(tc, Ekran.Bul<Control>(d, "m_tc_kimlikno").Text);
+                    Assert.Equal("", Ekran.Bul<DateEdit>(d, "m_date_dogumtarihi").Text);
                     Acilinca<frmYatanlarListesi>(y =>
                     {
                         // A search that finds nothing empties the list; one with both dates today lists today's form.
@@ -457,13 +460,37 @@ namespace ZenneTro.Tests
         [Fact]
         public void SonucDegerlendirme_GeciciRedKaydedilirVeGeriYuklenir()
         {
-            int donorFormID = DonorEkle(HastaEkle("Değerlendirme", "E"), DateTime.Now);
+            int hastaID = HastaEkle("Değerlendirme", "E");
+            // The donor's patient record has no birth date.
+            new myDB().Query("update HASTA set DOGUM_TARIHI = null where HASTA_ID = " + hastaID);
+            int donorFormID = DonorEkle(hastaID, DateTime.Now);
+            int hemsire = 950000 + (++sayac % 50000);
+            IstatistikOrtak.Ekle("PERSONEL", "PERSONEL_ID", hemsire, "ADI", "Onaylayan", "SOYADI", "Hemşire", "AKTIF", "E");
             DateTime bitis = DateTime.Today.AddMonths(3);
             Ekran.Calistir(() =>
             {
                 DonorDosyasi(donorFormID, d =>
                 {
+                    Assert.Equal("", Ekran.Bul<DateEdit>(d, "m_date_dogumtarihi").Text);
+                    // The approver is picked; the staff list opened for the evaluator is then closed without a choice.
+                    Sekme(d, "m_tbGenel", "m_page_fizikimuayene");
+                    Acilinca<frmPersonelListesi>(p =>
+                    {
+                        Ekran.Odakla(Ekran.Bul<GridView>(p, "m_view"), "PERSONEL_ID", hemsire);
+                        Ekran.Tikla(p, "btnsec");
+                    });
+                    Ekran.Tikla(Ekran.Bul<ButtonEdit>(d, "m_onay").Controls.OfType<Button>().First());
                     Sekme(d, "m_tbGenel", "bcdonordegerlendirme");
+                    Acilinca<frmPersonelListesi>(p => Ekran.Tikla(p, "btnkapat"));
+                    Ekran.Tikla(Ekran.Bul<ButtonEdit>(d, "m_sonuc_degerlendirenpersonel").Controls.OfType<Button>().First());
+                    Assert.Equal("", Ekran.Bul<ButtonEdit>(d, "m_sonuc_degerlendirenpersonel").Text);
+                    // Saved with no result picked: no result and no evaluator are stored.
+                    Ekran.DegerVer(d, "m_sonuc_degerlendirme", "Bekliyor");
+                    Ekran.Tikla(d, "btnkaydetdegerlendirme");
+                    DataRow bos = Satir("select * from KanDonorForm where DonorFormID = {0}", donorFormID);
+                    Assert.Equal("Bekliyor", bos["Degerlendirme"]);
+                    Assert.Equal(DBNull.Value, bos["BagisSonuc"]);
+                    Assert.Equal(DBNull.Value, bos["DegerlendirenPersonelID"]);
                     Ekran.DegerVer(d, "m_c_sonuc_durum", "G");
                     Assert.True(Ekran.Bul<Control>(d, "pnlGecicired").Visible);
                     Ekran.DegerVer(d, "m_c_geciciredsebep", "HB");

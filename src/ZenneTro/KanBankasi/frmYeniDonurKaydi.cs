@@ -96,8 +96,8 @@ namespace ZenneTro.KanBankasi
         #region GosterGenelBilgiler
         /// <summary>
         /// Copies the patient chosen in frmHastaListesi into the donor fields. It reads the static
-        /// dr row, so that row must be set. HASTA_ID must parse as an integer, and DOGUM_TARIHI
-        /// must convert to a date.
+        /// dr row, so that row must be set. HASTA_ID must parse as an integer, and DOGUM_TARIHI,
+        /// when set, must convert to a date.
         /// </summary>
         private void YeniDonurBilgileriniAl()
         {
@@ -109,6 +109,7 @@ namespace ZenneTro.KanBankasi
             this.m_c_cinsiyet.EditValue = JalsaNix.Formlar.frmHastaListesi.dr["CINSIYET"].ToString();
             this.m_ceptelefon.Text = JalsaNix.Formlar.frmHastaListesi.dr["TEL"].ToString();
             this.m_istelefon.Text = JalsaNix.Formlar.frmHastaListesi.dr["ISTELEFON"].ToString();
+            if (!string.IsNullOrEmpty(JalsaNix.Formlar.frmHastaListesi.dr["DOGUM_TARIHI"].ToString()))
             this.m_date_dogumtarihi.DateTime = Convert.ToDateTime(JalsaNix.Formlar.frmHastaListesi.dr["DOGUM_TARIHI"].ToString());
             this.m_adres.Text = JalsaNix.Formlar.frmHastaListesi.dr["ADRES"].ToString();
         }
@@ -171,6 +172,7 @@ namespace ZenneTro.KanBankasi
                 this.m_adres.Text = vdt.Rows[0]["ADRES"].ToString();
                 this.m_tc_kimlikno.Text = vdt.Rows[0]["TC_NO"].ToString();
                 this.m_c_cinsiyet.EditValue = vdt.Rows[0]["CINSIYET"].ToString();
+                if(!string.IsNullOrEmpty(vdt.Rows[0]["DOGUM_TARIHI"].ToString()))
                 this.m_date_dogumtarihi.DateTime = Convert.ToDateTime(vdt.Rows[0]["DOGUM_TARIHI"].ToString());
                 this.m_ceptelefon.Text = vdt.Rows[0]["TEL"].ToString();
                 this.m_istelefon.Text = vdt.Rows[0]["ISTELEFON"].ToString();
@@ -572,8 +574,9 @@ namespace ZenneTro.KanBankasi
         #region Onay ButtonClick
         private void m_onay_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+            DataRow onceki = Formlar.frmPersonelListesi.dr;
             new Formlar.frmPersonelListesi().ShowDialog();
-            if (Formlar.frmPersonelListesi.dr == null) return;
+            if (Formlar.frmPersonelListesi.dr == null || Formlar.frmPersonelListesi.dr == onceki) return;
             this.m_onay.Text = Formlar.frmPersonelListesi.dr["UNVAN_ADI"].ToString() + " " + Formlar.frmPersonelListesi.dr["ADI"].ToString() + " " + Formlar.frmPersonelListesi.dr["SOYADI"].ToString();
             FizikiPersonelID = int.Parse(Formlar.frmPersonelListesi.dr["PERSONEL_ID"].ToString());
         }
@@ -792,19 +795,19 @@ namespace ZenneTro.KanBankasi
             }
             myDB vr = new myDB();
             vr.Add("Degerlendirme", this.m_sonuc_degerlendirme.Text);
-            // The result combo must have a value, because ToString is called on its EditValue.
-            vr.Add("BagisSonuc", this.m_c_sonuc_durum.EditValue.ToString());
+            // With no result or reason picked, the column is stored as NULL.
+            vr.Add("BagisSonuc", this.m_c_sonuc_durum.EditValue);
             // "G" stores the temporary-deferral reason, its free text and the end date.
-            if(this.m_c_sonuc_durum.EditValue.ToString()=="G")
+            if(Convert.ToString(this.m_c_sonuc_durum.EditValue)=="G")
             {
-                vr.Add("BagisSonucNeden", this.m_c_geciciredsebep.EditValue.ToString());
+                vr.Add("BagisSonucNeden", this.m_c_geciciredsebep.EditValue);
                 vr.Add("BagisSonucNedenText", this.m_sonuc_gecicirednedni.Text);
                 vr.Add("GeciciRedBitisTarihi", this.m_date_sonuc_tarihekadar);
             }
             // "K" stores the permanent-deferral reason. Other codes store no reason columns.
-            if (this.m_c_sonuc_durum.EditValue.ToString() == "K")
+            if (Convert.ToString(this.m_c_sonuc_durum.EditValue) == "K")
             {
-                vr.Add("BagisSonucNeden", this.m_sonuc_nedenkalicired.EditValue.ToString());
+                vr.Add("BagisSonucNeden", this.m_sonuc_nedenkalicired.EditValue);
                 vr.Add("BagisSonucNedenText", this.m_sonuc_nedenkalicired.Text);
             }
             // The evaluating staff member is written only after one has been picked. Otherwise the
@@ -832,11 +835,13 @@ namespace ZenneTro.KanBankasi
         #region Degerlendiren Personel ButtonClick
         /// <summary>
         /// Opens the staff list modally, then reads its static dr row for the title, name and ID.
-        /// The row must be set when the dialog closes.
+        /// A list closed without a new choice changes nothing.
         /// </summary>
         private void m_sonuc_degerlendirenpersonel_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
+            DataRow onceki = Formlar.frmPersonelListesi.dr;
             new Formlar.frmPersonelListesi().ShowDialog();
+            if (Formlar.frmPersonelListesi.dr == null || Formlar.frmPersonelListesi.dr == onceki) return;
             this.m_sonuc_degerlendirenpersonel.Text = Formlar.frmPersonelListesi.dr["UNVAN_ADI"].ToString() 
                 + " " 
                 + Formlar.frmPersonelListesi.dr["ADI"].ToString()
