@@ -152,6 +152,8 @@ namespace ZenneTro.Tests
             // A plasma and a platelet unit from the Kızılay, in stock.
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 4, "KanGrupID", 2, "KurumID", 5, "ValdaVeldanMi", true, "GirisTarihi", ay.AddDays(4), "Aktif", true);
             IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 3, "KanGrupID", 2, "KurumID", 5, "ValdaVeldanMi", true, "GirisTarihi", ay.AddDays(4), "Aktif", true);
+            // A whole-blood unit of the own centre, in stock.
+            IstatistikOrtak.Ekle("KanDonorKanlar", "IslemID", 2, "KanGrupID", 1, "KurumID", 1, "ValdaVeldanMi", false, "GirisTarihi", ay.AddDays(4), "Aktif", true);
             IstatistikOrtak.Ekle("KanDonorForm", "HastaID", 1, "BagisciTipiID", 4, "InsertTime", ay.AddDays(1));
             Ekran.Calistir(() =>
             {
@@ -184,6 +186,7 @@ namespace ZenneTro.Tests
             Assert.Equal("1", rpr.m_ayicindekullanilan_es.Text);
             Assert.Equal("1", rpr.m_imhaedilen_es.Text);
             Assert.Equal("2", rpr.m_kanmerkeznden_es.Text);
+            Assert.Equal("1", rpr.m_kanmerkezinden_tamkan.Text);
             Assert.Equal("1", rpr.m_kan_Aarti.Text);
             Assert.Equal("1", rpr.m_valdaveldan_tamkan.Text);
             Assert.Equal("1", rpr.m_valdaveldan_tdp.Text);

@@ -7,6 +7,7 @@ namespace ExecSql.Class
         public int GecenAydanDevirES { get; set; }
         public int GecenAydanDevirTS { get; set; }
         public int GecenAydanDevirTDP { get; set; }
+        public int AyicindeKanMerkeizindenTeminEdilenTamKan { get; set; }
         public int AyicindeKanMerkeizindenTeminEdilenES { get; set; }
         public int AyicindeKanMerkeizindenTeminEdilenPLT { get; set; }
         public int AyicindeKanMerkeizindenTeminEdilenTDP { get; set; }

@@ -62,7 +62,7 @@ namespace ZenneTro.KanBankasi.Istatistik
                 rpr.m_gecenaydandevir_ts.Text = ist.GecenAydanDevirTS.ToString();
                 rpr.m_gecenaydandevir_tdp.Text = ist.GecenAydanDevirTDP.ToString();
 
-                rpr.m_kanmerkezinden_tamkan.Text = ist.AyicindeKanMerkeizindenTeminEdilenES.ToString();
+                rpr.m_kanmerkezinden_tamkan.Text = ist.AyicindeKanMerkeizindenTeminEdilenTamKan.ToString();
                 rpr.m_kanmerkeznden_es.Text = ist.AyicindeKanMerkeizindenTeminEdilenES.ToString();
                 rpr.m_kanmerkezinden_ts.Text = ist.AyicindeKanMerkeizindenTeminEdilenPLT.ToString();
                 rpr.m_kanmerkezinden_tdp.Text = ist.AyicindeKanMerkeizindenTeminEdilenTDP.ToString();
