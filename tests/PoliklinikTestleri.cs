@@ -392,7 +392,7 @@ namespace ZenneTro.Tests
         }
 
         /// <summary>The radiology register lists the range's radiology services with their register
-        /// number (a second search does not repeat rows), prints them in rprRadyolojiDefteri and exports.</summary>
+        /// number and doctor (a second search does not repeat rows), prints them in rprRadyolojiDefteri and exports.</summary>
         [Fact]
         public void RadyolojiDokumleri()
         {
@@ -400,7 +400,7 @@ namespace ZenneTro.Tests
             DateTime gun = new DateTime(2031, 9, 13);
             int formID = GelisEkle("RADYO", "71000000001", gun, "RD-P", out hastaID);
             IstatistikOrtak.Ekle("HIZMETLER", "KOD_ID", 86701, "ADI", "Akciğer Grafisi", "TUR_ID", 1, "HIZMET_TIP", "Radyoloji");
-            int itemID = IstatistikOrtak.Ekle("HASTA_FORM_ITEM", "FORM_ID", formID, "TARIH", gun.AddHours(10), "HIZMET_ID", 86701, "SERVIS_ID", 2, "ISTEYEN_DOKTOR_ID", 1);
+            int itemID = IstatistikOrtak.Ekle("HASTA_FORM_ITEM", "FORM_ID", formID, "TARIH", gun.AddHours(10), "HIZMET_ID", 86701, "SERVIS_ID", 2, "UYGULAYAN_DOKTOR_ID", 1);
             IstatistikOrtak.Ekle("RADYOLOJI_DEFTER", "PROTOKOL_NO", "R-77", "FORM_ID", formID, "FORM_ITEM_ID", itemID);
             Ekran.Calistir(() =>
             {
@@ -409,6 +409,8 @@ namespace ZenneTro.Tests
                 Ekran.Tikla(defter, "btnara");
                 var liste = ((System.Collections.IList)Ekran.Bul<GridControl>(defter, "m_grid").DataSource).Cast<Classlar.RadyolojiTetkikler>().ToList();
                 Assert.Equal("R-77", liste.Single().PROTOKOL_NO);
+                // The performing doctor is shown, here with no requesting doctor.
+                Assert.Equal("Kan Merkezi Sorumlu Hekimi (" + formID + ")", liste.Single().DOKTORU);
                 Ekran.Tikla(defter, "btnyazdir");
                 Assert.Single((System.Collections.IList)IstatistikOrtak.Onizleme<PoliklinikRaporlar.rprRadyolojiDefteri>().m_grid.DataSource);
                 IstatistikOrtak.Aktar(defter, "btnexeleaktar", ".xls");

@@ -59,7 +59,7 @@ namespace ZenneTro.Formlar
                                             H.ADI,HA.CINSIYET,
                                              BILGILERI = HA.ADI +' '+HA.SOYADI+', '+HA.BABA_ADI+','+HA.ADRES+'('+CONVERT(VARCHAR,HA.HASTA_ID)+')' ,
                                              YASI =convert(varchar, (SELECT (DATEDIFF (year,Convert(datetime, [DOGUM_TARIHI],104),(Convert(datetime, getdate()))))  FROM HASTA  WHERE HASTA_ID = HF.HASTA_ID)),
-                                             DOKTOR = CASE WHEN PU.PERSONEL_ID = NULL THEN PU.ADI+' '+PU.SOYADI ELSE PIS.ADI+' '+PIS.SOYADI END,
+                                             DOKTOR = CASE WHEN PU.PERSONEL_ID IS NOT NULL THEN PU.ADI+' '+PU.SOYADI ELSE PIS.ADI+' '+PIS.SOYADI END,
                                             RD.PROTOKOL_NO,
                                             HTI.FORM_ID,
                                             ITEMTARIH = CONVERT(VARCHAR(100),HTI.TARIH,21), 
