@@ -559,11 +559,15 @@ namespace ZenneTro.Tests
         public void KizilayaGonderilirVeGeriCekilir()
         {
             int talep = Siparis(1, 1, 1, 1, 4, 5);
-            string gonderilen = null;
+            string gonderilen = null, ikinci = null;
             SiparisAc(talep, f =>
             {
                 Ekran.Tikla(f, "barbtnValdavelaGonder");
                 gonderilen = string.Join(",", Tablo("select istemID from KanValdaVelTalepItem where TalepID = " + talep + " order by ItemID").Rows.Cast<DataRow>().Select(r => r[0]));
+                // A unit of the same group and operation added later is sent on its own; the sent ones keep their istemID.
+                IstatistikOrtak.Ekle("KanValdaVelTalepItem", "TalepID", talep, "IslemID", 1, "KanGrupID", 1, "istemID", 0);
+                Ekran.Tikla(f, "barbtnValdavelaGonder");
+                ikinci = string.Join(",", Tablo("select istemID from KanValdaVelTalepItem where TalepID = " + talep + " order by ItemID").Rows.Cast<DataRow>().Select(r => r[0]));
                 Ekran.Tikla(f, "barBtnValdaveldanSil");
             });
             string[] istemler = gonderilen.Split(',');
@@ -571,7 +575,10 @@ namespace ZenneTro.Tests
             Assert.Equal(istemler[0], istemler[1]);
             Assert.NotEqual(istemler[0], istemler[2]);
             Assert.DoesNotContain("0", istemler);
-            Assert.Equal(new[] { "Kan Bileşeni istemi drarorioa gönderildi.", "Kan talepleri draroriodan silindi." }, Ekran.Mesajlar.Select(m => m.Metin));
+            string[] sonra = ikinci.Split(',');
+            Assert.Equal(istemler, sonra.Take(3));
+            Assert.DoesNotContain(sonra[3], istemler.Concat(new[] { "0" }));
+            Assert.Equal(new[] { "Kan Bileşeni istemi drarorioa gönderildi.", "Kan Bileşeni istemi drarorioa gönderildi.", "Kan talepleri draroriodan silindi." }, Ekran.Mesajlar.Select(m => m.Metin));
             Assert.Equal(0, Tablo("select * from KanValdaVelTalepItem where istemID <> 0 and TalepID = " + talep).Rows.Count);
         }
 

@@ -605,8 +605,10 @@ namespace ZenneTro.KanBankasi.ValdaVelTalep
                         db.Where("IslemID", drkanislemIDSI["ID"].ToString());
                         db.Where("KanGrupID", drKanGrubu["ID"].ToString());
                         db.Where("TalepID", talepID);
-                        // Every unsent item in the request with this group and operation gets the
-                        // same istemID. This matches the grouping used when the list was built.
+                        db.Where("istemID", 0);
+                        // Every unsent item (istemID 0) in the request with this group and
+                        // operation gets the same istemID. This matches the grouping used when
+                        // the list was built; items sent earlier keep their own istemID.
                         db.Update("KanValdaVelTalepItem");
                     }
                     DevExpress.XtraEditors.XtraMessageBox.Show("Kan Bileşeni istemi drarorioa gönderildi.");
