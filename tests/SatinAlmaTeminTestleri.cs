@@ -473,6 +473,10 @@ namespace ZenneTro.Tests
         {
             int firma;
             int temin = TeklifliTeminEkle(Ad("Fiyat"), Ad("Firma"), 0m, false, out firma);
+            int ilkMalzeme = (int)Tablo("select MalzemeID from SDogrudanTeminTekifler where TeminID = @p0", temin).Rows[0][0];
+            int ikinci = MalzemeEkle(Ad("Maske"));
+            IstatistikOrtak.Ekle("SDogrudanTeminMalzemeleri", "TeminID", temin, "MalzemeID", ikinci, "Miktar", 2, "BirimID", 1);
+            IstatistikOrtak.Ekle("SDogrudanTeminTekifler", "TeminID", temin, "FirmaID", firma, "MalzemeID", ikinci, "Adedi", 2, "BirimFiyat", 0m);
             Ekran.Calistir(() =>
             {
                 DetayiAc(temin, f =>
@@ -482,19 +486,29 @@ namespace ZenneTro.Tests
                     Acilinca<frmFirmaTeklif>(t =>
                     {
                         GridView view = Ekran.Bul<GridView>(t, "m_gridvewifirmalar");
-                        view.FocusedRowHandle = 0;
-                        view.GetDataRow(0)["BirimFiyat"] = 2.5m;
+                        Ekran.Odakla(view, "MalzemeID", ikinci)["BirimFiyat"] = 3m;
+                        DataRow ilk = Ekran.Odakla(view, "MalzemeID", ilkMalzeme);
+                        ilk["BirimFiyat"] = 2.5m;
                         // Leaving the unit price cell recomputes the line total.
                         t.GetType().GetMethod("m_malzemebirimfiyat_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(t, new object[] { null, EventArgs.Empty });
+                        // The auto filter row then shows the first material only: the other row's edit is saved too.
+                        foreach (TextBox kutu in Ekran.Bul<GridControl>(t, "m_gridyaklasikmaliyet").Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<TextBox>()))
+                        {
+                            kutu.Text = ilk["Adi"].ToString();
+                            if (view.RowCount == 1) break;
+                            kutu.Text = "";
+                        }
+                        Assert.Equal(1, view.RowCount);
                         Ekran.Tikla(t, "btnfirmateklifikaydet");
                     });
                     Ekran.Tikla(f, "btnfirmaedetay");
                 });
                 Assert.True(Mesaj("Kaydedildi"));
             });
-            DataRow teklif = Tablo("select BirimFiyat, TeklifTutar from SDogrudanTeminTekifler where TeminID = @p0", temin).Rows[0];
-            Assert.Equal(2.5m, Convert.ToDecimal(teklif["BirimFiyat"]));
-            Assert.Equal(10m, Convert.ToDecimal(teklif["TeklifTutar"]));
+            DataTable teklifler = Tablo("select BirimFiyat, TeklifTutar from SDogrudanTeminTekifler where TeminID = @p0 order by TeklifID", temin);
+            Assert.Equal(2.5m, Convert.ToDecimal(teklifler.Rows[0]["BirimFiyat"]));
+            Assert.Equal(10m, Convert.ToDecimal(teklifler.Rows[0]["TeklifTutar"]));
+            Assert.Equal(3m, Convert.ToDecimal(teklifler.Rows[1]["BirimFiyat"]));
         }
 
         [Fact]

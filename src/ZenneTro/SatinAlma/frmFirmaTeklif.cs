@@ -136,9 +136,11 @@ namespace ZenneTro.SatinAlma
                 else
                 {
                     myDB myDB = new myDB();
-                    for (int i = 0; i < this.m_gridvewifirmalar.RowCount; i++)
+                    // Every row of the bound table is saved, also rows the auto filter hides.
+                    DataTable teklifler = this.m_gridyaklasikmaliyet.DataSource as DataTable;
+                    for (int i = 0; teklifler != null && i < teklifler.Rows.Count; i++)
                     {
-                        DataRow dataRow = this.m_gridvewifirmalar.GetDataRow(i);
+                        DataRow dataRow = teklifler.Rows[i];
                         // Fields are cleared per row so values added for the previous row don't
                         // carry into this row's update.
                         myDB.Clean();
