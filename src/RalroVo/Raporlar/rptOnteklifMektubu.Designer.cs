@@ -35,6 +35,8 @@ namespace RalroVo.Raporlar
             this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
             this.m_baslik = new DevExpress.XtraReports.UI.XRLabel();
             this.m_sayi = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.m_konu = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
             this.m_tarih = new DevExpress.XtraReports.UI.XRLabel();
             this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
@@ -61,10 +63,12 @@ namespace RalroVo.Raporlar
             this.m_baslik,
             this.xrLabel1,
             this.m_sayi,
+            this.xrLabel3,
+            this.m_konu,
             this.xrLabel2,
             this.m_tarih,
             this.m_detay});
-            this.PageHeader.HeightF = 221.0F;
+            this.PageHeader.HeightF = 243.0F;
             this.PageHeader.Name = "PageHeader";
             // 
             // Detail
@@ -118,10 +122,30 @@ namespace RalroVo.Raporlar
             this.m_sayi.StylePriority.UseFont = false;
             this.m_sayi.Text = "";
             // 
+            // xrLabel3
+            // 
+            this.xrLabel3.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
+            this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 107.0F);
+            this.xrLabel3.Name = "xrLabel3";
+            this.xrLabel3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel3.SizeF = new System.Drawing.SizeF(190F, 20F);
+            this.xrLabel3.StylePriority.UseFont = false;
+            this.xrLabel3.Text = "Konu :";
+            // 
+            // m_konu
+            // 
+            this.m_konu.Font = new System.Drawing.Font("Times New Roman", 9.75F);
+            this.m_konu.LocationFloat = new DevExpress.Utils.PointFloat(195F, 107.0F);
+            this.m_konu.Name = "m_konu";
+            this.m_konu.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.m_konu.SizeF = new System.Drawing.SizeF(545.0F, 20F);
+            this.m_konu.StylePriority.UseFont = false;
+            this.m_konu.Text = "";
+            // 
             // xrLabel2
             // 
             this.xrLabel2.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
-            this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 107.0F);
+            this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 129.0F);
             this.xrLabel2.Name = "xrLabel2";
             this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel2.SizeF = new System.Drawing.SizeF(190F, 20F);
@@ -131,7 +155,7 @@ namespace RalroVo.Raporlar
             // m_tarih
             // 
             this.m_tarih.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.m_tarih.LocationFloat = new DevExpress.Utils.PointFloat(195F, 107.0F);
+            this.m_tarih.LocationFloat = new DevExpress.Utils.PointFloat(195F, 129.0F);
             this.m_tarih.Name = "m_tarih";
             this.m_tarih.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.m_tarih.SizeF = new System.Drawing.SizeF(545.0F, 20F);
@@ -141,7 +165,7 @@ namespace RalroVo.Raporlar
             // m_detay
             // 
             this.m_detay.Font = new System.Drawing.Font("Times New Roman", 9.75F);
-            this.m_detay.LocationFloat = new DevExpress.Utils.PointFloat(0F, 129.0F);
+            this.m_detay.LocationFloat = new DevExpress.Utils.PointFloat(0F, 151.0F);
             this.m_detay.Name = "m_detay";
             this.m_detay.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.m_detay.SizeF = new System.Drawing.SizeF(740.0F, 80F);
@@ -239,6 +263,8 @@ namespace RalroVo.Raporlar
         public DevExpress.XtraReports.UI.XRLabel m_baslik;
         private DevExpress.XtraReports.UI.XRLabel xrLabel1;
         public DevExpress.XtraReports.UI.XRLabel m_sayi;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel3;
+        public DevExpress.XtraReports.UI.XRLabel m_konu;
         private DevExpress.XtraReports.UI.XRLabel xrLabel2;
         public DevExpress.XtraReports.UI.XRLabel m_tarih;
         public DevExpress.XtraReports.UI.XRLabel m_detay;

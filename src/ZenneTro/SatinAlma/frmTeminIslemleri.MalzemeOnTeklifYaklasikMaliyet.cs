@@ -282,7 +282,7 @@ namespace ZenneTro.SatinAlma
             RalroVo.Raporlar.rptOnteklifMektubu rprrapor = new RalroVo.Raporlar.rptOnteklifMektubu();
             rprrapor.m_baslik.Text = JalsaNix.Classlar.HazirFonksiyonlar.HastaneIsminiGetir();
             rprrapor.m_sayi.Text = m_sayionteklif.Text;
-            rprrapor.m_sayi.Text = m_konu_teklif.Text;
+            rprrapor.m_konu.Text = m_konu_teklif.Text;
             // The date is printed as day-month-year separated by dashes.
             rprrapor.m_tarih.Text = DateTime.Now.ToString("dd-MM-yyyy");
             rprrapor.m_detay.Text = "\t Sayın,\n\t idaremiz için aşağıda cinsi, miktarı yazılı (mal/hizmet/yapım) olan ihtiyaçları piyasadan temin edilecektir.\n\t\tYaklaşık maliyetin tesbiti ve ve ön teklifin değerlendirmesinde kullanılmak üzere teklif  verilmesi rica olunur.";
