@@ -8,7 +8,8 @@ namespace ZenneTro.Formlar
 {
     /// <summary>
     /// Staff picker. The chosen row is handed back through the static dr (PERSONEL_ID, ADI,
-    /// SOYADI, UNVAN_ADI); closing without a choice leaves the earlier pick in place.
+    /// SOYADI, UNVAN_ADI), and ShowDialog returns OK; closing without a choice leaves the earlier
+    /// pick in place.
     /// </summary>
     public partial class frmPersonelListesi : DevExpress.XtraEditors.XtraForm
     {
@@ -67,7 +68,7 @@ namespace ZenneTro.Formlar
                 return;
             }
             dr = secilen;
-            this.Close();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void btnsec_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -574,9 +574,7 @@ namespace ZenneTro.KanBankasi
         #region Onay ButtonClick
         private void m_onay_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            DataRow onceki = Formlar.frmPersonelListesi.dr;
-            new Formlar.frmPersonelListesi().ShowDialog();
-            if (Formlar.frmPersonelListesi.dr == null || Formlar.frmPersonelListesi.dr == onceki) return;
+            if (new Formlar.frmPersonelListesi().ShowDialog() != DialogResult.OK) return;
             this.m_onay.Text = Formlar.frmPersonelListesi.dr["UNVAN_ADI"].ToString() + " " + Formlar.frmPersonelListesi.dr["ADI"].ToString() + " " + Formlar.frmPersonelListesi.dr["SOYADI"].ToString();
             FizikiPersonelID = int.Parse(Formlar.frmPersonelListesi.dr["PERSONEL_ID"].ToString());
         }
@@ -839,9 +837,7 @@ namespace ZenneTro.KanBankasi
         /// </summary>
         private void m_sonuc_degerlendirenpersonel_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            DataRow onceki = Formlar.frmPersonelListesi.dr;
-            new Formlar.frmPersonelListesi().ShowDialog();
-            if (Formlar.frmPersonelListesi.dr == null || Formlar.frmPersonelListesi.dr == onceki) return;
+            if (new Formlar.frmPersonelListesi().ShowDialog() != DialogResult.OK) return;
             this.m_sonuc_degerlendirenpersonel.Text = Formlar.frmPersonelListesi.dr["UNVAN_ADI"].ToString() 
                 + " " 
                 + Formlar.frmPersonelListesi.dr["ADI"].ToString()
